@@ -1,0 +1,727 @@
+/*
+ * Stand-in: an in-process stand-in for the Java VM that sits behind JNI on Android. It is not
+ * Java: it keeps a table of Java objects reached through handles, a class for every JNI name,
+ * instance and static fields, a log of every call whose body is Java's, the bodies that a test or
+ * the example gives to single Java methods, and the dispatch of calls that Java makes into managed
+ * peers through the connectors of their [Register] attributes.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+
+namespace Android.Runtime {
+
+	/// <summary>One Java object: its class, its fields, its managed peer and its payload.</summary>
+	public sealed class JavaInstance {
+		internal JavaInstance (JavaClass @class, object value)
+		{
+			Class = @class;
+			Value = value;
+		}
+
+		public JavaClass Class { get; }
+		/// <summary>A string's text, an array's elements, a list's or a map's entries, a boxed value.</summary>
+		public object Value { get; internal set; }
+		public IJavaObject Peer { get; internal set; }
+		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
+
+		public override string ToString () => Value is string s ? s : Class.Name + "@" + GetHashCode ().ToString ("x");
+	}
+
+	/// <summary>One Java class, named by its JNI name.</summary>
+	public sealed class JavaClass {
+		internal JavaClass (string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; }
+		public JavaClass Super { get; internal set; }
+		public List<JavaClass> Interfaces { get; } = new List<JavaClass> ();
+		public bool IsInterface { get; internal set; }
+		/// <summary>The managed type bound to this class, if any.</summary>
+		public Type ManagedType { get; internal set; }
+		internal JavaInstance Instance;
+		internal readonly Dictionary<string, object> StaticFields = new Dictionary<string, object> ();
+
+		public bool IsAssignableTo (JavaClass other)
+		{
+			if (other == this || other.Name == "java/lang/Object")
+				return true;
+			if (Super != null && Super.IsAssignableTo (other))
+				return true;
+			return Interfaces.Any (i => i.IsAssignableTo (other));
+		}
+
+		/// <summary>This class, then its superclasses and interfaces, nearest first.</summary>
+		public IEnumerable<JavaClass> Ancestry ()
+		{
+			var seen = new HashSet<JavaClass> ();
+			var queue = new Queue<JavaClass> ();
+			queue.Enqueue (this);
+			while (queue.Count > 0) {
+				var c = queue.Dequeue ();
+				if (!seen.Add (c))
+					continue;
+				yield return c;
+				if (c.Super != null)
+					queue.Enqueue (c.Super);
+				foreach (var i in c.Interfaces)
+					queue.Enqueue (i);
+			}
+		}
+
+		public override string ToString () => Name;
+	}
+
+	/// <summary>One call whose body is Java's: a method, a constructor ("&lt;init&gt;") or a field.</summary>
+	public sealed class JavaCall {
+		public JavaCall (string @class, string name, string signature, object receiver, object[] arguments)
+		{
+			Class = @class;
+			Name = name;
+			Signature = signature;
+			Receiver = receiver;
+			Arguments = arguments;
+		}
+
+		public string Class { get; }
+		public string Name { get; }
+		public string Signature { get; }
+		/// <summary>The receiver's managed peer, or its JavaInstance; null for a static call.</summary>
+		public object Receiver { get; }
+		/// <summary>Primitives boxed; a reference as its peer, its text, its elements, or its JavaInstance.</summary>
+		public object[] Arguments { get; }
+
+		public override string ToString () =>
+			$"{Class}.{Name}{Signature} ({string.Join (", ", Arguments.Select (a => a is string s ? "\"" + s + "\"" : a?.ToString () ?? "null"))})";
+	}
+
+	public static class JavaVM {
+
+		static readonly object sync = new object ();
+		static readonly Dictionary<IntPtr, JavaInstance> references = new Dictionary<IntPtr, JavaInstance> ();
+		static long nextReference = 0x1000;
+		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
+		static readonly Dictionary<Type, JavaClass> managedClasses = new Dictionary<Type, JavaClass> ();
+		static readonly Dictionary<IntPtr, (JavaClass Class, string Name, string Signature)> members = new Dictionary<IntPtr, (JavaClass, string, string)> ();
+		static readonly Dictionary<(JavaClass, string, string), IntPtr> memberIds = new Dictionary<(JavaClass, string, string), IntPtr> ();
+		static readonly Dictionary<(string, string, string), Func<JavaCall, object>> bodies = new Dictionary<(string, string, string), Func<JavaCall, object>> ();
+		static readonly Dictionary<(Type, string, string), Delegate> handlers = new Dictionary<(Type, string, string), Delegate> ();
+		static Dictionary<string, List<Type>> registeredTypes;
+		static readonly List<Assembly> assemblies = new List<Assembly> ();
+		static bool started;
+
+		/// <summary>Every call whose body is Java's, in the order made.</summary>
+		public static List<JavaCall> Calls { get; } = new List<JavaCall> ();
+
+		/// <summary>
+		/// Does what the Android runtime does when an app starts: loads the parts that the app
+		/// references and registers each part's package tables.
+		/// </summary>
+		public static void Start ()
+		{
+			lock (sync) {
+				if (started)
+					return;
+				started = true;
+				var queue = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
+				var entry = Assembly.GetEntryAssembly ();
+				if (entry != null)
+					queue.Enqueue (entry);
+				var seen = new HashSet<string> ();
+				while (queue.Count > 0) {
+					var a = queue.Dequeue ();
+					if (a.IsDynamic || !seen.Add (a.FullName))
+						continue;
+					assemblies.Add (a);
+					foreach (var r in a.GetReferencedAssemblies ()) {
+						if (seen.Contains (r.FullName) || r.Name.StartsWith ("System", StringComparison.Ordinal) || r.Name.StartsWith ("Microsoft", StringComparison.Ordinal))
+							continue;
+						try {
+							queue.Enqueue (Assembly.Load (r));
+						} catch (System.IO.IOException) {
+						}
+					}
+				}
+				registeredTypes = null;
+			}
+			foreach (var a in Assemblies ()) {
+				var registrations = a.GetType ("Java.Interop.__TypeRegistrations");
+				registrations?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke (null, null);
+			}
+		}
+
+		static List<Assembly> Assemblies ()
+		{
+			lock (sync) {
+				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
+					if (!a.IsDynamic && !assemblies.Contains (a)) {
+						assemblies.Add (a);
+						registeredTypes = null;
+					}
+				return assemblies.ToList ();
+			}
+		}
+
+		/// <summary>Gives one Java method a body; null as the class gives it to every class.</summary>
+		public static void SetBody (string className, string name, string signature, Func<JavaCall, object> body)
+		{
+			lock (sync)
+				bodies [(className, name, signature)] = body;
+		}
+
+		public static void ClearBodies ()
+		{
+			lock (sync)
+				bodies.Clear ();
+		}
+
+		/// <summary>The calls made since the log held <paramref name="start"/> entries.</summary>
+		public static List<JavaCall> CallsSince (int start)
+		{
+			lock (sync)
+				return Calls.Skip (start).ToList ();
+		}
+
+		// ---- references ----
+
+		public static IntPtr NewReference (JavaInstance instance)
+		{
+			if (instance == null)
+				return IntPtr.Zero;
+			lock (sync) {
+				var handle = new IntPtr (Interlocked.Increment (ref nextReference));
+				references [handle] = instance;
+				return handle;
+			}
+		}
+
+		/// <summary>The object that a handle refers to; null for a zero handle.</summary>
+		public static JavaInstance Instance (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			lock (sync) {
+				if (references.TryGetValue (handle, out var instance))
+					return instance;
+			}
+			throw new ArgumentException ($"JNI ERROR: use of deleted or invalid reference 0x{handle.ToInt64 ():x}.", nameof (handle));
+		}
+
+		public static void DeleteReference (IntPtr handle)
+		{
+			lock (sync)
+				references.Remove (handle);
+		}
+
+		public static JavaInstance NewInstance (JavaClass @class, object value = null) => new JavaInstance (@class, value);
+
+		// ---- classes ----
+
+		/// <summary>The class with this JNI name ("java/lang/String"), made on first use.</summary>
+		public static JavaClass FindClass (string name)
+		{
+			name = name.Replace ('.', '/');
+			lock (sync) {
+				if (classes.TryGetValue (name, out var found))
+					return found;
+				var c = new JavaClass (name);
+				classes [name] = c;
+				c.Instance = new JavaInstance (null, c);
+				if (name == "java/lang/Object")
+					return c;
+				var type = BoundType (name);
+				c.ManagedType = type;
+				if (type == null) {
+					c.Super = FindClass ("java/lang/Object");
+					return c;
+				}
+				c.IsInterface = type.IsInterface;
+				if (!type.IsInterface)
+					c.Super = NearestRegisteredBase (type.BaseType) ?? FindClass ("java/lang/Object");
+				foreach (var i in type.GetInterfaces ())
+					if (JniName (i) is string iname && iname != name)
+						c.Interfaces.Add (FindClass (iname));
+				return c;
+			}
+		}
+
+		/// <summary>The class of objects of a managed type: its own registered class, else one of its own.</summary>
+		public static JavaClass ClassOf (Type type)
+		{
+			var name = JniName (type);
+			if (name != null)
+				return FindClass (name);
+			lock (sync) {
+				if (managedClasses.TryGetValue (type, out var found))
+					return found;
+				var c = new JavaClass ("mono/" + type.FullName.Replace ('.', '/').Replace ('+', '_'));
+				c.Instance = new JavaInstance (null, c);
+				c.ManagedType = type;
+				c.Super = NearestRegisteredBase (type.BaseType) ?? FindClass ("java/lang/Object");
+				foreach (var i in type.GetInterfaces ())
+					if (JniName (i) is string iname)
+						c.Interfaces.Add (FindClass (iname));
+				managedClasses [type] = c;
+				classes [c.Name] = c;
+				return c;
+			}
+		}
+
+		static JavaClass NearestRegisteredBase (Type type)
+		{
+			for (; type != null; type = type.BaseType)
+				if (JniName (type) is string name)
+					return FindClass (name);
+			return null;
+		}
+
+		/// <summary>The JNI name that a type's own [Register] gives, or null.</summary>
+		public static string JniName (Type type)
+		{
+			return type.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+		}
+
+		public static IntPtr ClassHandle (JavaClass c) => NewReference (c.Instance);
+
+		public static JavaClass ClassFromHandle (IntPtr handle)
+		{
+			var instance = Instance (handle);
+			return instance?.Value as JavaClass ?? throw new ArgumentException ("Not a class reference.", nameof (handle));
+		}
+
+		internal static JavaClass ClassOfInstance (JavaInstance instance) =>
+			instance.Class ?? FindClass ("java/lang/Class");
+
+		// ---- managed types bound to Java names ----
+
+		static Dictionary<string, List<Type>> RegisteredTypes ()
+		{
+			var list = Assemblies ();
+			lock (sync) {
+				if (registeredTypes != null)
+					return registeredTypes;
+				var map = new Dictionary<string, List<Type>> ();
+				foreach (var a in list) {
+					Type[] types;
+					try {
+						types = a.GetTypes ();
+					} catch (ReflectionTypeLoadException e) {
+						types = e.Types.Where (t => t != null).ToArray ();
+					}
+					foreach (var t in types) {
+						var name = JniName (t);
+						if (name == null)
+							continue;
+						if (!map.TryGetValue (name, out var l))
+							map [name] = l = new List<Type> ();
+						l.Add (t);
+					}
+				}
+				return registeredTypes = map;
+			}
+		}
+
+		/// <summary>
+		/// The managed type bound to a JNI name: the parts' package tables first, then the types
+		/// whose [Register] names it, the interface or the bound class before its Invoker.
+		/// </summary>
+		public static Type BoundType (string jniName)
+		{
+			var t = TypeManager.Lookup (jniName);
+			if (t != null)
+				return t;
+			if (!RegisteredTypes ().TryGetValue (jniName, out var candidates))
+				return null;
+			return candidates.FirstOrDefault (c => c.IsInterface)
+				?? candidates.FirstOrDefault (c => !candidates.Any (o => c.IsSubclassOf (o)))
+				?? candidates [0];
+		}
+
+		/// <summary>A type by its full name among the loaded assemblies.</summary>
+		public static Type FindType (string fullName)
+		{
+			fullName = fullName.Replace ('/', '+');
+			foreach (var a in Assemblies ()) {
+				var t = a.GetType (fullName, false);
+				if (t != null)
+					return t;
+			}
+			return null;
+		}
+
+		/// <summary>The Invoker that wraps Java objects for an interface or an abstract class.</summary>
+		public static Type InvokerOf (Type type)
+		{
+			if (type.IsInterface) {
+				var r = type.GetCustomAttribute<RegisterAttribute> (false);
+				if (r?.Connector != null && FindType (r.Connector) is Type named)
+					return named;
+			}
+			var name = type.FullName + "Invoker";
+			if (type.IsGenericType)
+				return null;
+			return type.Assembly.GetType (name, false) ?? FindType (name);
+		}
+
+		/// <summary>The type that wraps a Java object of a class for a caller that asks for <paramref name="wanted"/>.</summary>
+		public static Type WrapperType (JavaClass @class, Type wanted)
+		{
+			foreach (var c in @class.Ancestry ()) {
+				var bound = c.ManagedType;
+				if (bound == null || !wanted.IsAssignableFrom (bound))
+					continue;
+				if (bound.IsInterface || bound.IsAbstract)
+					bound = InvokerOf (bound);
+				if (bound != null && !bound.IsAbstract && !bound.IsInterface && !bound.ContainsGenericParameters)
+					return bound;
+			}
+			if (!wanted.IsInterface && !wanted.IsAbstract)
+				return wanted;
+			return InvokerOf (wanted) ?? throw new InvalidCastException ($"No Invoker wraps '{@class.Name}' as {wanted}.");
+		}
+
+		// ---- peers ----
+
+		/// <summary>Takes a handle for a peer: a global reference of its own, its local reference dropped as asked.</summary>
+		public static IntPtr Bind (IJavaObject peer, IntPtr handle, JniHandleOwnership transfer)
+		{
+			var instance = Instance (handle);
+			IntPtr own;
+			if ((transfer & JniHandleOwnership.TransferGlobalRef) == JniHandleOwnership.TransferGlobalRef) {
+				own = handle;
+			} else {
+				own = NewReference (instance);
+				if ((transfer & JniHandleOwnership.TransferLocalRef) == JniHandleOwnership.TransferLocalRef)
+					DeleteReference (handle);
+			}
+			lock (sync) {
+				if (instance.Peer == null && (transfer & JniHandleOwnership.DoNotRegister) == 0)
+					instance.Peer = peer;
+			}
+			return own;
+		}
+
+		public static void Unbind (IJavaObject peer, IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return;
+			lock (sync) {
+				if (references.TryGetValue (handle, out var instance) && instance.Peer == peer)
+					instance.Peer = null;
+				references.Remove (handle);
+			}
+		}
+
+		/// <summary>The peer of a handle: its own, else a new wrapper of the type that fits.</summary>
+		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type wanted)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var instance = Instance (handle);
+			wanted ??= typeof (Java.Lang.Object);
+			if (instance.Peer != null && wanted.IsInstanceOfType (instance.Peer)) {
+				if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
+					DeleteReference (handle);
+				return instance.Peer;
+			}
+			if (wanted == typeof (string))
+				return JNIEnv.GetString (handle, transfer);
+			var type = WrapperType (ClassOfInstance (instance), wanted);
+			return Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object [] { handle, transfer }, null);
+		}
+
+		/// <summary>A new local reference to what a body or a caller gives: a peer, a string, an array, a handle.</summary>
+		public static IntPtr ToLocalReference (object value)
+		{
+			switch (value) {
+			case null:
+				return IntPtr.Zero;
+			case IntPtr p:
+				return p;
+			case IJavaObject o:
+				return o.Handle == IntPtr.Zero ? IntPtr.Zero : NewReference (Instance (o.Handle));
+			case JavaInstance i:
+				return NewReference (i);
+			case string s:
+				return JNIEnv.NewString (s);
+			case Array a:
+				return JNIEnv.NewArray (a, a.GetType ().GetElementType ());
+			default:
+				throw new ArgumentException ($"No Java value for {value.GetType ()}.");
+			}
+		}
+
+		/// <summary>What the call log shows for a reference: its peer, its text or elements, else the object.</summary>
+		public static object Describe (IntPtr handle)
+		{
+			var instance = Instance (handle);
+			return Describe (instance);
+		}
+
+		public static object Describe (JavaInstance instance)
+		{
+			if (instance == null)
+				return null;
+			if (instance.Peer != null)
+				return instance.Peer;
+			switch (instance.Value) {
+			case string s:
+				return s;
+			case JavaInstance[] elements:
+				return elements.Select (Describe).ToArray ();
+			case Array a:
+				return a.Clone ();
+			case JavaClass c:
+				return c;
+			}
+			return instance;
+		}
+
+		// ---- members ----
+
+		public static IntPtr MemberId (JavaClass @class, string name, string signature)
+		{
+			lock (sync) {
+				if (memberIds.TryGetValue ((@class, name, signature), out var id))
+					return id;
+				id = new IntPtr (0x10000000 + members.Count + 1);
+				members [id] = (@class, name, signature);
+				memberIds [(@class, name, signature)] = id;
+				return id;
+			}
+		}
+
+		public static (JavaClass Class, string Name, string Signature) Member (IntPtr id)
+		{
+			lock (sync)
+				return members.TryGetValue (id, out var m) ? m : throw new ArgumentException ("Unknown method or field id.", nameof (id));
+		}
+
+		/// <summary>Splits "name.(sig)R" into its name and signature.</summary>
+		public static (string Name, string Signature) Split (string encodedMember)
+		{
+			int dot = encodedMember.IndexOf ('.');
+			return (encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1));
+		}
+
+		/// <summary>The descriptors of a method's parameters and its return: "(ILjava/lang/String;)V" gives I, Ljava/lang/String; and V.</summary>
+		public static (List<string> Parameters, string Return) ParseSignature (string signature)
+		{
+			var parameters = new List<string> ();
+			int i = signature.IndexOf ('(') + 1;
+			while (signature [i] != ')') {
+				int start = i;
+				i = SkipDescriptor (signature, i);
+				parameters.Add (signature.Substring (start, i - start));
+			}
+			return (parameters, signature.Substring (i + 1));
+		}
+
+		static int SkipDescriptor (string s, int i)
+		{
+			while (s [i] == '[')
+				i++;
+			return s [i] == 'L' ? s.IndexOf (';', i) + 1 : i + 1;
+		}
+
+		internal static object ReadArgument (string descriptor, long bits, IntPtr reference)
+		{
+			switch (descriptor [0]) {
+			case 'Z': return (bits & 0xff) != 0;
+			case 'B': return (sbyte) bits;
+			case 'C': return (char) bits;
+			case 'S': return (short) bits;
+			case 'I': return (int) bits;
+			case 'J': return bits;
+			case 'F': return BitConverter.Int32BitsToSingle ((int) bits);
+			case 'D': return BitConverter.Int64BitsToDouble (bits);
+			default: return Describe (reference);
+			}
+		}
+
+		// ---- calls whose body is Java's ----
+
+		/// <summary>Logs a call and runs the body given for it, if any; returns what the body returns.</summary>
+		public static object CallJava (JavaClass declaring, string name, string signature, JavaInstance receiver, object[] arguments)
+		{
+			var call = new JavaCall (declaring.Name, name, signature, Describe (receiver), arguments);
+			Func<JavaCall, object> body = null;
+			lock (sync) {
+				Calls.Add (call);
+				var start = receiver?.Class ?? declaring;
+				foreach (var c in start.Ancestry ().Concat (declaring.Ancestry ()))
+					if (bodies.TryGetValue ((c.Name, name, signature), out body))
+						break;
+				if (body == null)
+					bodies.TryGetValue ((null, name, signature), out body);
+			}
+			return body?.Invoke (call);
+		}
+
+		// ---- calls that Java makes into managed code ----
+
+		/// <summary>
+		/// True when an object's peer is managed code: its own type carries no
+		/// [Register (..., DoNotGenerateAcw=true)], so Java's calls go to its handlers.
+		/// </summary>
+		public static bool IsManagedPeer (IJavaObject peer)
+		{
+			if (peer == null)
+				return false;
+			var r = peer.GetType ().GetCustomAttribute<RegisterAttribute> (false);
+			return r == null || !r.DoNotGenerateAcw;
+		}
+
+		/// <summary>The delegate that the connector of a bound method named so gives, for a managed type.</summary>
+		public static Delegate FindHandler (Type type, string name, string signature)
+		{
+			lock (sync)
+				if (handlers.TryGetValue ((type, name, signature), out var cached))
+					return cached;
+			Delegate found = null;
+			foreach (var t in Hierarchy (type)) {
+				foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
+					var r = m.GetCustomAttribute<RegisterAttribute> (false);
+					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
+						continue;
+					found = Connect (t, r.Connector);
+					if (found != null)
+						break;
+				}
+				if (found != null)
+					break;
+			}
+			lock (sync)
+				handlers [(type, name, signature)] = found;
+			return found;
+		}
+
+		static IEnumerable<Type> Hierarchy (Type type)
+		{
+			for (var t = type; t != null; t = t.BaseType)
+				yield return t;
+			foreach (var i in type.GetInterfaces ())
+				yield return i;
+		}
+
+		static Delegate Connect (Type declaring, string connector)
+		{
+			int colon = connector.IndexOf (':');
+			string method = colon < 0 ? connector : connector.Substring (0, colon);
+			Type holder = declaring;
+			if (colon >= 0) {
+				var typeName = connector.Substring (colon + 1);
+				int comma = typeName.IndexOf (',');
+				holder = FindType ((comma < 0 ? typeName : typeName.Substring (0, comma)).Trim ())
+					?? throw new TypeLoadException ($"Connector type of '{connector}' is not loaded.");
+			}
+			for (var t = holder; t != null; t = t.BaseType) {
+				var getter = t.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				if (getter != null)
+					return (Delegate) getter.Invoke (null, null);
+			}
+			throw new MissingMethodException (holder.FullName, method);
+		}
+
+		/// <summary>Java calls a method on an object: its managed handler if its peer is managed code, else Java's body.</summary>
+		public static unsafe object CallFromJava (IntPtr handle, JavaClass declaring, string name, string signature, JValue* args, bool nonvirtual)
+		{
+			var receiver = Instance (handle);
+			var (parameters, _) = ParseSignature (signature);
+			if (!nonvirtual && IsManagedPeer (receiver.Peer)) {
+				var handler = FindHandler (receiver.Peer.GetType (), name, signature);
+				if (handler != null) {
+					var invoke = handler.GetType ().GetMethod ("Invoke").GetParameters ();
+					var values = new object [invoke.Length];
+					values [0] = new IntPtr (1);
+					values [1] = handle;
+					for (int i = 2; i < invoke.Length; i++)
+						values [i] = ToParameter (args [i - 2], invoke [i].ParameterType);
+					try {
+						return handler.DynamicInvoke (values);
+					} catch (TargetInvocationException e) when (e.InnerException != null) {
+						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+						throw;
+					}
+				}
+			}
+			var arguments = new object [parameters.Count];
+			for (int i = 0; i < arguments.Length; i++)
+				arguments [i] = ReadArgument (parameters [i], args [i].j, args [i].l);
+			return CallJava (declaring ?? ClassOfInstance (receiver), name, signature, receiver, arguments);
+		}
+
+		static object ToParameter (JValue v, Type type)
+		{
+			if (type == typeof (IntPtr)) return v.l;
+			if (type == typeof (bool)) return v.z;
+			if (type == typeof (sbyte)) return v.b;
+			if (type == typeof (byte)) return (byte) v.b;
+			if (type == typeof (char)) return v.c;
+			if (type == typeof (short)) return v.s;
+			if (type == typeof (int)) return v.i;
+			if (type == typeof (long)) return v.j;
+			if (type == typeof (float)) return v.f;
+			if (type == typeof (double)) return v.d;
+			throw new ArgumentException ($"No JNI value for {type}.");
+		}
+
+		/// <summary>Converts what a body or a handler returned to the type that the call returns.</summary>
+		public static T Result<T> (object value)
+		{
+			if (typeof (T) == typeof (IntPtr))
+				return (T) (object) ToLocalReference (value);
+			if (value == null)
+				return default;
+			if (value is T t)
+				return t;
+			return (T) Convert.ChangeType (value, typeof (T), System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		// ---- fields ----
+
+		/// <summary>A field's value: what was set, else the default of its descriptor; an unset static object field gives one stable object of its type.</summary>
+		public static object GetField (JavaClass @class, JavaInstance instance, string name, string descriptor)
+		{
+			lock (sync) {
+				var fields = instance?.Fields ?? StaticFieldsOf (@class, name);
+				if (fields.TryGetValue (name, out var value))
+					return value;
+				switch (descriptor [0]) {
+				case 'Z': return false;
+				case 'B': return (sbyte) 0;
+				case 'C': return '\0';
+				case 'S': return (short) 0;
+				case 'I': return 0;
+				case 'J': return 0L;
+				case 'F': return 0f;
+				case 'D': return 0d;
+				}
+				if (instance != null || descriptor [0] != 'L')
+					return null;
+				var constant = new JavaInstance (FindClass (descriptor.Substring (1, descriptor.Length - 2)), null);
+				fields [name] = constant;
+				return constant;
+			}
+		}
+
+		static Dictionary<string, object> StaticFieldsOf (JavaClass @class, string name)
+		{
+			foreach (var c in @class.Ancestry ())
+				if (c.StaticFields.ContainsKey (name))
+					return c.StaticFields;
+			return @class.StaticFields;
+		}
+
+		/// <summary>Keeps a field's value: a primitive boxed, a reference as its JavaInstance.</summary>
+		public static void SetField (JavaClass @class, JavaInstance instance, string name, object value)
+		{
+			lock (sync)
+				(instance?.Fields ?? StaticFieldsOf (@class, name)) [name] = value;
+		}
+	}
+}

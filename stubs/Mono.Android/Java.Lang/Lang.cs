@@ -1,0 +1,147 @@
+/*
+ * Stand-in: the small java.lang types that the bindings pass and derive from: strings and char
+ * sequences, enums, classes, boxed numbers and the few interfaces named.
+ */
+using System;
+
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public interface ICharSequence : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw=true)]
+	internal class ICharSequenceInvoker : Object, ICharSequence {
+		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	/// <summary>A Java string: its text is the Java object's payload.</summary>
+	[Register ("java/lang/String", DoNotGenerateAcw=true)]
+	public sealed class String : Object, ICharSequence {
+		public String (string value)
+			: base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
+	}
+
+	public static class CharSequence {
+		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
+		public static IntPtr ToLocalJniHandle (ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw=true)]
+	public abstract class Enum : Object {
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Class", DoNotGenerateAcw=true)]
+	public sealed class Class : Object {
+		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string Name => JavaVM.ClassFromHandle (Handle).Name.Replace ('/', '.');
+
+		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef);
+	}
+
+	/// <summary>A boxed Java number or boolean: its value is the Java object's payload.</summary>
+	public abstract class Boxed<T> : Object where T : struct {
+		protected Boxed (string jniName, T value)
+			: base (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniName), value)), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		protected Boxed (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		protected T Value => JavaVM.Instance (Handle).Value is T v ? v : default;
+
+		public override string ToString () => Value.ToString ();
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
+	public sealed class Integer : Boxed<int> {
+		public Integer (int value) : base ("java/lang/Integer", value) { }
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int IntValue () => Value;
+		public static explicit operator int (Integer value) => value.Value;
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
+	public sealed class Long : Boxed<long> {
+		public Long (long value) : base ("java/lang/Long", value) { }
+		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public long LongValue () => Value;
+		public static explicit operator long (Long value) => value.Value;
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
+	public sealed class Float : Boxed<float> {
+		public Float (float value) : base ("java/lang/Float", value) { }
+		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public float FloatValue () => Value;
+		public static explicit operator float (Float value) => value.Value;
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw=true)]
+	public sealed class Double : Boxed<double> {
+		public Double (double value) : base ("java/lang/Double", value) { }
+		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public double DoubleValue () => Value;
+		public static explicit operator double (Double value) => value.Value;
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
+	public sealed class Boolean : Boxed<bool> {
+		public Boolean (bool value) : base ("java/lang/Boolean", value) { }
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool BooleanValue () => Value;
+		public static explicit operator bool (Boolean value) => value.Value;
+	}
+
+	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
+	public interface IRunnable : IJavaObject, IJavaPeerable {
+		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
+		void Run ();
+	}
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
+	internal sealed class IRunnableInvoker : Object, IRunnable {
+		static Delegate cb_run;
+
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Delegate GetRunHandler () => cb_run ??= JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr> (n_Run));
+
+		static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (native__this, JniHandleOwnership.DoNotTransfer).Run ();
+
+		public void Run ()
+		{
+			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "run", "()V");
+			JNIEnv.CallVoidMethod (Handle, id);
+		}
+	}
+
+	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
+	public interface IIterable : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("java/lang/Iterable", DoNotGenerateAcw=true)]
+	internal sealed class IIterableInvoker : Object, IIterable {
+		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+	public interface ICloneable : IJavaObject, IJavaPeerable {
+	}
+
+	[Register ("java/lang/Cloneable", DoNotGenerateAcw=true)]
+	internal sealed class ICloneableInvoker : Object, ICloneable {
+		public ICloneableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
