@@ -30,5 +30,16 @@ static class Program {
 				call => JavaVM.NewInstance (JavaVM.FindClass ("android/graphics/Matrix")));
 		var manager = new Com.BellaBex.ScaleManager (new Com.BellaBex.Size (640, 640), new Com.BellaBex.Size (1280, 720));
 		Show ("005 ScaleManager.GetScaleMatrix (CenterCrop)", manager.GetScaleMatrix (Com.BellaBex.ScalableType.CenterCrop));
+
+		// 009: ask whether the device has a hardware VP8 encoder.
+		JavaVM.SetBody ("org/webrtc/MediaCodecVideoEncoder", "isVp8HwSupported", "()Z", call => true);
+		Show ("009 MediaCodecVideoEncoder.IsVp8HwSupported", Org.Webrtc.MediaCodecVideoEncoder.IsVp8HwSupported);
+
+		// 004: turn the name "MUTE" into the ongoing conference's action.
+		JavaVM.SetBody ("org/galleno/meet/sdk/GallenoMeetOngoingConferenceService$Action", "fromName",
+				"(Ljava/lang/String;)Lorg/galleno/meet/sdk/GallenoMeetOngoingConferenceService$Action;",
+				call => Org.Galleno.Meet.Sdk.GallenoMeetOngoingConferenceService.Action.Mute);
+		Show ("004 GallenoMeetOngoingConferenceService.Action.FromName (\"MUTE\")",
+				Org.Galleno.Meet.Sdk.GallenoMeetOngoingConferenceService.Action.FromName ("MUTE"));
 	}
 }

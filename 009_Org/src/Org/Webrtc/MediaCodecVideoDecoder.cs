@@ -199,7 +199,7 @@ namespace Org.Webrtc
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.webrtc']/class[@name='MediaCodecVideoDecoder']/method[@name='isH264HighProfileHwSupported' and count(parameter)=0]"
-		public static bool IsH264HighProfileHwSupported {
+		public static unsafe bool IsH264HighProfileHwSupported {
 			// Register sits on the getter because the Java member is a method, not a field. Every
 			// read crosses JNI and nothing is cached, so a read after a Disable call returns
 			// whatever the Java method now reports.
@@ -210,7 +210,7 @@ namespace Org.Webrtc
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.webrtc']/class[@name='MediaCodecVideoDecoder']/method[@name='isH264HwSupported' and count(parameter)=0]"
-		public static bool IsH264HwSupported {
+		public static unsafe bool IsH264HwSupported {
 			[Register ("isH264HwSupported", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isH264HwSupported.()Z", null);
@@ -218,7 +218,7 @@ namespace Org.Webrtc
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.webrtc']/class[@name='MediaCodecVideoDecoder']/method[@name='isVp8HwSupported' and count(parameter)=0]"
-		public static bool IsVp8HwSupported {
+		public static unsafe bool IsVp8HwSupported {
 			[Register ("isVp8HwSupported", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isVp8HwSupported.()Z", null);
@@ -226,7 +226,7 @@ namespace Org.Webrtc
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.webrtc']/class[@name='MediaCodecVideoDecoder']/method[@name='isVp9HwSupported' and count(parameter)=0]"
-		public static bool IsVp9HwSupported {
+		public static unsafe bool IsVp9HwSupported {
 			[Register ("isVp9HwSupported", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isVp9HwSupported.()Z", null);

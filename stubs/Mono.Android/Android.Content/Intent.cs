@@ -1,0 +1,12 @@
+/*
+ * Stand-in: android.content.Intent, a plain peer type.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Content {
+	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
+	public class Intent : Java.Lang.Object {
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
