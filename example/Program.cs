@@ -41,5 +41,16 @@ static class Program {
 				call => Org.Galleno.Meet.Sdk.GallenoMeetOngoingConferenceService.Action.Mute);
 		Show ("004 GallenoMeetOngoingConferenceService.Action.FromName (\"MUTE\")",
 				Org.Galleno.Meet.Sdk.GallenoMeetOngoingConferenceService.Action.FromName ("MUTE"));
+
+		// 002: set a screen header's title.
+		var context = Java.Lang.Object.GetObject<Android.Content.Context> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("android/content/Context"))), JniHandleOwnership.TransferLocalRef);
+		var header = new Com.Zalrolix.Rnscreens.ScreenStackHeaderConfig (context);
+		header.SetTitle ("Inbox");
+		Show ("002 ScreenStackHeaderConfig.SetTitle (\"Inbox\")", null);
+
+		// 007: attach gesture handler 3 to view 7.
+		JavaVM.SetBody ("com/zalrolix/gesturehandler/react/RNGestureHandlerRegistry", "attachHandlerToView", "(II)Z", call => true);
+		var registry = new Com.Zalrolix.Gesturehandler.React.RNGestureHandlerRegistry ();
+		Show ("007 RNGestureHandlerRegistry.AttachHandlerToView (3, 7)", registry.AttachHandlerToView (3, 7));
 	}
 }
