@@ -52,5 +52,22 @@ static class Program {
 		JavaVM.SetBody ("com/zalrolix/gesturehandler/react/RNGestureHandlerRegistry", "attachHandlerToView", "(II)Z", call => true);
 		var registry = new Com.Zalrolix.Gesturehandler.React.RNGestureHandlerRegistry ();
 		Show ("007 RNGestureHandlerRegistry.AttachHandlerToView (3, 7)", registry.AttachHandlerToView (3, 7));
+
+		// 008: hold a value in a closeable reference.
+		JavaVM.SetBody ("com/facebook/common/references/CloseableReference", "of",
+				"(Ljava/lang/Object;)Lcom/facebook/common/references/CloseableReference;",
+				call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/common/references/CloseableReference")));
+		Show ("008 CloseableReference.Of (value)", Com.Facebook.Common.References.CloseableReference.Of (new Java.Lang.Object ()));
+
+		// 003: read the width of a Java image through its ImageInfo.
+		JavaVM.SetBody ("com/facebook/imagepipeline/image/ImageInfo", "getWidth", "()I", call => 640);
+		var info = Java.Lang.Object.GetObject<Com.Facebook.Imagepipeline.Image.IImageInfo> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/imagepipeline/image/ImageInfo"))), JniHandleOwnership.TransferLocalRef);
+		Show ("003 IImageInfo.Width", info.Width);
+
+		// 006: make an image request for a resource.
+		JavaVM.SetBody ("com/facebook/imagepipeline/request/ImageRequest", "fromUri",
+				"(Ljava/lang/String;)Lcom/facebook/imagepipeline/request/ImageRequest;",
+				call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/imagepipeline/request/ImageRequest")));
+		Show ("006 ImageRequest.FromUri (\"res:///2131165184\")", Com.Facebook.Imagepipeline.Request.ImageRequest.FromUri ("res:///2131165184"));
 	}
 }

@@ -41,7 +41,7 @@ namespace Com.Facebook.Imagepipeline.Bitmaps
 		}
 
 		[Register (".ctor", "()V", "")]
-		public PlatformBitmapFactoryProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PlatformBitmapFactoryProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// "()V" is the JNI signature of a constructor that takes no arguments and returns
 			// void, and it must match the Register attribute above.

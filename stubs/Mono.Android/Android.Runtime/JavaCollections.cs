@@ -116,9 +116,23 @@ namespace Android.Runtime {
 	}
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw=true)]
-	public class JavaList : JavaList<object> {
+	public class JavaList : JavaList<object>, IList {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public JavaList (IEnumerable items) : base (items.Cast<object> ()) { }
+
+		bool IList.IsFixedSize => false;
+		bool ICollection.IsSynchronized => false;
+		object ICollection.SyncRoot => this;
+		int IList.Add (object value)
+		{
+			Add (value);
+			return Count - 1;
+		}
+		bool IList.Contains (object value) => Contains (value);
+		int IList.IndexOf (object value) => IndexOf (value);
+		void IList.Insert (int index, object value) => Insert (index, value);
+		void IList.Remove (object value) => Remove (value);
+		void ICollection.CopyTo (Array array, int index) => ((ICollection) this.ToList ()).CopyTo (array, index);
 
 		public static new JavaList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaList ?? new JavaList (handle, transfer);

@@ -64,7 +64,7 @@ namespace Com.Facebook.Common.References {
 		// signature exactly or the lookup fails at run time.
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/common/references/CloseableReference", typeof (CloseableReference));
 
-		public bool IsValid {
+		public unsafe bool IsValid {
 			// Metadata.xml XPath method reference: path="/android/runtime/JavaProxy[@jni-name='com/facebook/common/references/CloseableReference']/method[@name='isValid' and count(parameter)=0]"
 			[Register ("isValid", "()Z", "")]
 			get {
@@ -74,7 +74,7 @@ namespace Com.Facebook.Common.References {
 			}
 		}
 
-		public global::Com.Facebook.Common.References.SharedReference UnderlyingReferenceTestOnly {
+		public unsafe global::Com.Facebook.Common.References.SharedReference UnderlyingReferenceTestOnly {
 			// Metadata.xml XPath method reference: path="/android/runtime/JavaProxy[@jni-name='com/facebook/common/references/CloseableReference']/method[@name='getUnderlyingReferenceTestOnly' and count(parameter)=0]"
 			[Register ("getUnderlyingReferenceTestOnly", "()Lcom/facebook/common/references/SharedReference;", "")]
 			get {
@@ -84,7 +84,7 @@ namespace Com.Facebook.Common.References {
 			}
 		}
 
-		public int ValueHash {
+		public unsafe int ValueHash {
 			// Metadata.xml XPath method reference: path="/android/runtime/JavaProxy[@jni-name='com/facebook/common/references/CloseableReference']/method[@name='getValueHash' and count(parameter)=0]"
 			[Register ("getValueHash", "()I", "")]
 			get {
@@ -457,7 +457,7 @@ namespace Com.Facebook.Common.References {
 				// Both arguments are borrowed handles, and a null becomes a zero handle that Java
 				// receives as null.
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				// Calls through the wrapped object's handle using the cached ID.
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_reportLeak_Lcom_facebook_common_references_SharedReference_Ljava_lang_Throwable_, __args);
 			}

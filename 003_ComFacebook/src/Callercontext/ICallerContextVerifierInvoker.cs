@@ -1,0 +1,97 @@
+/*
+ * Wraps a Java CallerContextVerifier so that C# code calls it through JNI, and holds the handlers through
+ * which Java reaches a C# implementation of ICallerContextVerifier.
+ */
+using System;
+
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.Callercontext {
+	[global::Android.Runtime.Register ("com/facebook/callercontext/CallerContextVerifier", DoNotGenerateAcw=true)]
+	internal class ICallerContextVerifierInvoker : global::Java.Lang.Object, ICallerContextVerifier {
+
+		IntPtr class_ref;
+
+		public static ICallerContextVerifier GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ICallerContextVerifier> (handle, transfer);
+		}
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.facebook.callercontext.CallerContextVerifier"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICallerContextVerifierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (base.Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_verifyCallerContext_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetVerifyCallerContext_Ljava_lang_Object_Handler ()
+		{
+			if (cb_verifyCallerContext_Ljava_lang_Object_ == null)
+				cb_verifyCallerContext_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_VerifyCallerContext_Ljava_lang_Object_);
+			return cb_verifyCallerContext_Ljava_lang_Object_;
+		}
+
+		static void n_VerifyCallerContext_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Callercontext.ICallerContextVerifier __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Callercontext.ICallerContextVerifier> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.VerifyCallerContext (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_verifyCallerContext_Ljava_lang_Object_;
+		public unsafe void VerifyCallerContext (global::Java.Lang.Object p0)
+		{
+			if (id_verifyCallerContext_Ljava_lang_Object_ == IntPtr.Zero)
+				id_verifyCallerContext_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "verifyCallerContext", "(Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_verifyCallerContext_Ljava_lang_Object_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/callercontext/CallerContextVerifier", typeof (ICallerContextVerifierInvoker));
+	}
+}

@@ -1,0 +1,37 @@
+/*
+ * Stand-in: the Android runtime's OutputStreamInvoker, a managed System.IO.Stream over a Java
+ * output stream, as the bindings hand a Java OutputStream to managed code. A stream that managed
+ * code gave Java comes back as itself.
+ */
+using System;
+using System.IO;
+
+namespace Android.Runtime {
+	public class OutputStreamInvoker : Stream {
+		public OutputStreamInvoker (Java.IO.OutputStream stream)
+		{
+			BaseOutputStream = stream;
+		}
+
+		public Java.IO.OutputStream BaseOutputStream { get; }
+
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var stream = Java.Lang.Object.GetObject<Java.IO.OutputStream> (handle, transfer);
+			return (stream as OutputStreamAdapter)?.BaseStream ?? new OutputStreamInvoker (stream);
+		}
+
+		public override bool CanRead => false;
+		public override bool CanSeek => false;
+		public override bool CanWrite => true;
+		public override long Length => throw new NotSupportedException ();
+		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
+		public override void Flush () { }
+		public override int Read (byte[] buffer, int offset, int count) => throw new NotSupportedException ();
+		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
+		public override void SetLength (long value) => throw new NotSupportedException ();
+		public override void Write (byte[] buffer, int offset, int count) { }
+	}
+}

@@ -1,0 +1,12 @@
+/*
+ * Stand-in: java.io.FileDescriptor, a plain peer type.
+ */
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+	[Register ("java/io/FileDescriptor", DoNotGenerateAcw=true)]
+	public sealed class FileDescriptor : Java.Lang.Object {
+		public FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

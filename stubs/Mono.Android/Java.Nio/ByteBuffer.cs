@@ -1,0 +1,12 @@
+/*
+ * Stand-in: java.nio.ByteBuffer, a plain peer type.
+ */
+using System;
+using Android.Runtime;
+
+namespace Java.Nio {
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw=true)]
+	public class ByteBuffer : Java.Lang.Object {
+		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
