@@ -69,5 +69,15 @@ static class Program {
 				"(Ljava/lang/String;)Lcom/facebook/imagepipeline/request/ImageRequest;",
 				call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/imagepipeline/request/ImageRequest")));
 		Show ("006 ImageRequest.FromUri (\"res:///2131165184\")", Com.Facebook.Imagepipeline.Request.ImageRequest.FromUri ("res:///2131165184"));
+
+		// 001: a ReactApplicationContext whose HostResume event fires when Java resumes the host
+		// through the listener that the context handed to Java.
+		var app = Java.Lang.Object.GetObject<Android.Content.Context> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("android/content/Context"))), JniHandleOwnership.TransferLocalRef);
+		var reactContext = new Com.Facebook.React.Bridge.ReactApplicationContext (app);
+		string resumed = null;
+		reactContext.HostResume += (sender, e) => resumed = $"HostResume from {sender.GetType ().Name}";
+		var listener = (IJavaObject) JavaVM.CallsSince (mark).FindLast (c => c.Name == "addLifecycleEventListener").Arguments [0];
+		JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onHostResume", "()V"));
+		Show ("001 ReactApplicationContext.HostResume", resumed);
 	}
 }

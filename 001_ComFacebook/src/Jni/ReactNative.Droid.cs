@@ -73,7 +73,7 @@ namespace Com.Facebook.Jni {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null Throwable is passed to Java as a null reference (IntPtr.Zero) rather than
 			// throwing on the managed side.
-			__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+			__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 			_members.StaticMethods.InvokeVoidMethod ("handleTerminate.(Ljava/lang/Throwable;)V", __args);
 			// Keeps the managed wrapper of t reachable until the Java call returns, so a
 			// collection cannot release its Java reference while handleTerminate still uses the

@@ -58,7 +58,7 @@ namespace Com.Facebook.React {
 			// managed subclass gets its own generated Java peer and its overrides stay reachable
 			// from Java.
 			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			// The handle has to be set between start and finish, because FinishCreateInstance runs
 			// the Java constructor against the peer this object already points to.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -197,7 +197,7 @@ namespace Com.Facebook.React {
 				return;
 
 			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		static Delegate? cb_getReactNativeHost;
@@ -434,11 +434,10 @@ namespace Com.Facebook.React {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react']/interface[@name='ReactApplication']"
 	[global::Android.Runtime.Register ("com/facebook/react/ReactApplication", DoNotGenerateAcw=true)]
-	public partial interface IReactApplication : global::Java.Interop.IJavaPeerable {
+	public partial interface IReactApplication : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/interface[@name='ReactApplication']/method[@name='getReactNativeHost' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler:Com.Facebook.React.IReactApplicationInvoker, ReactNative.Droid")]
-		new global::Com.Facebook.React.ReactNativeHost? ReactNativeHost { get; }
+		new global::Com.Facebook.React.ReactNativeHost? ReactNativeHost { [global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler:Com.Facebook.React.IReactApplicationInvoker, ReactNative.Droid")] get; }
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react']/interface[@name='ReactApplication']"
@@ -555,7 +554,7 @@ namespace Com.Facebook.React {
 	}
 
 	[global::Android.Runtime.Register ("com/facebook/react/ReactInstanceEventListener", DoNotGenerateAcw=true)]
-	public partial interface IReactInstanceEventListener : global::Java.Interop.IJavaPeerable {
+	public partial interface IReactInstanceEventListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/interface[@name='ReactInstanceEventListener']/method[@name='onReactContextInitialized' and count(parameter)=1 and parameter[1][@type='com.facebook.react.bridge.ReactContext']]"
 		[global::Android.Runtime.Register ("onReactContextInitialized", "(Lcom/facebook/react/bridge/ReactContext;)V", "GetOnReactContextInitialized_Lcom_facebook_react_bridge_ReactContext_Handler:Com.Facebook.React.IReactInstanceEventListenerInvoker, ReactNative.Droid")]

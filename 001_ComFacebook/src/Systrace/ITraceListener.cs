@@ -8,7 +8,7 @@ namespace Com.Facebook.Systrace
     /// default bodies.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/systrace/TraceListener", "", "Com.Facebook.Systrace.ITraceListenerInvoker")]
-    public interface ITraceListener : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface ITraceListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         [global::Android.Runtime.Register("onTraceStarted", "()V", "GetOnTraceStartedHandler:Com.Facebook.Systrace.ITraceListenerInvoker, ReactNative.Droid")]
         void OnTraceStarted();

@@ -8,7 +8,7 @@ namespace Com.Facebook.Yoga
     /// This binds the Java logger interface, whose implementations receive a level and a message.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/yoga/YogaLogger", "", "Com.Facebook.Yoga.IYogaLoggerInvoker")]
-    public interface IYogaLogger : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface IYogaLogger : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// Both the level and the message may be null.

@@ -145,6 +145,7 @@ namespace Android.Runtime {
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Result<float> (Call (jobject, IntPtr.Zero, jmethod, null, false));
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Result<double> (Call (jobject, IntPtr.Zero, jmethod, parms, false));
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Result<double> (Call (jobject, IntPtr.Zero, jmethod, null, false));
+		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return JavaVM.Result<double> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jclass, jmethod, parms, true);
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Call (jobject, jclass, jmethod, null, true);

@@ -246,9 +246,24 @@ namespace Android.Runtime {
 	}
 
 	[Register ("java/util/HashMap", DoNotGenerateAcw=true)]
-	public class JavaDictionary : JavaDictionary<object, object> {
+	public class JavaDictionary : JavaDictionary<object, object>, IDictionary {
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public JavaDictionary (IDictionary items) : base (items.Keys.Cast<object> ().Select (k => new KeyValuePair<object, object> (k, items [k]))) { }
+
+		object IDictionary.this [object key] {
+			get => TryGetValue (key, out var v) ? v : null;
+			set => this [key] = value;
+		}
+		ICollection IDictionary.Keys => (ICollection) Keys;
+		ICollection IDictionary.Values => (ICollection) Values;
+		bool IDictionary.IsFixedSize => false;
+		bool ICollection.IsSynchronized => false;
+		object ICollection.SyncRoot => this;
+		void IDictionary.Add (object key, object value) => Add (key, value);
+		bool IDictionary.Contains (object key) => ContainsKey (key);
+		void IDictionary.Remove (object key) => Remove (key);
+		IDictionaryEnumerator IDictionary.GetEnumerator () => this.ToDictionary (p => p.Key, p => p.Value).GetEnumerator ();
+		void ICollection.CopyTo (Array array, int index) => ((ICollection) this.ToList ()).CopyTo (array, index);
 
 		public static new JavaDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaDictionary ?? new JavaDictionary (handle, transfer);

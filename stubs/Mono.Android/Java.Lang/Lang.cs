@@ -129,11 +129,26 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	public interface IIterable : IJavaObject, IJavaPeerable {
+		[Register ("iterator", "()Ljava/util/Iterator;", "GetIteratorHandler:Java.Lang.IIterableInvoker, Mono.Android")]
+		Java.Util.IIterator Iterator ();
 	}
 
 	[Register ("java/lang/Iterable", DoNotGenerateAcw=true)]
 	internal sealed class IIterableInvoker : Object, IIterable {
+		static Delegate cb_iterator;
+
 		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Delegate GetIteratorHandler () => cb_iterator ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_Iterator));
+
+		static IntPtr n_Iterator (IntPtr jnienv, IntPtr native__this) =>
+			JNIEnv.ToLocalJniHandle (GetObject<IIterable> (native__this, JniHandleOwnership.DoNotTransfer).Iterator ());
+
+		public Java.Util.IIterator Iterator ()
+		{
+			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "iterator", "()Ljava/util/Iterator;");
+			return GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, id), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Versioning;
+using Android.Runtime;
 
 namespace Java.Interop {
 	/// <summary>

@@ -54,7 +54,7 @@ namespace Com.Facebook.React.Bridge
             // object whose class implements the interface passes.
             if (!global::Android.Runtime.JNIEnv.IsInstanceOf(handle, java_class_ref))
                 throw new global::System.InvalidCastException(
-                    $"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle)}' to type 'com.facebook.react.bridge.Promise'.");
+                    $"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance(handle))}' to type 'com.facebook.react.bridge.Promise'.");
             return handle;
         }
 
@@ -400,7 +400,7 @@ namespace Com.Facebook.React.Bridge
             JValue* __args = stackalloc JValue[3];
             __args[0] = new JValue(native_p0);
             __args[1] = new JValue(native_p1);
-            __args[2] = new JValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
+            __args[2] = new JValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p2).Handle);
             JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_reject_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
             JNIEnv.DeleteLocalRef(native_p0);
             JNIEnv.DeleteLocalRef(native_p1);
@@ -458,7 +458,7 @@ namespace Com.Facebook.React.Bridge
             JValue* __args = stackalloc JValue[4];
             __args[0] = new JValue(native_p0);
             __args[1] = new JValue(native_p1);
-            __args[2] = new JValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
+            __args[2] = new JValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p2).Handle);
             // Each object argument is checked for null on its own, so any mix of null throwable
             // and null map is passed as Java nulls.
             __args[3] = new JValue(p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p3).Handle);
@@ -508,7 +508,7 @@ namespace Com.Facebook.React.Bridge
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(native_p0);
-            __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
+            __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p1).Handle);
             JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_reject_Ljava_lang_String_Ljava_lang_Throwable_, __args);
             JNIEnv.DeleteLocalRef(native_p0);
         }
@@ -562,7 +562,7 @@ namespace Com.Facebook.React.Bridge
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[3];
             __args[0] = new JValue(native_p0);
-            __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
+            __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p1).Handle);
             __args[2] = new JValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
             JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_reject_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_, __args);
             JNIEnv.DeleteLocalRef(native_p0);
@@ -608,7 +608,7 @@ namespace Com.Facebook.React.Bridge
             if (id_reject_Ljava_lang_Throwable_ == IntPtr.Zero)
                 id_reject_Ljava_lang_Throwable_ = JNIEnv.GetMethodID(class_ref, "reject", "(Ljava/lang/Throwable;)V");
             JValue* __args = stackalloc JValue[1];
-            __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p0).Handle);
             JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_reject_Ljava_lang_Throwable_, __args);
         }
 
@@ -657,7 +657,7 @@ namespace Com.Facebook.React.Bridge
             if (id_reject_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_ == IntPtr.Zero)
                 id_reject_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_ = JNIEnv.GetMethodID(class_ref, "reject", "(Ljava/lang/Throwable;Lcom/facebook/react/bridge/WritableMap;)V");
             JValue* __args = stackalloc JValue[2];
-            __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+            __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable)p0).Handle);
             __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
             JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_reject_Ljava_lang_Throwable_Lcom_facebook_react_bridge_WritableMap_, __args);
         }

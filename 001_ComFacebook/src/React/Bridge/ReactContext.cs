@@ -665,10 +665,10 @@ namespace Com.Facebook.React.Bridge
 			if (id_addActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_ == IntPtr.Zero)
 				id_addActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_ = JNIEnv.GetMethodID (class_ref, "addActivityEventListener", "(Lcom/facebook/react/bridge/ActivityEventListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// An interface implemented in managed code is cast to Java.Lang.Object to reach
 				// its handle. Null becomes a zero handle.
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_addActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_, __args);
@@ -708,8 +708,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_addLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_ == IntPtr.Zero)
 				id_addLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_ = JNIEnv.GetMethodID (class_ref, "addLifecycleEventListener", "(Lcom/facebook/react/bridge/LifecycleEventListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_addLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_, __args);
@@ -745,8 +745,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_addWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_ == IntPtr.Zero)
 				id_addWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_ = JNIEnv.GetMethodID (class_ref, "addWindowFocusChangeListener", "(Lcom/facebook/react/bridge/WindowFocusChangeListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_addWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_, __args);
@@ -853,8 +853,8 @@ namespace Com.Facebook.React.Bridge
 			// always delete it. A null message becomes a zero handle.
 			IntPtr native_message = JNIEnv.NewString (message);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_message);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_message);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_assertOnNativeModulesQueueThread_Ljava_lang_String_, __args);
@@ -961,10 +961,10 @@ namespace Com.Facebook.React.Bridge
 			if (id_getJSIModule_Lcom_facebook_react_bridge_JSIModuleType_ == IntPtr.Zero)
 				id_getJSIModule_Lcom_facebook_react_bridge_JSIModuleType_ = JNIEnv.GetMethodID (class_ref, "getJSIModule", "(Lcom/facebook/react/bridge/JSIModuleType;)Lcom/facebook/react/bridge/JSIModule;");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// moduleType is declared non-nullable, but a null still maps to a zero handle,
 				// which passes null to Java.
-				__args [0] = new JniArgumentValue (moduleType == null ? IntPtr.Zero : ((global::Java.Lang.Object) moduleType).Handle);
+				__args [0] = new JValue (moduleType == null ? IntPtr.Zero : ((global::Java.Lang.Object) moduleType).Handle);
 				global::Com.Facebook.React.Bridge.IJSIModule __retval;
 				if (GetType () == ThresholdType)
 					__retval = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IJSIModule> (JNIEnv.CallObjectMethod (Handle, id_getJSIModule_Lcom_facebook_react_bridge_JSIModuleType_, __args), JniHandleOwnership.TransferLocalRef);
@@ -1005,9 +1005,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_getJSModule_Ljava_lang_Class_ == IntPtr.Zero)
 				id_getJSModule_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getJSModule", "(Ljava/lang/Class;)Lcom/facebook/react/bridge/JavaScriptModule;");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// The Class object tells the Java side which interface to resolve.
-				__args [0] = new JniArgumentValue (jsInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) jsInterface).Handle);
+				__args [0] = new JValue (jsInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) jsInterface).Handle);
 				global::Java.Lang.Object __retval;
 				if (GetType () == ThresholdType)
 					__retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getJSModule_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
@@ -1046,8 +1046,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_getNativeModule_Ljava_lang_Class_ == IntPtr.Zero)
 				id_getNativeModule_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "getNativeModule", "(Ljava/lang/Class;)Lcom/facebook/react/bridge/NativeModule;");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (nativeModuleInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleInterface).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (nativeModuleInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleInterface).Handle);
 				global::Java.Lang.Object __retval;
 				if (GetType () == ThresholdType)
 					__retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getNativeModule_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
@@ -1085,8 +1085,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_handleException_Ljava_lang_Exception_ == IntPtr.Zero)
 				id_handleException_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleException", "(Ljava/lang/Exception;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_handleException_Ljava_lang_Exception_, __args);
@@ -1123,8 +1123,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_hasNativeModule_Ljava_lang_Class_ == IntPtr.Zero)
 				id_hasNativeModule_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "hasNativeModule", "(Ljava/lang/Class;)Z");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (nativeModuleInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleInterface).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (nativeModuleInterface == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleInterface).Handle);
 				bool __retval;
 				// The boolean result is captured inside the try block so that the argument is kept
 				// alive until after the call.
@@ -1164,9 +1164,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_initializeMessageQueueThreads_Lcom_facebook_react_bridge_queue_ReactQueueConfiguration_ == IntPtr.Zero)
 				id_initializeMessageQueueThreads_Lcom_facebook_react_bridge_queue_ReactQueueConfiguration_ = JNIEnv.GetMethodID (class_ref, "initializeMessageQueueThreads", "(Lcom/facebook/react/bridge/queue/ReactQueueConfiguration;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// Passed through as is. Starting the queue threads is done by the Java side.
-				__args [0] = new JniArgumentValue (queueConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) queueConfig).Handle);
+				__args [0] = new JValue (queueConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) queueConfig).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_initializeMessageQueueThreads_Lcom_facebook_react_bridge_queue_ReactQueueConfiguration_, __args);
@@ -1202,8 +1202,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_initializeWithInstance_Lcom_facebook_react_bridge_CatalystInstance_ == IntPtr.Zero)
 				id_initializeWithInstance_Lcom_facebook_react_bridge_CatalystInstance_ = JNIEnv.GetMethodID (class_ref, "initializeWithInstance", "(Lcom/facebook/react/bridge/CatalystInstance;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (catalystInstance == null ? IntPtr.Zero : ((global::Java.Lang.Object) catalystInstance).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (catalystInstance == null ? IntPtr.Zero : ((global::Java.Lang.Object) catalystInstance).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_initializeWithInstance_Lcom_facebook_react_bridge_CatalystInstance_, __args);
@@ -1241,11 +1241,11 @@ namespace Com.Facebook.React.Bridge
 			try {
 				// Four slots: two object handles and two ints. The ints go by value and need no
 				// keep-alive.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-				__args [1] = new JniArgumentValue (requestCode);
-				__args [2] = new JniArgumentValue (resultCode);
-				__args [3] = new JniArgumentValue (data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [1] = new JValue (requestCode);
+				__args [2] = new JValue (resultCode);
+				__args [3] = new JValue (data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_onActivityResult_Landroid_app_Activity_IILandroid_content_Intent_, __args);
@@ -1353,9 +1353,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_onHostResume_Landroid_app_Activity_ == IntPtr.Zero)
 				id_onHostResume_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onHostResume", "(Landroid/app/Activity;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// A null activity is passed on as a Java null. It is not rejected here.
-				__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_onHostResume_Landroid_app_Activity_, __args);
@@ -1392,9 +1392,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_onNewIntent_Landroid_app_Activity_Landroid_content_Intent_ == IntPtr.Zero)
 				id_onNewIntent_Landroid_app_Activity_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onNewIntent", "(Landroid/app/Activity;Landroid/content/Intent;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-				__args [1] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [1] = new JValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_onNewIntent_Landroid_app_Activity_Landroid_content_Intent_, __args);
@@ -1432,9 +1432,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_onWindowFocusChange_Z == IntPtr.Zero)
 				id_onWindowFocusChange_Z = JNIEnv.GetMethodID (class_ref, "onWindowFocusChange", "(Z)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// The bool is marshalled as a JNI boolean, so it needs no cleanup.
-				__args [0] = new JniArgumentValue (hasFocus);
+				__args [0] = new JValue (hasFocus);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_onWindowFocusChange_Z, __args);
@@ -1471,10 +1471,10 @@ namespace Com.Facebook.React.Bridge
 			// local reference is released in the finally block.
 			IntPtr native_path = JNIEnv.NewString (path);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (segmentId);
-				__args [1] = new JniArgumentValue (native_path);
-				__args [2] = new JniArgumentValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (segmentId);
+				__args [1] = new JValue (native_path);
+				__args [2] = new JValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_registerSegment_ILjava_lang_String_Lcom_facebook_react_bridge_Callback_, __args);
@@ -1516,10 +1516,10 @@ namespace Com.Facebook.React.Bridge
 			if (id_removeActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_ == IntPtr.Zero)
 				id_removeActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_ = JNIEnv.GetMethodID (class_ref, "removeActivityEventListener", "(Lcom/facebook/react/bridge/ActivityEventListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// Removal needs the same Java object that was added. A freshly wrapped, different
 				// listener would not match.
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_removeActivityEventListener_Lcom_facebook_react_bridge_ActivityEventListener_, __args);
@@ -1555,8 +1555,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_removeLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_ == IntPtr.Zero)
 				id_removeLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_ = JNIEnv.GetMethodID (class_ref, "removeLifecycleEventListener", "(Lcom/facebook/react/bridge/LifecycleEventListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_removeLifecycleEventListener_Lcom_facebook_react_bridge_LifecycleEventListener_, __args);
@@ -1592,8 +1592,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_removeWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_ == IntPtr.Zero)
 				id_removeWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_ = JNIEnv.GetMethodID (class_ref, "removeWindowFocusChangeListener", "(Lcom/facebook/react/bridge/WindowFocusChangeListener;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_removeWindowFocusChangeListener_Lcom_facebook_react_bridge_WindowFocusChangeListener_, __args);
@@ -1662,9 +1662,9 @@ namespace Com.Facebook.React.Bridge
 			if (id_runOnJSQueueThread_Ljava_lang_Runnable_ == IntPtr.Zero)
 				id_runOnJSQueueThread_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "runOnJSQueueThread", "(Ljava/lang/Runnable;)Z");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// The returned bool comes from the Java side and is handed back unchanged.
-				__args [0] = new JniArgumentValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+				__args [0] = new JValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
 				bool __retval;
 				if (GetType () == ThresholdType)
 					__retval = JNIEnv.CallBooleanMethod (Handle, id_runOnJSQueueThread_Ljava_lang_Runnable_, __args);
@@ -1702,10 +1702,10 @@ namespace Com.Facebook.React.Bridge
 			if (id_runOnNativeModulesQueueThread_Ljava_lang_Runnable_ == IntPtr.Zero)
 				id_runOnNativeModulesQueueThread_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "runOnNativeModulesQueueThread", "(Ljava/lang/Runnable;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// Only queues the runnable. The runnable must stay reachable on the Java side
 				// until it runs, which the Java queue handles.
-				__args [0] = new JniArgumentValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+				__args [0] = new JValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_runOnNativeModulesQueueThread_Ljava_lang_Runnable_, __args);
@@ -1741,8 +1741,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_runOnUiQueueThread_Ljava_lang_Runnable_ == IntPtr.Zero)
 				id_runOnUiQueueThread_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "runOnUiQueueThread", "(Ljava/lang/Runnable;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (runnable == null ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_runOnUiQueueThread_Ljava_lang_Runnable_, __args);
@@ -1778,8 +1778,8 @@ namespace Com.Facebook.React.Bridge
 			if (id_setNativeModuleCallExceptionHandler_Lcom_facebook_react_bridge_NativeModuleCallExceptionHandler_ == IntPtr.Zero)
 				id_setNativeModuleCallExceptionHandler_Lcom_facebook_react_bridge_NativeModuleCallExceptionHandler_ = JNIEnv.GetMethodID (class_ref, "setNativeModuleCallExceptionHandler", "(Lcom/facebook/react/bridge/NativeModuleCallExceptionHandler;)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (nativeModuleCallExceptionHandler == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleCallExceptionHandler).Handle);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (nativeModuleCallExceptionHandler == null ? IntPtr.Zero : ((global::Java.Lang.Object) nativeModuleCallExceptionHandler).Handle);
 
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle,  id_setNativeModuleCallExceptionHandler_Lcom_facebook_react_bridge_NativeModuleCallExceptionHandler_, __args);
@@ -1815,11 +1815,11 @@ namespace Com.Facebook.React.Bridge
 			if (id_startActivityForResult_Landroid_content_Intent_ILandroid_os_Bundle_ == IntPtr.Zero)
 				id_startActivityForResult_Landroid_content_Intent_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "startActivityForResult", "(Landroid/content/Intent;ILandroid/os/Bundle;)Z");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				JValue* __args = stackalloc JValue [3];
 				// Three slots: the intent, the request code by value, and the optional bundle.
-				__args [0] = new JniArgumentValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
-				__args [1] = new JniArgumentValue (code);
-				__args [2] = new JniArgumentValue (bundle == null ? IntPtr.Zero : ((global::Java.Lang.Object) bundle).Handle);
+				__args [0] = new JValue (intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+				__args [1] = new JValue (code);
+				__args [2] = new JValue (bundle == null ? IntPtr.Zero : ((global::Java.Lang.Object) bundle).Handle);
 				bool __retval;
 				if (GetType () == ThresholdType)
 					__retval = JNIEnv.CallBooleanMethod (Handle, id_startActivityForResult_Landroid_content_Intent_ILandroid_os_Bundle_, __args);
@@ -2086,8 +2086,8 @@ namespace Com.Facebook.React.Bridge
 				if (id_handleException_Ljava_lang_Exception_ == IntPtr.Zero)
 					id_handleException_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleException", "(Ljava/lang/Exception;)V");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 
 					// The same virtual or nonvirtual split as the outer class, which prevents
 					// self-recursion from managed subclasses.

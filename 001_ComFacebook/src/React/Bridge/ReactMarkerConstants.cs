@@ -1046,7 +1046,7 @@ namespace Com.Facebook.React.Bridge {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.bridge']/class[@name='ReactMarkerConstants']/method[@name='values' and count(parameter)=0]"
 		[Register ("values", "()[Lcom/facebook/react/bridge/ReactMarkerConstants;", "")]
-		public static global::Com.Facebook.React.Bridge.ReactMarkerConstants[] Values ()
+		public static unsafe global::Com.Facebook.React.Bridge.ReactMarkerConstants[] Values ()
 		{
 			// The id has the same form as in ValueOf: name, dot, then the JNI signature of a
 			// no-argument method returning an array of the enum.

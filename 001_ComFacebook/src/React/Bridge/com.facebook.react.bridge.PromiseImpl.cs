@@ -346,7 +346,7 @@ namespace Com.Facebook.React.Bridge
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_code);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_message);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_code);
@@ -393,7 +393,7 @@ namespace Com.Facebook.React.Bridge
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_code);
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_message);
-				__args [2] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [3] = new global::Java.Interop.JniArgumentValue ((userInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userInfo).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;Lcom/facebook/react/bridge/WritableMap;)V", this, __args);
 			} finally {
@@ -436,7 +436,7 @@ namespace Com.Facebook.React.Bridge
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_code);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_code);
@@ -477,7 +477,7 @@ namespace Com.Facebook.React.Bridge
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_code);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [2] = new global::Java.Interop.JniArgumentValue ((userInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userInfo).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/String;Ljava/lang/Throwable;Lcom/facebook/react/bridge/WritableMap;)V", this, __args);
 			} finally {
@@ -518,7 +518,7 @@ namespace Com.Facebook.React.Bridge
 			// finally block only keeps the throwable alive.
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				GC.KeepAlive (throwable);
@@ -555,7 +555,7 @@ namespace Com.Facebook.React.Bridge
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				__args [1] = new global::Java.Interop.JniArgumentValue ((userInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userInfo).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("reject.(Ljava/lang/Throwable;Lcom/facebook/react/bridge/WritableMap;)V", this, __args);
 			} finally {

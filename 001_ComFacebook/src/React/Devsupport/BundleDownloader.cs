@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Graphics;
 using Android.Content;
 using Java.Lang;
-using Java.Lang.Reflect;
 using Android.Util;
 
 namespace Com.Facebook.React.Devsupport

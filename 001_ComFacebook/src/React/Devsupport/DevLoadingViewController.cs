@@ -64,7 +64,7 @@ namespace Com.Facebook.React.Devsupport
         {
             // A peer created through the (IntPtr, JniHandleOwnership) path already has a handle,
             // so the Java constructor must not run a second time.
-            if (((global::Java.Interop.IJavaPeerable)(this)).Handle != global::System.IntPtr.Zero)
+            if (((global::Android.Runtime.IJavaObject)(this)).Handle != global::System.IntPtr.Zero)
                 return;
 
             try

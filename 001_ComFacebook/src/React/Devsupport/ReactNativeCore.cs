@@ -2,6 +2,9 @@
 
 using Android.Runtime;
 
+// A second copy of IReactInstanceDevHelper; the fuller one, with its Invoker, is
+// IReactInstanceDevHelper.cs, so this copy stays out of the build.
+#if REACT_INSTANCE_DEV_HELPER_COPY
 namespace Com.Facebook.React.Devsupport {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.react.devsupport']/interface[@abstract='true' and @name='ReactInstanceDevHelper']"
@@ -52,6 +55,7 @@ namespace Com.Facebook.React.Devsupport {
 
 	}
 }
+#endif
 
 namespace Com.Facebook.React.Devsupport.Interfaces {
 

@@ -8,7 +8,7 @@ namespace Com.Facebook.React.Fabric
 	/// com/facebook/react/fabric/FabricUIManager
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/facebook/react/fabric/FabricUIManager", DoNotGenerateAcw=true)]
-	public class FabricUIManager : global::Java.Lang.Object, global::Com.Facebook.React.Bridge.ILifecycleEventListener, global::Com.Facebook.React.Bridge.IUIManager {
+	public partial class FabricUIManager : global::Java.Lang.Object, global::Com.Facebook.React.Bridge.ILifecycleEventListener, global::Com.Facebook.React.Bridge.IUIManager {
 		/// <summary>
 		/// <para>The tag that is used for logging</para>
 		/// </summary>
@@ -130,7 +130,7 @@ namespace Com.Facebook.React.Fabric
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.fabric']/class[@name='FabricUIManager']/constructor[@name='FabricUIManager' and count(parameter)=4 and parameter[1][@type='com.facebook.react.bridge.ReactApplicationContext'] and parameter[2][@type='com.facebook.react.uimanager.ViewManagerRegistry'] and parameter[3][@type='com.facebook.react.uimanager.events.EventDispatcher'] and parameter[4][@type='com.facebook.react.fabric.events.EventBeatManager']]"
 		[Register (".ctor", "(Lcom/facebook/react/bridge/ReactApplicationContext;Lcom/facebook/react/uimanager/ViewManagerRegistry;Lcom/facebook/react/uimanager/events/EventDispatcher;Lcom/facebook/react/fabric/events/EventBeatManager;)V", "")]
-		public unsafe FabricUIManager (global::Com.Facebook.React.Bridge.ReactApplicationContext? reactContext, global::Com.Facebook.React.Uimanager.ViewManagerRegistry? viewManagerRegistry, global::Com.Facebook.React.Uimanager.Events.EventDispatcher? eventDispatcher, global::Com.Facebook.React.Fabric.Events.EventBeatManager? eventBeatManager) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FabricUIManager (global::Com.Facebook.React.Bridge.ReactApplicationContext? reactContext, global::Com.Facebook.React.Uimanager.ViewManagerRegistry? viewManagerRegistry, global::Com.Facebook.React.Uimanager.Events.IEventDispatcher? eventDispatcher, global::Com.Facebook.React.Fabric.Events.EventBeatManager? eventBeatManager) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle already exists, the Java object was created first and this managed peer
 			// is being attached to it. Creating a second Java instance here would orphan the

@@ -10,7 +10,7 @@ namespace Com.Facebook.React.Uimanager {
 	public class UIImplementationProvider : global::Java.Lang.Object {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIImplementationProvider']/constructor[@name='UIImplementationProvider' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public UIImplementationProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UIImplementationProvider () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer created through the protected handle constructor already holds a Java object,
 			// so creating a second one here would orphan it.

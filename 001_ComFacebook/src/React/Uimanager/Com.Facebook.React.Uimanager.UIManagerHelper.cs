@@ -26,7 +26,7 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerHelper']/constructor[@name='UIManagerHelper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public UIManagerHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UIManagerHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This guard is skipped when the protected handle constructor has already attached a
 			// Java object.

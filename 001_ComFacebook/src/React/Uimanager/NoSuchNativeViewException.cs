@@ -59,7 +59,7 @@ public partial class NoSuchNativeViewException : global::Com.Facebook.React.Uima
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_detailMessage);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", ((global::Java.Lang.Object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
 			// Ownership of the new object's local reference moves to this wrapper.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);

@@ -336,7 +336,7 @@ namespace Com.Facebook.React.Uimanager {
 			
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='setLayoutDirection' and count(parameter)=1 and parameter[1][@type='com.facebook.yoga.YogaDirection']]"
-			[Register ("setLayoutDirection", "(Lcom/facebook/yoga/YogaDirection;)V", "GetSetLayoutDirection_Lcom_facebook_yoga_YogaDirection_Handler")]
+			[Register ("setLayoutDirection", "(Lcom/facebook/yoga/YogaDirection;)V", "")]
 			set {
 				const string __id = "setLayoutDirection.(Lcom/facebook/yoga/YogaDirection;)V";
 			
@@ -501,7 +501,7 @@ namespace Com.Facebook.React.Uimanager {
 			}
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='setReactTag' and count(parameter)=1 and parameter[1][@type='int']]"
-			[Register ("setReactTag", "(I)V", "GetSetReactTag_IHandler")]
+			[Register ("setReactTag", "(I)V", "")]
 			set {
 				const string __id = "setReactTag.(I)V";
 			
@@ -678,7 +678,7 @@ namespace Com.Facebook.React.Uimanager {
 			
 			
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='setThemedContext' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.ThemedReactContext']]"
-			[Register ("setThemedContext", "(Lcom/facebook/react/uimanager/ThemedReactContext;)V", "GetSetThemedContext_Lcom_facebook_react_uimanager_ThemedReactContext_Handler")]
+			[Register ("setThemedContext", "(Lcom/facebook/react/uimanager/ThemedReactContext;)V", "")]
 			set {
 				const string __id = "setThemedContext.(Lcom/facebook/react/uimanager/ThemedReactContext;)V";
 			

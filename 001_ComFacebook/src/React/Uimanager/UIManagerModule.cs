@@ -16,7 +16,7 @@ namespace Com.Facebook.React.Uimanager
     /// matching virtual.
     /// </summary>
     [Register("com/facebook/react/uimanager/UIManagerModule", DoNotGenerateAcw = true)]
-    public class UIManagerModule : Com.Facebook.React.Bridge.ReactContextBaseJavaModule, Com.Facebook.React.Bridge.ILifecycleEventListener, Com.Facebook.React.Bridge.IOnBatchCompleteListener, Com.Facebook.React.Bridge.IUIManager, Com.Facebook.React.Bridge.IJSIModule, Com.Facebook.React.Bridge.IPerformanceCounter
+    public partial class UIManagerModule : Com.Facebook.React.Bridge.ReactContextBaseJavaModule, Com.Facebook.React.Bridge.ILifecycleEventListener, Com.Facebook.React.Bridge.IOnBatchCompleteListener, Com.Facebook.React.Bridge.IUIManager, Com.Facebook.React.Bridge.IJSIModule, Com.Facebook.React.Bridge.IPerformanceCounter
     {
         /// <summary>
         /// One member table per type. It caches the Java class and method IDs that every instance
@@ -53,7 +53,7 @@ namespace Com.Facebook.React.Uimanager
             }
         }
 
-        public virtual unsafe global::Com.Facebook.React.Uimanager.Events.EventDispatcher EventDispatcher {
+        public virtual unsafe global::Com.Facebook.React.Uimanager.Events.IEventDispatcher EventDispatcher {
             [Register ("getEventDispatcher", "()Lcom/facebook/react/uimanager/events/EventDispatcher;", "GetGetEventDispatcherHandler")]
             get {
                 const string __id = "getEventDispatcher.()Lcom/facebook/react/uimanager/events/EventDispatcher;";
@@ -61,7 +61,7 @@ namespace Com.Facebook.React.Uimanager
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
                     // TransferLocalRef hands the returned local reference to the wrapper, so it is
                     // not deleted here. A Java null comes back as a C# null.
-                    return Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.Events.EventDispatcher> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Facebook.React.Uimanager.Events.EventDispatcher;
+                    return Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.Events.IEventDispatcher> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }

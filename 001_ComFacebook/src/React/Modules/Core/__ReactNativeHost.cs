@@ -11,7 +11,6 @@ using Com.Facebook.React.Common;
 using Com.Facebook.React.Uimanager;
 using Com.Facebook.React.Devsupport;
 using Com.Facebook.React.Modules.Core;
-using Com.Facebook.React.Defaults;
 using Com.Facebook.React.Packagerconnection;
 
 namespace Com.Facebook.React.Modules.Core

@@ -10,6 +10,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Android.Runtime;
+using Java.Interop;
 using Android.Util;
 
 namespace Com.Facebook.React.Modules.Core {

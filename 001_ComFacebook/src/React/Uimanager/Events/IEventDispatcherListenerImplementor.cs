@@ -1,12 +1,5 @@
 using System;
 using Android.Runtime;
-using AndroidX.Collection;
-using AndroidX.Core.App;
-using AndroidX.Core.Content;
-using AndroidX.Core.Graphics;
-using AndroidX.Core.Graphics.Drawable;
-using AndroidX.Core.OS;
-using AndroidX.Core.Text;
 using AndroidX.Core.Util;
 using Java.Interop;
 

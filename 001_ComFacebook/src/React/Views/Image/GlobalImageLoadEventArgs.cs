@@ -1,5 +1,6 @@
 using System;
 using Android.Net;
+using Uri = Android.Net.Uri;
 using Com.Facebook.React.Views.Image;
 
 namespace Com.Facebook.React.Views.Image

@@ -8,7 +8,7 @@ namespace Com.Facebook.React.Views.Image
     /// Java calls into this interface go through the invoker type named here.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/react/views/image/GlobalImageLoadListener", "", "Com.Facebook.React.Views.Image.IGlobalImageLoadListenerInvoker")]
-    public interface IGlobalImageLoadListener : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface IGlobalImageLoadListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// The Uri is nullable, so implementations must handle a null argument.

@@ -8,7 +8,7 @@ namespace Com.Facebook.React.Views.Image
     /// The return type is java.lang.Object, so any Java peer or null may be returned.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/react/views/image/ReactCallerContextFactory", "", "Com.Facebook.React.Views.Image.IReactCallerContextFactoryInvoker")]
-    public interface IReactCallerContextFactory : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface IReactCallerContextFactory : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// The first string is non-nullable and the second nullable. This follows the nullability

@@ -108,7 +108,7 @@ namespace Com.Facebook.React.Views.Image {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (viewId);
 				// A null throwable is passed to Java as a null reference rather than failing here.
-				__args [1] = new JniArgumentValue ((object?) throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new JniArgumentValue ((object?) throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Views.Image.ImageLoadEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -130,7 +130,7 @@ namespace Com.Facebook.React.Views.Image {
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (surfaceId);
 				__args [1] = new JniArgumentValue (viewId);
-				__args [2] = new JniArgumentValue ((object?) throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new JniArgumentValue ((object?) throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Views.Image.ImageLoadEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {

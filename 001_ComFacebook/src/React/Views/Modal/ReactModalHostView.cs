@@ -20,6 +20,8 @@ using Java.Interop;
 
 namespace Com.Facebook.React.Views.Modal
 {
+    using View = global::Android.Views.View;
+
     /// <summary>
     /// Binds this type to the named Java class; with DoNotGenerateAcw no Java wrapper class is
     /// produced for it, so that Java class must already exist at runtime. Implementing

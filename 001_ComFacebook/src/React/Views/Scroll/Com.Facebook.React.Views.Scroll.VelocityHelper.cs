@@ -54,7 +54,7 @@ namespace Com.Facebook.React.Views.Scroll
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='VelocityHelper']/constructor[@name='VelocityHelper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public VelocityHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VelocityHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle may already be set, for example when the runtime builds this managed peer
 			// for an existing Java object. In that case no second Java object may be created.

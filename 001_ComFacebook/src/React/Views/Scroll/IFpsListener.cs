@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Views.Scroll
     /// This binds a listener contract with a getter, an enable method and a disable method.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/react/views/scroll/FpsListener", "", "Com.Facebook.React.Views.Scroll.IFpsListenerInvoker")]
-    public interface IFpsListener : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface IFpsListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         bool IsEnabled
         {

@@ -71,7 +71,7 @@ namespace Com.Facebook.React.Views.Scroll {
 			// A nonzero handle means the Java object already exists, for instance when Java built
 			// it first and the runtime then created this managed peer. In that case no second Java
 			// object is made.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -107,7 +107,7 @@ namespace Com.Facebook.React.Views.Scroll {
 		{
 			// Same guard as the one-argument constructor: an object that Java already created is
 			// not created a second time.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

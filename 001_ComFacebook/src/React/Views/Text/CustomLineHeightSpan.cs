@@ -126,7 +126,7 @@ namespace Com.Facebook.React.Views.Text
 			const string __id = "chooseHeight.(Ljava/lang/CharSequence;IIIILandroid/graphics/Paint$FontMetricsInt;)V";
 			// Creates a local JNI reference for the text, or zero for null text. The finally block
 			// deletes it, so each call frees exactly what it creates.
-			var native_text = CharSequence.ToLocalJniHandle (text);
+			var native_text = global::Java.Lang.CharSequence.ToLocalJniHandle (text);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
 				__args [0] = new JniArgumentValue (native_text);

@@ -9,7 +9,7 @@ namespace Com.Facebook.React.Views.Text
     /// uses the Java name, not the file path.
     /// </summary>
     [global::Android.Runtime.Register("com/facebook/react/views/text/ReactTextViewManagerCallback", "", "Com.Facebook.React.Views.Text.IReactTextViewManagerCallbackInvoker")]
-    public interface IReactTextViewManagerCallback : global::Java.Interop.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    public interface IReactTextViewManagerCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// The span is passed non-null. Any edits an implementation makes act on that Spannable

@@ -55,7 +55,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Reads the styled text held by the update. Overriding this in a subclass changes what
 		/// Java sees too, through n_GetText.
 		/// </summary>
-		public virtual global::Android.Text.ISpannable Text {
+		public virtual unsafe global::Android.Text.ISpannable Text {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getText' and count(parameter)=0]"
 			[Register ("getText", "()Landroid/text/Spannable;", "GetGetTextHandler")]
 			get {
@@ -96,7 +96,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// The alignment code stored in the Java object; its meaning is defined on the Java side,
 		/// and this wrapper passes the int through unchanged.
 		/// </summary>
-		public virtual int TextAlign {
+		public virtual unsafe int TextAlign {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getTextAlign' and count(parameter)=0]"
 			[Register ("getTextAlign", "()I", "GetGetTextAlignHandler")]
 			get {
@@ -130,7 +130,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Counter value carried with the update, exactly as given to a constructor or to
 		/// BuildReactTextUpdateFromState as jsEventCounter.
 		/// </summary>
-		public virtual int JsEventCounter {
+		public virtual unsafe int JsEventCounter {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getJsEventCounter' and count(parameter)=0]"
 			[Register ("getJsEventCounter", "()I", "GetGetJsEventCounterHandler")]
 			get {
@@ -210,7 +210,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Float padding stored in the Java object; the constructors without padding parameters
 		/// leave its value to the Java implementation.
 		/// </summary>
-		public virtual float PaddingTop {
+		public virtual unsafe float PaddingTop {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getPaddingTop' and count(parameter)=0]"
 			[Register ("getPaddingTop", "()F", "GetGetPaddingTopHandler")]
 			get {
@@ -241,7 +241,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// The constructors take paddingStart and paddingEnd, while the getters are named Right and
 		/// Left; which value each getter returns is decided by the Java object, not here.
 		/// </summary>
-		public virtual float PaddingRight {
+		public virtual unsafe float PaddingRight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getPaddingRight' and count(parameter)=0]"
 			[Register ("getPaddingRight", "()F", "GetGetPaddingRightHandler")]
 			get {
@@ -266,7 +266,7 @@ namespace Com.Facebook.React.Views.Text {
 			return __this.PaddingBottom;
 		}
 		
-		public virtual float PaddingBottom {
+		public virtual unsafe float PaddingBottom {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getPaddingBottom' and count(parameter)=0]"
 			[Register ("getPaddingBottom", "()F", "GetGetPaddingBottomHandler")]
 			get {
@@ -294,7 +294,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// <summary>
 		/// Last of the four padding getters, all of which follow the same float pattern.
 		/// </summary>
-		public virtual float PaddingLeft {
+		public virtual unsafe float PaddingLeft {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getPaddingLeft' and count(parameter)=0]"
 			[Register ("getPaddingLeft", "()F", "GetGetPaddingLeftHandler")]
 			get {
@@ -323,7 +323,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Justification mode int as passed to the 10- or 12-argument constructor or to the
 		/// builder; the 8-argument constructor does not accept one.
 		/// </summary>
-		public virtual int JustificationMode {
+		public virtual unsafe int JustificationMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getJustificationMode' and count(parameter)=0]"
 			[Register ("getJustificationMode", "()I", "GetGetJustificationModeHandler")]
 			get {
@@ -352,7 +352,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Line-break strategy int; like JustificationMode, the Java object decides its value when
 		/// a constructor does not supply it.
 		/// </summary>
-		public virtual int TextBreakStrategy {
+		public virtual unsafe int TextBreakStrategy {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getTextBreakStrategy' and count(parameter)=0]"
 			[Register ("getTextBreakStrategy", "()I", "GetGetTextBreakStrategyHandler")]
 			get {
@@ -381,7 +381,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// Start of the selection range; only the 12-argument constructor passes selection values
 		/// explicitly.
 		/// </summary>
-		public virtual int SelectionStart {
+		public virtual unsafe int SelectionStart {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getSelectionStart' and count(parameter)=0]"
 			[Register ("getSelectionStart", "()I", "GetGetSelectionStartHandler")]
 			get {
@@ -410,7 +410,7 @@ namespace Com.Facebook.React.Views.Text {
 		/// End of the selection range, paired with SelectionStart; this wrapper enforces no
 		/// ordering between the two.
 		/// </summary>
-		public virtual int SelectionEnd {
+		public virtual unsafe int SelectionEnd {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.text']/class[@name='ReactTextUpdate']/method[@name='getSelectionEnd' and count(parameter)=0]"
 			[Register ("getSelectionEnd", "()I", "GetGetSelectionEndHandler")]
 			get {

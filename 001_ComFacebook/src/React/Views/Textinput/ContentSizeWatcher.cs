@@ -14,7 +14,7 @@ namespace Com.Facebook.React.Views.Textinput
 
 	// Metadata.xml XPath interface reference: path="/package[@name='com.facebook.react.views.textinput']/interface[@name='ContentSizeWatcher']"
 	[Register ("com/facebook/react/views/textinput/ContentSizeWatcher", "", "Com.Facebook.React.Views.Textinput.IContentSizeWatcherInvoker")]
-	public partial interface IContentSizeWatcher : global::Java.Interop.IJavaPeerable {
+	public partial interface IContentSizeWatcher : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/package[@name='com.facebook.react.views.textinput']/interface[@name='ContentSizeWatcher']/method[@name='onLayout' and count(parameter)=0]"
 		[Register ("onLayout", "()V", "GetOnLayoutHandler:Com.Facebook.React.Views.Textinput.IContentSizeWatcherInvoker, ReactNative.Droid")]
 		void OnLayout ();

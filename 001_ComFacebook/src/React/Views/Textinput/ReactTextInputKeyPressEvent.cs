@@ -73,7 +73,7 @@ namespace Com.Facebook.React.Views.Textinput
             return JNIEnv.NewString(self.EventName);
         }
 
-        public override string EventName
+        public override unsafe string EventName
         {
             [Register("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler")]
             get

@@ -83,7 +83,7 @@ namespace Com.Facebook.React.Views.Textinput
         }
 
         [Register(".ctor", "()V", "")]
-        public ReactTextInputShadowNode()
+        public unsafe ReactTextInputShadowNode()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The no-argument signature passes null for arguments, so no stack array is needed.
@@ -265,7 +265,7 @@ namespace Com.Facebook.React.Views.Textinput
         /// the Java method and wraps what it returns.
         /// </summary>
         [Register("createInternalEditText", "()Landroid/widget/EditText;", "GetCreateInternalEditTextHandler")]
-        protected virtual EditText CreateInternalEditText()
+        protected virtual unsafe EditText CreateInternalEditText()
         {
             JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod("createInternalEditText.()Landroid/widget/EditText;", this, null);
             // GetObject with TransferLocalRef wraps the returned EditText, reusing an existing

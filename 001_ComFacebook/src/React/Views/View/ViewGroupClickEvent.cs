@@ -7,6 +7,7 @@
  */
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Facebook.React.Views.View
 {

@@ -125,6 +125,28 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 			}
 		}
 
+		static Delegate cb_getSurfaceId;
+#pragma warning disable 0169
+		static Delegate GetGetSurfaceIdHandler ()
+		{
+			if (cb_getSurfaceId == null)
+				cb_getSurfaceId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetSurfaceId);
+			return cb_getSurfaceId;
+		}
+
+		static int n_GetSurfaceId (IntPtr jnienv, IntPtr native__this)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.Mountitems.InsertMountItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SurfaceId;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe int SurfaceId {
+			[Register ("getSurfaceId", "()I", "GetGetSurfaceIdHandler")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("getSurfaceId.()I", this, null);
+			}
+		}
+
 		static Delegate cb_execute_Lcom_facebook_react_fabric_mounting_MountingManager_;
 #pragma warning disable 0169
 		/// <summary>

@@ -1,0 +1,41 @@
+/*
+ * The Java object that joins the Fabric UI manager to its native core; C# only hands it on.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.React.Fabric {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.fabric']/class[@name='Binding']"
+	[global::Android.Runtime.Register ("com/facebook/react/fabric/Binding", DoNotGenerateAcw=true)]
+	public partial class Binding : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/react/fabric/Binding", typeof (Binding));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Binding (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

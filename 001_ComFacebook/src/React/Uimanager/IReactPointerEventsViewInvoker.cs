@@ -1,0 +1,89 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.React.Uimanager {
+
+	[global::Android.Runtime.Register ("com/facebook/react/uimanager/ReactPointerEventsView", DoNotGenerateAcw=true)]
+	internal partial class IReactPointerEventsViewInvoker : global::Java.Lang.Object, global::Com.Facebook.React.Uimanager.IReactPointerEventsView {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/react/uimanager/ReactPointerEventsView", typeof (IReactPointerEventsViewInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Facebook.React.Uimanager.IReactPointerEventsView? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IReactPointerEventsView> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.facebook.react.uimanager.ReactPointerEventsView"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IReactPointerEventsViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getPointerEvents;
+#pragma warning disable 0169
+		static Delegate GetGetPointerEventsHandler ()
+		{
+			if (cb_getPointerEvents == null)
+				cb_getPointerEvents = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetPointerEvents));
+			return cb_getPointerEvents;
+		}
+
+		static IntPtr n_GetPointerEvents (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IReactPointerEventsView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.PointerEvents);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getPointerEvents;
+		public unsafe global::Com.Facebook.React.Uimanager.PointerEvents? PointerEvents {
+			get {
+				if (id_getPointerEvents == IntPtr.Zero)
+					id_getPointerEvents = JNIEnv.GetMethodID (class_ref, "getPointerEvents", "()Lcom/facebook/react/uimanager/PointerEvents;");
+				var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.PointerEvents> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPointerEvents), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			}
+		}
+	}
+}

@@ -1,0 +1,102 @@
+/*
+ * Wraps a Java ReactCallerContextFactory so C# code can call it, and supplies the static callback
+ * through which Java reaches a C# implementation.
+ */
+using System;
+
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.React.Views.Image {
+	[global::Android.Runtime.Register ("com/facebook/react/views/image/ReactCallerContextFactory", DoNotGenerateAcw=true)]
+	internal class IReactCallerContextFactoryInvoker : global::Java.Lang.Object, IReactCallerContextFactory {
+
+		IntPtr class_ref;
+
+		public static IReactCallerContextFactory GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IReactCallerContextFactory> (handle, transfer);
+		}
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.facebook.react.views.image.ReactCallerContextFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IReactCallerContextFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (base.Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_);
+			return cb_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			IReactCallerContextFactory __this = global::Java.Lang.Object.GetObject<IReactCallerContextFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetOrCreateCallerContext (p0, p1));
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe global::Java.Lang.Object GetOrCreateCallerContext (string p0, string p1)
+		{
+			if (id_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getOrCreateCallerContext", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getOrCreateCallerContext_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+			return __ret;
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/react/views/image/ReactCallerContextFactory", typeof (IReactCallerContextFactoryInvoker));
+	}
+}

@@ -1,0 +1,12 @@
+/*
+ * Stand-in: android.app.Dialog, a plain peer type.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.App {
+	[Register ("android/app/Dialog", DoNotGenerateAcw=true)]
+	public class Dialog : Java.Lang.Object {
+		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

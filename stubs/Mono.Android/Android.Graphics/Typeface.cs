@@ -1,0 +1,12 @@
+/*
+ * Stand-in: android.graphics.Typeface, a plain peer type.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw=true)]
+	public class Typeface : Java.Lang.Object {
+		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
