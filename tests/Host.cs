@@ -30,6 +30,10 @@ namespace Bindings.Tests {
 		protected JavaCall Call (string name, string signature = null) =>
 			Assert.Single (Calls, c => c.Name == name && (signature == null || c.Signature == signature));
 
+		/// <summary>A plain Java object of a class, as Java would hand it over, wrapped as C# sees it.</summary>
+		protected static T JavaObject<T> (string jniClass) where T : class, IJavaObject =>
+			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClass))), JniHandleOwnership.TransferLocalRef);
+
 		/// <summary>Plays Java calling a method on an object, as a JNI caller would.</summary>
 		protected static IntPtr Method (IJavaObject target, string name, string signature) =>
 			JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, signature);

@@ -12,10 +12,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class Part001BaseTests : HostTest {
-		/// <summary>A plain Java object of a class, as Java would hand it over.</summary>
-		static T NewJava<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		class Callback : Java.Lang.Object, ICallback {
 			public Java.Lang.Object [] Args;
 			public void Invoke (params Java.Lang.Object [] args) => Args = args;
@@ -25,7 +21,7 @@ namespace Bindings.Tests {
 		public void PromiseResolvesWithAMapThroughACallback ()
 		{
 			JavaVM.SetBody ("com/facebook/react/bridge/WritableMap", "getString", "(Ljava/lang/String;)Ljava/lang/String;", call => "Ada");
-			var map = NewJava<IWritableMap> ("com/facebook/react/bridge/WritableMap");
+			var map = JavaObject<IWritableMap> ("com/facebook/react/bridge/WritableMap");
 			var resolve = new Callback ();
 			var promise = new PromiseImpl (resolve, null);
 
@@ -44,7 +40,7 @@ namespace Bindings.Tests {
 		[Fact (DisplayName = "001-bridge-context")]
 		public void ContextRaisesHostResumeWhenJavaResumesIt ()
 		{
-			var app = NewJava<Android.Content.Context> ("android/content/Context");
+			var app = JavaObject<Android.Content.Context> ("android/content/Context");
 			var context = new ReactApplicationContext (app);
 			object sender = null;
 			context.HostResume += (s, e) => sender = s;
@@ -194,8 +190,8 @@ namespace Bindings.Tests {
 		public void JavaGetsTurboModulesFromACSharpDelegate ()
 		{
 			const string getModule = "(Ljava/lang/String;)Lcom/facebook/react/turbomodule/core/interfaces/TurboModule;";
-			var runtime = NewJava<RuntimeExecutor> ("com/facebook/react/bridge/RuntimeExecutor");
-			var jsCalls = NewJava<JSCallInvokerHolderImpl> ("com/facebook/react/turbomodule/core/JSCallInvokerHolderImpl");
+			var runtime = JavaObject<RuntimeExecutor> ("com/facebook/react/bridge/RuntimeExecutor");
+			var jsCalls = JavaObject<JSCallInvokerHolderImpl> ("com/facebook/react/turbomodule/core/JSCallInvokerHolderImpl");
 			var modules = new TurboModules ();
 			var manager = new TurboModuleManager (runtime, modules, jsCalls, jsCalls);
 			JavaVM.SetBody ("com/facebook/react/turbomodule/core/TurboModuleManager", "getModule", getModule,

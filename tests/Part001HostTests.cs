@@ -14,10 +14,6 @@ using Xunit;
 namespace Bindings.Tests {
 	public class Part001HostTests : HostTest {
 
-		/// <summary>A plain Java object of a class, wrapped as C# sees it.</summary>
-		static T JavaObject<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		class Package : Java.Lang.Object, IReactPackage {
 			public List<INativeModule> Modules = new List<INativeModule> ();
 			public List<ViewManager> Managers = new List<ViewManager> ();

@@ -12,10 +12,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class Part001ModulesTests : HostTest {
-		/// <summary>A Java object of a class, wrapped as the managed type that fits.</summary>
-		static T JavaObject<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		static ReactApplicationContext NewContext () =>
 			new ReactApplicationContext (JavaObject<Android.Content.Context> ("android/content/Context"));
 

@@ -19,13 +19,10 @@ namespace Bindings.Tests {
 			public override void UpdateDrawState (Android.Text.TextPaint paint) => Drawn = paint;
 		}
 
-		static T Wrap<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		[Fact (DisplayName = "001-text")]
 		public void EditTextWatchersSpansAndFonts ()
 		{
-			var edit = new ReactEditText (Wrap<Android.Content.Context> ("android/content/Context"));
+			var edit = new ReactEditText (JavaObject<Android.Content.Context> ("android/content/Context"));
 			var watcher = new Watcher ();
 			edit.SetContentSizeWatcher (watcher);
 			edit.SetScrollWatcher (watcher);
@@ -41,7 +38,7 @@ namespace Bindings.Tests {
 			Assert.Equal (new object[] { 3, 12, 100f, 40f }, Call ("<init>", "(IIFF)V").Arguments);
 
 			var span = new Spacing (1.5f);
-			var paint = Wrap<Android.Text.TextPaint> ("android/text/TextPaint");
+			var paint = JavaObject<Android.Text.TextPaint> ("android/text/TextPaint");
 			JNIEnv.CallVoidMethod (span.Handle, Method (span, "updateDrawState", "(Landroid/text/TextPaint;)V"), new JValue (paint));
 			Assert.Equal (new object[] { 1.5f }, Call ("<init>", "(F)V").Arguments);
 			Assert.Same (paint, span.Drawn);
@@ -50,7 +47,7 @@ namespace Bindings.Tests {
 			var typeface = JavaVM.NewInstance (JavaVM.FindClass ("android/graphics/Typeface"));
 			JavaVM.SetBody ("com/facebook/react/views/text/ReactFontManager", "getInstance", "()Lcom/facebook/react/views/text/ReactFontManager;", call => manager);
 			JavaVM.SetBody ("com/facebook/react/views/text/ReactFontManager", "getTypeface", "(Ljava/lang/String;IZLandroid/content/res/AssetManager;)Landroid/graphics/Typeface;", call => typeface);
-			var assets = Wrap<Android.Content.Res.AssetManager> ("android/content/res/AssetManager");
+			var assets = JavaObject<Android.Content.Res.AssetManager> ("android/content/res/AssetManager");
 			var font = ReactFontManager.Instance.GetTypeface ("Roboto", 700, true, assets);
 			Assert.Equal (new object[] { "Roboto", 700, true, assets }, Call ("getTypeface").Arguments);
 			Assert.Same (typeface, JavaVM.Instance (font.Handle));

@@ -13,10 +13,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class Part001UITests : HostTest {
-		/// <summary>A Java object of a class, wrapped as its peer type.</summary>
-		static T Peer<T> (string jniClass) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClass))), JniHandleOwnership.TransferLocalRef);
-
 		class BoxViewManager : SimpleViewManager {
 			public Java.Lang.Object View;
 			public ThemedReactContext Context;
@@ -31,9 +27,9 @@ namespace Bindings.Tests {
 		[Fact (DisplayName = "001-uimanager")]
 		public void JavaAsksACSharpViewManagerForAView ()
 		{
-			var app = Peer<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
-			var themed = Peer<ThemedReactContext> ("com/facebook/react/uimanager/ThemedReactContext");
-			var manager = new BoxViewManager { View = Peer<View> ("android/view/View") };
+			var app = JavaObject<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
+			var themed = JavaObject<ThemedReactContext> ("com/facebook/react/uimanager/ThemedReactContext");
+			var manager = new BoxViewManager { View = JavaObject<View> ("android/view/View") };
 
 			var module = new UIManagerModule (app, new List<ViewManager> { manager }, 16);
 
@@ -69,9 +65,9 @@ namespace Bindings.Tests {
 			const string obtain = "(ILcom/facebook/react/uimanager/events/TouchEventType;Landroid/view/MotionEvent;JFFLcom/facebook/react/uimanager/events/TouchEventCoalescingKeyHelper;)Lcom/facebook/react/uimanager/events/TouchEvent;";
 			JavaVM.SetBody ("com/facebook/react/uimanager/events/TouchEvent", "obtain", obtain,
 					call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/react/uimanager/events/TouchEvent")));
-			var touches = Peer<IWritableArray> ("com/facebook/react/bridge/WritableArray");
-			var changed = Peer<IWritableArray> ("com/facebook/react/bridge/WritableArray");
-			var dispatcher = new EventDispatcherImpl (Peer<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext"));
+			var touches = JavaObject<IWritableArray> ("com/facebook/react/bridge/WritableArray");
+			var changed = JavaObject<IWritableArray> ("com/facebook/react/bridge/WritableArray");
+			var dispatcher = new EventDispatcherImpl (JavaObject<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext"));
 			var emitter = new TouchEmitter ();
 			dispatcher.RegisterEventEmitter (UIManagerType.Default, emitter);
 			// Java's dispatcher hands a dispatched touch to the emitter registered for its UI manager.
@@ -83,7 +79,7 @@ namespace Bindings.Tests {
 				return null;
 			});
 
-			var touch = TouchEvent.Obtain (5, TouchEventType.Start, Peer<MotionEvent> ("android/view/MotionEvent"), 100L, 1.5f, 2.5f, new TouchEventCoalescingKeyHelper ());
+			var touch = TouchEvent.Obtain (5, TouchEventType.Start, JavaObject<MotionEvent> ("android/view/MotionEvent"), 100L, 1.5f, 2.5f, new TouchEventCoalescingKeyHelper ());
 			dispatcher.DispatchEvent (touch);
 
 			var obtained = Call ("obtain", obtain);
@@ -106,8 +102,8 @@ namespace Bindings.Tests {
 		public void TheResponderHandlerInterceptsTouchesOfACSharpViewGroup ()
 		{
 			JavaVM.SetBody ("com/facebook/react/touch/JSResponderHandler", "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z", call => true);
-			var parent = Peer<ViewGroup> ("android/view/ViewGroup");
-			var motion = Peer<MotionEvent> ("android/view/MotionEvent");
+			var parent = JavaObject<ViewGroup> ("android/view/ViewGroup");
+			var motion = JavaObject<MotionEvent> ("android/view/MotionEvent");
 			var handler = new JSResponderHandler ();
 			var group = new InterceptingGroup ();
 
@@ -133,8 +129,8 @@ namespace Bindings.Tests {
 		[Fact (DisplayName = "001-animated")]
 		public void AnimatedValuesReachACSharpListener ()
 		{
-			var app = Peer<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
-			var config = Peer<IReadableMap> ("com/facebook/react/bridge/ReadableMap");
+			var app = JavaObject<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
+			var config = JavaObject<IReadableMap> ("com/facebook/react/bridge/ReadableMap");
 			var module = new NativeAnimatedModule (app);
 			var decay = new DecayAnimation (config);
 			var listener = new ValueListener ();
@@ -169,7 +165,7 @@ namespace Bindings.Tests {
 		public void DelegatesSetPropertiesAndCommandsOnACSharpViewManager ()
 		{
 			const string delegateClass = "com/facebook/react/viewmanagers/AndroidDrawerLayoutManagerDelegate";
-			var view = Peer<View> ("android/view/View");
+			var view = JavaObject<View> ("android/view/View");
 			var manager = new DrawerManager ();
 			// Java's delegate turns a property or a command into the manager's setter or command.
 			JavaVM.SetBody (delegateClass, "setProperty", "(Landroid/view/View;Ljava/lang/String;Ljava/lang/Object;)V", call => {
@@ -185,7 +181,7 @@ namespace Bindings.Tests {
 
 			var drawer = new AndroidDrawerLayoutManagerDelegate (manager);
 			drawer.SetProperty (view, "drawerPosition", new Java.Lang.String ("right"));
-			drawer.ReceiveCommand (view, "openDrawer", Peer<IReadableArray> ("com/facebook/react/bridge/ReadableArray"));
+			drawer.ReceiveCommand (view, "openDrawer", JavaObject<IReadableArray> ("com/facebook/react/bridge/ReadableArray"));
 
 			Assert.Same (manager, Call ("<init>", "(Lcom/facebook/react/uimanager/BaseViewManagerInterface;)V").Arguments [0]);
 			var set = Call ("setProperty");

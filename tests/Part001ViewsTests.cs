@@ -20,13 +20,10 @@ namespace Bindings.Tests {
 			public void ScrollToEnd (Java.Lang.Object p0, ReactScrollViewCommandHelper.ScrollToEndCommandData p1) { }
 		}
 
-		static T Wrap<T> (string className) where T : class, IJavaObject =>
-			global::Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		[Fact (DisplayName = "001-views")]
 		public void ViewGroupScrollHelperAndCommands ()
 		{
-			var context = Wrap<Android.Content.Context> ("android/content/Context");
+			var context = JavaObject<Android.Content.Context> ("android/content/Context");
 			var view = new ClippingGroup (context);
 			view.SetBorderRadius (4f, 2);
 			JNIEnv.CallVoidMethod (view.Handle, Method (view, "updateClippingRect", "()V"));

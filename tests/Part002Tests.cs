@@ -28,7 +28,7 @@ namespace Bindings.Tests {
 		{
 			const string type = "com/zalrolix/rnscreens/ScreenStackHeaderConfig";
 			JavaVM.SetBody (type, "getConfigSubviewsCount", "()I", call => 2);
-			var context = Java.Lang.Object.GetObject<Context> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("android/content/Context"))), JniHandleOwnership.TransferLocalRef);
+			var context = JavaObject<Context> ("android/content/Context");
 			var color = new Java.Lang.Integer (0x336699);
 
 			var header = new Header (context);

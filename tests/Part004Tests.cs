@@ -4,9 +4,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class Part004Tests : HostTest {
-		static T FromJava<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.ToLocalReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		[Fact (DisplayName = "004-meet")]
 		public void FragmentServiceAndUserInfo ()
 		{
@@ -21,7 +18,7 @@ namespace Bindings.Tests {
 			Assert.Same (fragment, Call ("<init>").Receiver);
 
 			var service = new GallenoMeetOngoingConferenceService ();
-			var intent = FromJava<Android.Content.Intent> ("android/content/Intent");
+			var intent = JavaObject<Android.Content.Intent> ("android/content/Intent");
 			service.OnBind (intent);
 			service.OnCurrentConferenceChanged ("https://meet.example/room");
 			Assert.Same (intent, Call ("onBind").Arguments [0]);
@@ -30,8 +27,8 @@ namespace Bindings.Tests {
 			Assert.NotSame (GallenoMeetOngoingConferenceService.Action.Hangup, GallenoMeetOngoingConferenceService.Action.Mute);
 			Assert.Equal ("mute", Call ("fromName").Arguments [0]);
 
-			var bundle = FromJava<Android.OS.Bundle> ("android/os/Bundle");
-			var avatar = FromJava<Java.Net.URL> ("java/net/URL");
+			var bundle = JavaObject<Android.OS.Bundle> ("android/os/Bundle");
+			var avatar = JavaObject<Java.Net.URL> ("java/net/URL");
 			var info = new GallenoMeetUserInfo (bundle) { DisplayName = "Ada", Email = "ada@example.org", Avatar = avatar };
 			Assert.Equal ("Ada", info.DisplayName);
 			Assert.Equal (new object [] { bundle }, Call ("<init>", "(Landroid/os/Bundle;)V").Arguments);

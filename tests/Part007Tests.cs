@@ -33,19 +33,16 @@ namespace Bindings.Tests {
 			public void OnTouchEvent (Java.Lang.Object handler, MotionEvent ev) => Got.Add (new object[] { handler, ev });
 		}
 
-		static T Wrap<T> (string jniClass) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClass))), JniHandleOwnership.TransferLocalRef);
-
 		[Fact (DisplayName = "007-gestures")]
 		public void GesturesBothWays ()
 		{
 			const string pkg = "com/zalrolix/gesturehandler/";
 			const string pair = "(Lcom/zalrolix/gesturehandler/GestureHandler;Lcom/zalrolix/gesturehandler/GestureHandler;)Z";
-			var view = Wrap<View> ("android/view/View");
-			var group = Wrap<ViewGroup> ("android/view/ViewGroup");
-			var ev = Wrap<MotionEvent> ("android/view/MotionEvent");
-			var pan = Wrap<GestureHandler> (pkg + "GestureHandler");
-			var tap = Wrap<GestureHandler> (pkg + "GestureHandler");
+			var view = JavaObject<View> ("android/view/View");
+			var group = JavaObject<ViewGroup> ("android/view/ViewGroup");
+			var ev = JavaObject<MotionEvent> ("android/view/MotionEvent");
+			var pan = JavaObject<GestureHandler> (pkg + "GestureHandler");
+			var tap = JavaObject<GestureHandler> (pkg + "GestureHandler");
 
 			// Java asks a C# registry, controller and listener.
 			var registry = new Registry ();
@@ -72,7 +69,7 @@ namespace Bindings.Tests {
 			Assert.Equal (new[] { tap }, javaRegistry.GetHandlersForView (view));
 			var manager = new RNGestureHandlerInteractionManager ();
 			manager.ShouldRecognizeSimultaneously (pan, tap);
-			var root = Wrap<IRNGestureHandlerRootInterface> (pkg + "react/RNGestureHandlerRootInterface");
+			var root = JavaObject<IRNGestureHandlerRootInterface> (pkg + "react/RNGestureHandlerRootInterface");
 			root.RootHelper.DispatchTouchEvent (ev);
 			Assert.True (new RNViewConfigurationHelper ().IsViewClippingChildren (group));
 			RNGHModalUtils.DialogRootViewGroupOnChildStartedNativeGesture (group, ev);

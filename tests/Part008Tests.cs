@@ -16,10 +16,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class Part008Tests : HostTest {
-		/// <summary>A plain Java object of a class, seen through the managed type that fits it.</summary>
-		internal static T JavaObject<T> (string jniClass) where T : class, IJavaObject =>
-			global::Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClass))), JniHandleOwnership.TransferLocalRef);
-
 		sealed class Releaser : Java.Lang.Object, IResourceReleaser {
 			public Java.Lang.Object Released;
 			public void Release (Java.Lang.Object p0) => Released = p0;

@@ -21,9 +21,6 @@ namespace Bindings.Tests {
 			public long CreateNativeMediaTransportFactory () => 0x5eed;
 		}
 
-		static T FromJava<T> (string className) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.ToLocalReference (JavaVM.NewInstance (JavaVM.FindClass (className))), JniHandleOwnership.TransferLocalRef);
-
 		[Fact (DisplayName = "009-codecs")]
 		public void HardwareCodecs ()
 		{
@@ -36,7 +33,7 @@ namespace Bindings.Tests {
 			Assert.False (MediaCodecVideoDecoder.IsH264HwSupported);
 			Assert.Equal ("org/webrtc/MediaCodecVideoDecoder", Call ("isH264HwSupported", "()Z").Class);
 			Assert.IsAssignableFrom<IVideoDecoderFactory> (MediaCodecVideoDecoder.CreateFactory ());
-			var context = FromJava<IEglBaseContext> ("org/webrtc/EglBase$Context");
+			var context = JavaObject<IEglBaseContext> ("org/webrtc/EglBase$Context");
 			MediaCodecVideoEncoder.SetEglContext (context);
 			Assert.Same (context, Call ("setEglContext").Arguments [0]);
 
@@ -53,7 +50,7 @@ namespace Bindings.Tests {
 
 			var transports = new TransportFactories ();
 			Assert.Equal (0x5eed, JNIEnv.CallLongMethod (transports.Handle, Method (transports, "createNativeMediaTransportFactory", "()J")));
-			Assert.Equal (77L, FromJava<IMediaTransportFactoryFactory> ("org/webrtc/MediaTransportFactoryFactory").CreateNativeMediaTransportFactory ());
+			Assert.Equal (77L, JavaObject<IMediaTransportFactoryFactory> ("org/webrtc/MediaTransportFactoryFactory").CreateNativeMediaTransportFactory ());
 		}
 
 		[Fact (DisplayName = "009-capture")]
@@ -62,7 +59,7 @@ namespace Bindings.Tests {
 			var capturer = JavaVM.NewInstance (JavaVM.FindClass ("org/webrtc/VideoCapturer"));
 			JavaVM.SetBody ("com/galrivo/WebRTCModule/VideoCaptureController", "getVideoCapturer", "()Lorg/webrtc/VideoCapturer;", call => capturer);
 			JavaVM.SetBody ("com/galrivo/WebRTCModule/VideoCaptureController", "stopCapture", "()Z", call => true);
-			var controller = FromJava<VideoCaptureController> ("com/galrivo/WebRTCModule/VideoCaptureController");
+			var controller = JavaObject<VideoCaptureController> ("com/galrivo/WebRTCModule/VideoCaptureController");
 
 			Assert.Same (capturer, JavaVM.Instance (controller.VideoCapturer.Handle));
 			controller.StartCapture ();

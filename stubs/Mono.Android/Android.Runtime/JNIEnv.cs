@@ -23,7 +23,6 @@ namespace Android.Runtime {
 
 		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.DeleteReference (jobject);
 
-		public static void DeleteWeakGlobalRef (IntPtr jobject) => JavaVM.DeleteReference (jobject);
 
 		internal static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
 		{
@@ -34,7 +33,6 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IJavaObject value) =>
 			value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : NewLocalRef (value.Handle);
 
-		public static IntPtr ToJniHandle (IJavaObject value) => value?.Handle ?? IntPtr.Zero;
 
 		// ---- strings ----
 
@@ -70,21 +68,12 @@ namespace Android.Runtime {
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) =>
 			JavaVM.MemberId (JavaVM.ClassFromHandle (kls), name, signature);
 
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
-			JavaVM.MemberId (JavaVM.ClassFromHandle (kls), name, signature);
-
 		// ---- creating ----
 
-		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) =>
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) =>
 			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.ClassOf (type)));
 
-		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] constructorParameters) =>
-			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.ClassOf (type)));
-
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) =>
-			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClassName)));
-
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) =>
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) =>
 			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClassName)));
 
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
@@ -113,15 +102,6 @@ namespace Android.Runtime {
 			return JavaVM.CallFromJava (jobject, declaring, name, signature, parms, nonvirtual);
 		}
 
-		static unsafe object CallStatic (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var (_, name, signature) = JavaVM.Member (jmethod);
-			var (parameters, _) = JavaVM.ParseSignature (signature);
-			var arguments = new object [parameters.Count];
-			for (int i = 0; i < arguments.Length; i++)
-				arguments [i] = JavaVM.ReadArgument (parameters [i], parms [i].j, parms [i].l);
-			return JavaVM.CallJava (JavaVM.ClassFromHandle (jclass), name, signature, null, arguments);
-		}
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, IntPtr.Zero, jmethod, parms, false);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, IntPtr.Zero, jmethod, null, false);
@@ -133,8 +113,6 @@ namespace Android.Runtime {
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Result<bool> (Call (jobject, IntPtr.Zero, jmethod, null, false));
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return JavaVM.Result<bool> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Result<sbyte> (Call (jobject, IntPtr.Zero, jmethod, parms, false));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Result<char> (Call (jobject, IntPtr.Zero, jmethod, parms, false));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Result<short> (Call (jobject, IntPtr.Zero, jmethod, parms, false));
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Result<short> (Call (jobject, IntPtr.Zero, jmethod, null, false));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.Result<int> (Call (jobject, IntPtr.Zero, jmethod, parms, false));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => JavaVM.Result<int> (Call (jobject, IntPtr.Zero, jmethod, null, false));
@@ -153,13 +131,7 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<IntPtr> (Call (jobject, jclass, jmethod, null, true));
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<bool> (Call (jobject, jclass, jmethod, parms, true));
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<bool> (Call (jobject, jclass, jmethod, null, true));
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<int> (Call (jobject, jclass, jmethod, parms, true));
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<int> (Call (jobject, jclass, jmethod, null, true));
 
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<IntPtr> (CallStatic (jclass, jmethod, parms));
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<bool> (CallStatic (jclass, jmethod, parms));
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<int> (CallStatic (jclass, jmethod, parms));
 
 		// ---- arrays ----
 
@@ -178,15 +150,13 @@ namespace Android.Runtime {
 			return "L" + JavaVM.ClassOf (elementType).Name + ";";
 		}
 
-		static bool IsPrimitive (Type elementType) => elementType.IsPrimitive;
-
 		public static IntPtr NewArray (Array array, Type elementType)
 		{
 			if (array == null)
 				return IntPtr.Zero;
 			elementType ??= array.GetType ().GetElementType ();
 			object value;
-			if (IsPrimitive (elementType)) {
+			if (elementType.IsPrimitive) {
 				value = array.Clone ();
 			} else {
 				var elements = new JavaInstance [array.Length];
@@ -207,15 +177,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr NewArray<T> (T[] array) => NewArray (array, typeof (T));
-		public static IntPtr NewArray (int[] array) => NewArray (array, typeof (int));
-		public static IntPtr NewArray (byte[] array) => NewArray (array, typeof (byte));
-		public static IntPtr NewArray (float[] array) => NewArray (array, typeof (float));
-		public static IntPtr NewArray (double[] array) => NewArray (array, typeof (double));
-		public static IntPtr NewArray (long[] array) => NewArray (array, typeof (long));
-		public static IntPtr NewArray (bool[] array) => NewArray (array, typeof (bool));
-		public static IntPtr NewArray (char[] array) => NewArray (array, typeof (char));
-		public static IntPtr NewArray (short[] array) => NewArray (array, typeof (short));
-		public static IntPtr NewArray (string[] array) => NewArray (array, typeof (string));
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
@@ -251,7 +212,6 @@ namespace Android.Runtime {
 
 		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaVM.Instance (array_ptr).Value).Length;
 
 		/// <summary>Copies a Java array's elements into a managed array.</summary>
 		public static void CopyArray<T> (IntPtr src, T[] dest)
@@ -278,17 +238,6 @@ namespace Android.Runtime {
 			}
 		}
 
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			var values = GetArray (src, JniHandleOwnership.DoNotTransfer, elementType);
-			Array.Copy (values, dest, Math.Min (values.Length, dest.Length));
-		}
 
-		public static void CopyArray (Array src, Type elementType, IntPtr dest)
-		{
-			var instance = JavaVM.Instance (dest);
-			var fresh = JavaVM.Instance (NewArray (src, elementType));
-			instance.Value = fresh.Value;
-		}
 	}
 }

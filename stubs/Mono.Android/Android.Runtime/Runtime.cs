@@ -30,7 +30,6 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[Flags]
@@ -61,9 +60,6 @@ namespace Android.Runtime {
 		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
@@ -139,17 +135,6 @@ namespace Android.Runtime {
 	public sealed class IntDefAttribute : Attribute {
 		public string Type { get; set; }
 		public string[] Fields { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.All)]
-	public sealed class IntDefinitionAttribute : Attribute {
-		public IntDefinitionAttribute (string constantMember)
-		{
-			ConstantMember = constantMember;
-		}
-
-		public string ConstantMember { get; }
-		public string JniField { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]

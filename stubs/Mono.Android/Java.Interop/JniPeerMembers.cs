@@ -17,14 +17,6 @@ namespace Java.Interop {
 		WeakGlobal = 3,
 	}
 
-	[Flags]
-	public enum JniObjectReferenceOptions {
-		None = 0,
-		Copy = 1,
-		CopyAndDispose = 3,
-		CopyAndDoNotRegister = 5,
-	}
-
 	public struct JniObjectReference {
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
@@ -51,9 +43,7 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
 		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
@@ -112,7 +102,6 @@ namespace Java.Interop {
 
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType => type ??= new JniType (JavaVM.FindClass (jniPeerTypeName));
-		public string JniPeerTypeName => jniPeerTypeName;
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
 		public JniInstanceFields InstanceFields { get; }
@@ -169,8 +158,6 @@ namespace Java.Interop {
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<bool> (members.Call (encodedMember, self, parameters));
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<bool> (members.Call (encodedMember, self, parameters));
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<bool> (members.Call (encodedMember, self, parameters));
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<sbyte> (members.Call (encodedMember, self, parameters));
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<char> (members.Call (encodedMember, self, parameters));
 			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<char> (members.Call (encodedMember, self, parameters));
 			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<short> (members.Call (encodedMember, self, parameters));
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<int> (members.Call (encodedMember, self, parameters));
@@ -178,12 +165,9 @@ namespace Java.Interop {
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<int> (members.Call (encodedMember, self, parameters));
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<long> (members.Call (encodedMember, self, parameters));
 			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<long> (members.Call (encodedMember, self, parameters));
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<long> (members.Call (encodedMember, self, parameters));
 			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<float> (members.Call (encodedMember, self, parameters));
 			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<float> (members.Call (encodedMember, self, parameters));
-			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<float> (members.Call (encodedMember, self, parameters));
 			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<double> (members.Call (encodedMember, self, parameters));
-			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<double> (members.Call (encodedMember, self, parameters));
 			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JavaVM.Result<double> (members.Call (encodedMember, self, parameters));
 		}
 
@@ -198,9 +182,6 @@ namespace Java.Interop {
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => members.Call (encodedMember, null, parameters);
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Reference (members.Call (encodedMember, null, parameters));
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<bool> (members.Call (encodedMember, null, parameters));
-			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<sbyte> (members.Call (encodedMember, null, parameters));
-			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<char> (members.Call (encodedMember, null, parameters));
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<short> (members.Call (encodedMember, null, parameters));
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<int> (members.Call (encodedMember, null, parameters));
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<long> (members.Call (encodedMember, null, parameters));
 			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => JavaVM.Result<float> (members.Call (encodedMember, null, parameters));
@@ -230,9 +211,6 @@ namespace Java.Interop {
 
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Reference (Get (encodedMember, self));
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => (sbyte) Get (encodedMember, self);
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => (char) Get (encodedMember, self);
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) => (short) Get (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) Get (encodedMember, self);
@@ -240,9 +218,6 @@ namespace Java.Interop {
 
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaVM.Instance (value.Handle));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, char value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, short value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
@@ -272,9 +247,6 @@ namespace Java.Interop {
 
 			public JniObjectReference GetObjectValue (string encodedMember) => Reference (Get (encodedMember));
 			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
-			public sbyte GetSByteValue (string encodedMember) => (sbyte) Get (encodedMember);
-			public char GetCharValue (string encodedMember) => (char) Get (encodedMember);
-			public short GetInt16Value (string encodedMember) => (short) Get (encodedMember);
 			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
 			public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
 			public float GetSingleValue (string encodedMember) => (float) Get (encodedMember);
@@ -282,9 +254,6 @@ namespace Java.Interop {
 
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JavaVM.Instance (value.Handle));
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, sbyte value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, char value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, short value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, float value) => Set (encodedMember, value);

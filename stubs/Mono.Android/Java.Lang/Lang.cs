@@ -47,7 +47,6 @@ namespace Java.Lang {
 
 		public string Name => JavaVM.ClassFromHandle (Handle).Name.Replace ('/', '.');
 
-		public static Class FromType (Type type) => GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>A boxed Java number or boolean: its value is the Java object's payload.</summary>
@@ -69,39 +68,24 @@ namespace Java.Lang {
 		public Integer (int value) : base ("java/lang/Integer", value) { }
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int IntValue () => Value;
-		public static explicit operator int (Integer value) => value.Value;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
 	public sealed class Long : Boxed<long> {
 		public Long (long value) : base ("java/lang/Long", value) { }
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public long LongValue () => Value;
-		public static explicit operator long (Long value) => value.Value;
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed class Float : Boxed<float> {
 		public Float (float value) : base ("java/lang/Float", value) { }
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public float FloatValue () => Value;
-		public static explicit operator float (Float value) => value.Value;
-	}
-
-	[Register ("java/lang/Double", DoNotGenerateAcw=true)]
-	public sealed class Double : Boxed<double> {
-		public Double (double value) : base ("java/lang/Double", value) { }
-		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public double DoubleValue () => Value;
-		public static explicit operator double (Double value) => value.Value;
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed class Boolean : Boxed<bool> {
 		public Boolean (bool value) : base ("java/lang/Boolean", value) { }
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public bool BooleanValue () => Value;
-		public static explicit operator bool (Boolean value) => value.Value;
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

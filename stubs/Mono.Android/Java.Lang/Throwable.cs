@@ -88,7 +88,6 @@ namespace Java.Lang {
 			handle = IntPtr.Zero;
 		}
 
-		public static Throwable FromException (global::System.Exception e) => e as Throwable ?? new Throwable (e.Message);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]

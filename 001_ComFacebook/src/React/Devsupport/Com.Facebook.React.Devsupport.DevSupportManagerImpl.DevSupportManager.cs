@@ -1,7 +1,7 @@
 /*
- * The members of the DevSupportManager interface that DevSupportManagerImpl declares to
- * implement and that its other file does not hold. Each calls the Java method of the same
- * signature on this object through the class's peer members.
+ * The members of the DevSupportManager interface that DevSupportManagerImpl implements beside
+ * those in its main file. Each calls the Java method of the same signature on this object
+ * through the class's peer members.
  */
 using System;
 using Android.Runtime;
