@@ -152,6 +152,7 @@ namespace Bindings.Tests {
 			var exactly = YogaMeasureMode.Exactly;
 
 			node.SetMeasureFunction (measure);
+			node.SetMargin (YogaEdge.Left, 4f);
 			JValue* args = stackalloc JValue [5];
 			args [0] = new JValue (node);
 			args [1] = new JValue (100f);
@@ -165,6 +166,8 @@ namespace Bindings.Tests {
 			Assert.Same (node, set.Receiver);
 			Assert.Same (measure, set.Arguments [0]);
 			Assert.Equal (42, size);
+			Assert.Equal (new object [] { YogaEdge.Left, 4f }, Call ("setMargin").Arguments);
+			Assert.NotSame (YogaEdge.Left, YogaEdge.Right);
 			Assert.Equal (new object [] { node, 100f, exactly, 50f, YogaMeasureMode.Undefined }, measure.Asked);
 			Assert.NotSame (exactly, YogaMeasureMode.Undefined);
 		}

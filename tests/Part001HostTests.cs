@@ -68,12 +68,38 @@ namespace Bindings.Tests {
 			}
 		}
 
+		class LegacyRedBox : Java.Lang.Object, Com.Facebook.React.Devsupport.IRedBoxHandler {
+			public string Message;
+			public Com.Facebook.React.Devsupport.RedBoxHandlerErrorType Type;
+			public bool IsReportEnabled => false;
+			public void HandleRedbox (string message, IStackFrame[] stack, Com.Facebook.React.Devsupport.RedBoxHandlerErrorType type) => (Message, Type) = (message, type);
+			public void ReportRedbox (Context context, string message, IStackFrame[] stack, string sourceUrl, Com.Facebook.React.Devsupport.IRedBoxHandlerReportCompletedListener listener) { }
+		}
+
+		[Fact]
+		public void JavaShowsARedBoxThroughTheHandlerGivenToDevSupportManagerImpl ()
+		{
+			var redBox = new LegacyRedBox ();
+
+			new Com.Facebook.React.Devsupport.DevSupportManagerImpl (JavaObject<Application> ("android/app/Application"), null, "index", true, redBox, null, 2, null);
+			var given = (IJavaObject) Assert.Single (Calls, c => c.Class == "com/facebook/react/devsupport/DevSupportManagerImpl").Arguments [4];
+			JNIEnv.CallVoidMethod (given.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/facebook/react/devsupport/RedBoxHandler"), "handleRedbox", "(Ljava/lang/String;[Lcom/facebook/react/devsupport/interfaces/StackFrame;Lcom/facebook/react/devsupport/RedBoxHandler$ErrorType;)V"),
+					new JValue (JNIEnv.NewString ("boom")), new JValue (JNIEnv.NewArray (new IStackFrame [0])), new JValue (Com.Facebook.React.Devsupport.RedBoxHandlerErrorType.Native));
+
+			Assert.True (JNIEnv.IsInstanceOf (given.Handle, JNIEnv.FindClass ("com/facebook/react/devsupport/RedBoxHandler")));
+			Assert.Equal ("boom", redBox.Message);
+			Assert.Same (Com.Facebook.React.Devsupport.RedBoxHandlerErrorType.Native, redBox.Type);
+		}
+
 		class TaskService : HeadlessJsTaskService {
 			readonly HeadlessJsTaskConfig config;
+
+			public ReactNativeHost Host;
 
 			public TaskService (HeadlessJsTaskConfig config) => this.config = config;
 
 			protected override HeadlessJsTaskConfig GetTaskConfig (Intent intent) => config;
+			protected override ReactNativeHost ReactNativeHost => Host;
 		}
 
 		[Fact (DisplayName = "001-host")]
@@ -189,11 +215,13 @@ namespace Bindings.Tests {
 			Assert.Equal (7, started);
 			Assert.Equal (7, finished);
 
-			// Java asks a C# service for the config of the task an intent starts.
-			var service = new TaskService (config);
+			// Java asks a C# service for the config of the task an intent starts, and for its host.
+			var service = new TaskService (config) { Host = new Host (JavaObject<Application> ("android/app/Application")) };
 			var asked = JNIEnv.CallObjectMethod (service.Handle, Method (service, "getTaskConfig", "(Landroid/content/Intent;)Lcom/facebook/react/jstasks/HeadlessJsTaskConfig;"),
 					new JValue (JavaObject<Intent> ("android/content/Intent")));
 			Assert.Same (config, JavaVM.Instance (asked).Peer);
+			var host = JNIEnv.CallObjectMethod (service.Handle, Method (service, "getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;"));
+			Assert.Same (service.Host, JavaVM.Instance (host).Peer);
 		}
 	}
 }

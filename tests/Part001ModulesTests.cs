@@ -77,6 +77,11 @@ namespace Bindings.Tests {
 			Assert.True (granted);
 			Assert.Equal (new[] { "android.permission.CAMERA" }, listener.Permissions);
 			Assert.Equal (new[] { 0 }, listener.Results);
+
+			JavaVM.SetBody ("android/app/Activity", "shouldShowRequestPermissionRationale", "(Ljava/lang/String;)Z", call => (string) call.Arguments [0] == "android.permission.CAMERA");
+			IPermissionAwareActivity reactActivity = JavaObject<Com.Facebook.React.ReactActivity> ("com/facebook/react/ReactActivity");
+			Assert.True (reactActivity.ShouldShowRequestPermissionRationale ("android.permission.CAMERA"));
+			Assert.Same (reactActivity, Call ("shouldShowRequestPermissionRationale").Receiver);
 		}
 
 		class ClientFactory : Java.Lang.Object, IOkHttpClientFactory {

@@ -93,6 +93,34 @@ namespace Bindings.Tests {
 			Assert.Same (changed, emitter.ChangedIndices);
 		}
 
+		class ChangeEvent : Event {
+			public override string EventName => "topChange";
+			public override bool CanCoalesce () => !base.CanCoalesce ();
+		}
+
+		class VirtualNode : LayoutShadowNode {
+			public override bool IsVirtual => true;
+		}
+
+		[Fact]
+		public void JavaReachesOnlyWhatACSharpEventOrShadowNodeOverrides ()
+		{
+			JavaVM.SetBody ("com/facebook/react/uimanager/events/Event", "canCoalesce", "()Z", call => true);
+			var change = new ChangeEvent ();
+			var node = new VirtualNode ();
+
+			var name = JNIEnv.CallObjectMethod (change.Handle, Method (change, "getEventName", "()Ljava/lang/String;"));
+			var coalesces = JNIEnv.CallBooleanMethod (change.Handle, Method (change, "canCoalesce", "()Z"));
+			JNIEnv.CallIntMethod (change.Handle, Method (change, "getUniqueID", "()I"));
+
+			Assert.Equal ("topChange", JNIEnv.GetString (name, JniHandleOwnership.TransferLocalRef));
+			// The override's base call runs Java's own body once; what the event leaves alone is Java's.
+			Assert.False (coalesces);
+			Assert.Same (change, Call ("canCoalesce").Receiver);
+			Assert.Same (change, Call ("getUniqueID").Receiver);
+			Assert.True (JNIEnv.CallBooleanMethod (node.Handle, Method (node, "isVirtual", "()Z")));
+		}
+
 		class InterceptingGroup : Java.Lang.Object, IReactInterceptingViewGroup {
 			public IOnInterceptTouchEventListener Listener;
 			public void SetOnInterceptTouchEventListener (IOnInterceptTouchEventListener listener) => Listener = listener;

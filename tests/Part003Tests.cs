@@ -104,7 +104,7 @@ namespace Bindings.Tests {
 			var javaInserter = javaStorage.Insert ("k2", context);
 			javaInserter.WriteData (callback, context);
 			Assert.Same (resource, javaInserter.Commit (context));
-			Assert.Equal (2048, javaStorage.Entries.Single ().Size);
+			Assert.Equal (2048, javaStorage.Entries.ToList ().Single ().Size);
 			Assert.Equal (5, javaStorage.Remove ("k2"));
 			Assert.Same (comparator, JavaObject<IEntryEvictionComparatorSupplier> ("com/facebook/cache/disk/EntryEvictionComparatorSupplier").Get ());
 			var calls = JavaVM.CallsSince (mark);
@@ -133,7 +133,11 @@ namespace Bindings.Tests {
 			public ImageTranscodeResult Transcode (EncodedImage p0, System.IO.Stream p1, RotationOptions p2, ResizeOptions p3, ImageFormat p4, Java.Lang.Integer p5) { Got.AddRange (new object[] { p1, p5.IntValue () }); return null; }
 			public IImageTranscoder CreateImageTranscoder (ImageFormat p0, bool p1) { Got.Add (p1); return this; }
 			public bool IsWebpNativelySupported (ImageFormat p0) => true;
-			public void TranscodeWebpToJpeg (System.IO.Stream p0, System.IO.Stream p1, int p2) => Got.AddRange (new object[] { p0, p1, p2 });
+			public void TranscodeWebpToJpeg (System.IO.Stream p0, System.IO.Stream p1, int p2)
+			{
+				Got.AddRange (new object[] { p0, p1, p2 });
+				p0.CopyTo (p1);
+			}
 			public void TranscodeWebpToPng (System.IO.Stream p0, System.IO.Stream p1) { }
 			public Android.Graphics.Drawables.Drawable CreateDrawable (CloseableImage p0) => null;
 			public bool SupportsImageType (CloseableImage p0) { Got.Add (p0); return true; }
@@ -239,6 +243,30 @@ namespace Bindings.Tests {
 			Assert.Same (output, ((OutputStreamAdapter) png [1]).BaseStream);
 			Assert.Equal (new object[] { context }, calls.Single (c => c.Name == "getAnimatedDrawableFactory").Arguments);
 			Assert.Equal (new object[] { bitmap }, calls.Single (c => c.Name == "transform").Arguments);
+		}
+
+		[Fact]
+		public void ACSharpTranscoderReadsAndWritesJavasStreams ()
+		{
+			var image = new byte[] { 0x52, 0x49, 0x46, 0x46, 0x57 };
+			var written = new List<byte> ();
+			int at = 0;
+			JavaVM.SetBody ("java/io/InputStream", "read", "([BII)I", call => {
+				int n = Math.Min ((int) call.Arguments [2], image.Length - at);
+				Array.Copy (image, at, (byte[]) call.Arguments [0], (int) call.Arguments [1], n);
+				at += n;
+				return n == 0 ? -1 : n;
+			});
+			JavaVM.SetBody ("java/io/OutputStream", "write", "([BII)V", call => {
+				written.AddRange (((byte[]) call.Arguments [0]).Skip ((int) call.Arguments [1]).Take ((int) call.Arguments [2]));
+				return null;
+			});
+			var p = new Plugins ();
+
+			JNIEnv.CallVoidMethod (p.Handle, Method (p, "transcodeWebpToJpeg", "(Ljava/io/InputStream;Ljava/io/OutputStream;I)V"),
+					new JValue (JavaObject<Java.IO.InputStream> ("java/io/InputStream")), new JValue (JavaObject<Java.IO.OutputStream> ("java/io/OutputStream")), new JValue (80));
+
+			Assert.Equal (image, written);
 		}
 	}
 }

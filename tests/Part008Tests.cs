@@ -215,7 +215,7 @@ namespace Bindings.Tests {
 		sealed class Subscriber : Java.Lang.Object, IDataSubscriber {
 			public readonly List<object> Got = new List<object> ();
 			public void OnNewResult (IDataSource p0) => Got.Add (p0.Result);
-			public void OnFailure (IDataSource p0) => Got.Add (p0.FailureCause.Message);
+			public void OnFailure (IDataSource p0) => Got.Add (p0.FailureCause);
 			public void OnProgressUpdate (IDataSource p0) => Got.Add (p0.Progress);
 			public void OnCancellation (IDataSource p0) => Got.Add (p0.IsClosed);
 		}
@@ -225,7 +225,7 @@ namespace Bindings.Tests {
 		{
 			var result = JavaObject<Java.Lang.Object> ("java/lang/Object");
 			JavaVM.SetBody (null, "getResult", "()Ljava/lang/Object;", call => result);
-			JavaVM.SetBody (null, "getFailureCause", "()Ljava/lang/Throwable;", call => new Java.Lang.Throwable ("timeout"));
+			JavaVM.SetBody (null, "getFailureCause", "()Ljava/lang/Throwable;", call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/common/memory/PooledByteBuffer$ClosedException")));
 			JavaVM.SetBody (null, "getProgress", "()F", call => 0.5f);
 			JavaVM.SetBody (null, "isClosed", "()Z", call => true);
 			var source = JavaObject<IDataSource> ("com/facebook/datasource/DataSource");
@@ -239,7 +239,8 @@ namespace Bindings.Tests {
 			var subscribe = Call ("subscribe", "(Lcom/facebook/datasource/DataSubscriber;Ljava/util/concurrent/Executor;)V");
 			Assert.Same (source, subscribe.Receiver);
 			Assert.Equal (new object[] { subscriber, executor }, subscribe.Arguments);
-			Assert.Equal (new object[] { result, "timeout", 0.5f, true }, subscriber.Got);
+			Assert.Equal (new object[] { result, 0.5f, true }, new[] { subscriber.Got [0], subscriber.Got [2], subscriber.Got [3] });
+			Assert.IsType<Com.Facebook.Common.Memory.PooledByteBufferClosedException> (subscriber.Got [1]);
 			Assert.All (new[] { "getResult", "getFailureCause", "getProgress", "isClosed" }, name => Assert.Same (source, Call (name).Receiver));
 		}
 	}

@@ -90,9 +90,8 @@ namespace Com.Facebook.React {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/class[@name='DebugCorePackage']/method[@name='getReactModuleInfoProvider' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;", "GetGetReactModuleInfoProviderHandler")]
 		public override unsafe global::Com.Facebook.React.Module.Model.IReactModuleInfoProvider? ReactModuleInfoProvider {
-			get {
+			[global::Android.Runtime.Register ("getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;", "GetGetReactModuleInfoProviderHandler")] get {
 				const string __id = "getReactModuleInfoProvider.()Lcom/facebook/react/module/model/ReactModuleInfoProvider;";
 				// Virtual dispatch is used so a Java subclass's override is honoured. When the
 				// managed peer overrides this property, the managed override runs and this body
@@ -221,9 +220,8 @@ namespace Com.Facebook.React {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/class[@name='HeadlessJsTaskService']/method[@name='getReactNativeHost' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler")]
 		protected virtual unsafe global::Com.Facebook.React.ReactNativeHost ReactNativeHost {
-			get {
+			[global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler")] get {
 				const string __id = "getReactNativeHost.()Lcom/facebook/react/ReactNativeHost;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.ReactNativeHost> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;

@@ -15,18 +15,18 @@ namespace Com.Facebook.Datasource
 	public interface IDataSubscriber : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		// The source arrives as the non-generic IDataSource, because the Java T is erased.
-		[Register ("onCancellation", "(Lcom/facebook/datasource/DataSource;)V", "GetOnCancellation_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("onCancellation", "(Lcom/facebook/datasource/DataSource;)V", "GetOnCancellation_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void OnCancellation (global::Com.Facebook.Datasource.IDataSource p0);
 
 		// Read p0.FailureCause here to get the Java Throwable behind the failure.
-		[Register ("onFailure", "(Lcom/facebook/datasource/DataSource;)V", "GetOnFailure_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("onFailure", "(Lcom/facebook/datasource/DataSource;)V", "GetOnFailure_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void OnFailure (global::Com.Facebook.Datasource.IDataSource p0);
 
-		[Register ("onNewResult", "(Lcom/facebook/datasource/DataSource;)V", "GetOnNewResult_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("onNewResult", "(Lcom/facebook/datasource/DataSource;)V", "GetOnNewResult_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void OnNewResult (global::Com.Facebook.Datasource.IDataSource p0);
 
 		// The current value is on p0.Progress as a float.
-		[Register ("onProgressUpdate", "(Lcom/facebook/datasource/DataSource;)V", "GetOnProgressUpdate_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("onProgressUpdate", "(Lcom/facebook/datasource/DataSource;)V", "GetOnProgressUpdate_Lcom_facebook_datasource_DataSource_Handler:Com.Facebook.Datasource.IDataSubscriberInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void OnProgressUpdate (global::Com.Facebook.Datasource.IDataSource p0);
 	}
 }

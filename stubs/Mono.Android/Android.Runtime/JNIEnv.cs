@@ -131,6 +131,8 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<IntPtr> (Call (jobject, jclass, jmethod, null, true));
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Result<bool> (Call (jobject, jclass, jmethod, parms, true));
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<bool> (Call (jobject, jclass, jmethod, null, true));
+		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<short> (Call (jobject, jclass, jmethod, null, true));
+		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<int> (Call (jobject, jclass, jmethod, null, true));
 
 
 		// ---- arrays ----

@@ -96,7 +96,11 @@ namespace Android.Runtime {
 		public void Add (T item) => Items.Add (JavaElements.ToInstance (item));
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => IndexOf (item) >= 0;
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex)
+		{
+			foreach (var item in this)
+				array [arrayIndex++] = item;
+		}
 		public IEnumerator<T> GetEnumerator () => Items.ToList ().Select (JavaElements.FromInstance<T>).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public int IndexOf (T item)
@@ -132,7 +136,11 @@ namespace Android.Runtime {
 		int IList.IndexOf (object value) => IndexOf (value);
 		void IList.Insert (int index, object value) => Insert (index, value);
 		void IList.Remove (object value) => Remove (value);
-		void ICollection.CopyTo (Array array, int index) => ((ICollection) this.ToList ()).CopyTo (array, index);
+		void ICollection.CopyTo (Array array, int index)
+		{
+			foreach (var item in this)
+				array.SetValue (item, index++);
+		}
 
 		public static new JavaList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaList ?? new JavaList (handle, transfer);
@@ -225,7 +233,11 @@ namespace Android.Runtime {
 		public void Clear () => Entries.Clear ();
 		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var v) && Equals (v, item.Value);
 		public bool ContainsKey (K key) => Find (key) >= 0;
-		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex)
+		{
+			foreach (var item in this)
+				array [arrayIndex++] = item;
+		}
 		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () =>
 			Entries.ToList ().Select (e => new KeyValuePair<K, V> (JavaElements.FromInstance<K> (e.Key), JavaElements.FromInstance<V> (e.Value))).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
@@ -263,7 +275,11 @@ namespace Android.Runtime {
 		bool IDictionary.Contains (object key) => ContainsKey (key);
 		void IDictionary.Remove (object key) => Remove (key);
 		IDictionaryEnumerator IDictionary.GetEnumerator () => this.ToDictionary (p => p.Key, p => p.Value).GetEnumerator ();
-		void ICollection.CopyTo (Array array, int index) => ((ICollection) this.ToList ()).CopyTo (array, index);
+		void ICollection.CopyTo (Array array, int index)
+		{
+			foreach (var item in this)
+				array.SetValue (item, index++);
+		}
 
 		public static new JavaDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaDictionary ?? new JavaDictionary (handle, transfer);

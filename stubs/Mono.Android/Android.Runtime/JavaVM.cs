@@ -474,7 +474,7 @@ namespace Android.Runtime {
 			case JavaInstance[] elements:
 				return elements.Select (Describe).ToArray ();
 			case Array a:
-				return a.Clone ();
+				return a;
 			case JavaClass c:
 				return c;
 			}
@@ -568,46 +568,87 @@ namespace Android.Runtime {
 		/// True when an object's peer is managed code: its own type carries no
 		/// [Register (..., DoNotGenerateAcw=true)], so Java's calls go to its handlers.
 		/// </summary>
-		public static bool IsManagedPeer (IJavaObject peer)
+		public static bool IsManagedPeer (IJavaObject peer) => peer != null && IsManagedType (peer.GetType ());
+
+		static bool IsManagedType (Type type)
 		{
-			if (peer == null)
-				return false;
-			var r = peer.GetType ().GetCustomAttribute<RegisterAttribute> (false);
+			var r = type.GetCustomAttribute<RegisterAttribute> (false);
 			return r == null || !r.DoNotGenerateAcw;
 		}
 
-		/// <summary>The delegate that the connector of a bound method named so gives, for a managed type.</summary>
+		/// <summary>
+		/// The delegate that Java's call reaches in a managed type, as the type's Java wrapper
+		/// declares its native methods: a bound class's method that managed code overrides, or a
+		/// method of an interface that managed code implements. Null where Java's own body runs.
+		/// </summary>
 		public static Delegate FindHandler (Type type, string name, string signature)
 		{
 			lock (sync)
 				if (handlers.TryGetValue ((type, name, signature), out var cached))
 					return cached;
-			Delegate found = null;
-			foreach (var t in Hierarchy (type)) {
-				foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
-					var r = m.GetCustomAttribute<RegisterAttribute> (false);
-					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
-						continue;
-					found = Connect (t, r.Connector);
-					if (found != null)
-						break;
-				}
-				if (found != null)
-					break;
-			}
+			var found = Overriding (type, name, signature);
 			lock (sync)
 				handlers [(type, name, signature)] = found;
 			return found;
 		}
 
-		static IEnumerable<Type> Hierarchy (Type type)
+		static Delegate Overriding (Type type, string name, string signature)
 		{
-			for (var t = type; t != null; t = t.BaseType)
-				yield return t;
-			foreach (var i in type.GetInterfaces ())
-				yield return i;
+			for (var t = type; t != null; t = t.BaseType) {
+				var (method, r) = Registered (t, name, signature);
+				if (method != null && !string.IsNullOrEmpty (r.Connector))
+					return OverriddenByManagedCode (type, t, method) ? Connect (t, r.Connector) : null;
+			}
+			foreach (var i in type.GetInterfaces ()) {
+				var (method, r) = Registered (i, name, signature);
+				if (method != null && ImplementedByManagedCode (type, i))
+					return string.IsNullOrEmpty (r.Connector) ? throw AbstractMethod (type, name, signature) : Connect (i, r.Connector);
+			}
+			return null;
 		}
 
+		static (MethodInfo, RegisterAttribute) Registered (Type type, string name, string signature)
+		{
+			foreach (var m in type.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
+				var r = m.GetCustomAttribute<RegisterAttribute> (false);
+				if (r != null && r.Name == name && r.Signature == signature)
+					return (m, r);
+			}
+			return (null, null);
+		}
+
+		/// <summary>True when a managed type between <paramref name="type"/> and <paramref name="declaring"/> overrides the method.</summary>
+		static bool OverriddenByManagedCode (Type type, Type declaring, MethodInfo method)
+		{
+			var slot = method.GetBaseDefinition ();
+			for (var t = type; t != null && t != declaring; t = t.BaseType) {
+				if (!IsManagedType (t))
+					continue;
+				foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
+					var b = m.GetBaseDefinition ();
+					if (m.IsVirtual && b.Module == slot.Module && b.MetadataToken == slot.MetadataToken)
+						return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>True when managed code, not the bound class beneath it, implements a Java interface.</summary>
+		static bool ImplementedByManagedCode (Type type, Type @interface)
+		{
+			var bound = type;
+			while (bound != null && IsManagedType (bound))
+				bound = bound.BaseType;
+			return @interface.IsInterface && @interface.IsAssignableFrom (type) && (bound == null || !@interface.IsAssignableFrom (bound));
+		}
+
+		static Exception AbstractMethod (Type type, string name, string signature) =>
+			new MissingMethodException ($"java.lang.AbstractMethodError: {type} implements no handler for {name}{signature}.");
+
+		/// <summary>
+		/// Resolves a connector "GetXxxHandler[:Some.Type[, Assembly]]": the type by its full name in the
+		/// assembly named, which must be loadable as on a device, else among the loaded ones.
+		/// </summary>
 		static Delegate Connect (Type declaring, string connector)
 		{
 			int colon = connector.IndexOf (':');
@@ -616,8 +657,11 @@ namespace Android.Runtime {
 			if (colon >= 0) {
 				var typeName = connector.Substring (colon + 1);
 				int comma = typeName.IndexOf (',');
-				holder = FindType ((comma < 0 ? typeName : typeName.Substring (0, comma)).Trim ())
-					?? throw new TypeLoadException ($"Connector type of '{connector}' is not loaded.");
+				if (comma < 0)
+					holder = FindType (typeName.Trim ()) ?? throw new TypeLoadException ($"Connector type of '{connector}' is not loaded.");
+				else
+					holder = Assembly.Load (new AssemblyName (typeName.Substring (comma + 1).Trim ()))
+						.GetType (typeName.Substring (0, comma).Trim ().Replace ('/', '+'), true);
 			}
 			for (var t = holder; t != null; t = t.BaseType) {
 				var getter = t.GetMethod (method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
@@ -627,13 +671,19 @@ namespace Android.Runtime {
 			throw new MissingMethodException (holder.FullName, method);
 		}
 
-		/// <summary>Java calls a method on an object: its managed handler if its peer is managed code, else Java's body.</summary>
+		/// <summary>
+		/// Java calls a method on an object: the managed handler where the peer's managed code
+		/// overrides or implements it, else Java's body.
+		/// </summary>
 		public static unsafe object CallFromJava (IntPtr handle, JavaClass declaring, string name, string signature, JValue* args, bool nonvirtual)
 		{
 			var receiver = Instance (handle);
 			var (parameters, _) = ParseSignature (signature);
 			if (!nonvirtual && IsManagedPeer (receiver.Peer)) {
-				var handler = FindHandler (receiver.Peer.GetType (), name, signature);
+				var type = receiver.Peer.GetType ();
+				var handler = FindHandler (type, name, signature);
+				if (handler == null && declaring?.ManagedType != null && ImplementedByManagedCode (type, declaring.ManagedType))
+					throw AbstractMethod (type, name, signature);
 				if (handler != null) {
 					var invoke = handler.GetType ().GetMethod ("Invoke").GetParameters ();
 					var values = new object [invoke.Length];

@@ -32,6 +32,25 @@ namespace Android.Runtime {
 		public override int Read (byte[] buffer, int offset, int count) => throw new NotSupportedException ();
 		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
 		public override void SetLength (long value) => throw new NotSupportedException ();
-		public override void Write (byte[] buffer, int offset, int count) { }
+		static IntPtr id_write;
+
+		/// <summary>Java's write ([BII)V of the bytes, handed over as a Java array of their own.</summary>
+		public override unsafe void Write (byte[] buffer, int offset, int count)
+		{
+			if (id_write == IntPtr.Zero)
+				id_write = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/OutputStream"), "write", "([BII)V");
+			var data = new byte [count];
+			Array.Copy (buffer, offset, data, 0, count);
+			IntPtr array = JNIEnv.NewArray (data);
+			try {
+				JValue* args = stackalloc JValue [3];
+				args [0] = new JValue (array);
+				args [1] = new JValue (0);
+				args [2] = new JValue (count);
+				JNIEnv.CallVoidMethod (BaseOutputStream.Handle, id_write, args);
+			} finally {
+				JNIEnv.DeleteLocalRef (array);
+			}
+		}
 	}
 }

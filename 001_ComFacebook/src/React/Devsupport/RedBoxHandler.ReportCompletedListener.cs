@@ -7,7 +7,7 @@ namespace Com.Facebook.React.Devsupport {
 	/// Registered under this Java name so the Java side can create and call into this managed peer.
 	/// </summary>
 	[Register ("mono/com/facebook/react/devsupport/RedBoxHandler_ReportCompletedListenerImplementor")]
-	internal sealed class IRedBoxHandlerReportCompletedListenerImplementor : Java.Lang.Object, global::Com.Facebook.React.Devsupport.Interfaces.IRedBoxHandlerReportCompletedListener
+	internal sealed class IRedBoxHandlerReportCompletedListenerImplementor : Java.Lang.Object, IRedBoxHandlerReportCompletedListener
 	{
 		object sender;
 		public IRedBoxHandlerReportCompletedListenerImplementor (object sender)

@@ -156,9 +156,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getHeightMeasureSpec' and count(parameter)=0]"
-		[Register ("getHeightMeasureSpec", "()Ljava/lang/Integer;", "GetGetHeightMeasureSpecHandler")]
 		public virtual unsafe global::Java.Lang.Integer HeightMeasureSpec {
-			get {
+			[Register ("getHeightMeasureSpec", "()Ljava/lang/Integer;", "GetGetHeightMeasureSpecHandler")] get {
 				const string __id = "getHeightMeasureSpec.()Ljava/lang/Integer;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -171,9 +170,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getHierarchyInfo' and count(parameter)=0]"
-		[Register ("getHierarchyInfo", "()Ljava/lang/String;", "GetGetHierarchyInfoHandler")]
 		public virtual unsafe string? HierarchyInfo {
-			get {
+			[Register ("getHierarchyInfo", "()Ljava/lang/String;", "GetGetHierarchyInfoHandler")] get {
 				const string __id = "getHierarchyInfo.()Ljava/lang/String;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -280,9 +278,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isMeasureDefined' and count(parameter)=0]"
-		[Register ("isMeasureDefined", "()Z", "GetIsMeasureDefinedHandler")]
 		public virtual unsafe bool IsMeasureDefined {
-			get {
+			[Register ("isMeasureDefined", "()Z", "GetIsMeasureDefinedHandler")] get {
 				const string __id = "isMeasureDefined.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -291,9 +288,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isVirtual' and count(parameter)=0]"
-		[Register ("isVirtual", "()Z", "GetIsVirtualHandler")]
 		public virtual unsafe bool IsVirtual {
-			get {
+			[Register ("isVirtual", "()Z", "GetIsVirtualHandler")] get {
 				const string __id = "isVirtual.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -302,9 +298,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isVirtualAnchor' and count(parameter)=0]"
-		[Register ("isVirtualAnchor", "()Z", "GetIsVirtualAnchorHandler")]
 		public virtual unsafe bool IsVirtualAnchor {
-			get {
+			[Register ("isVirtualAnchor", "()Z", "GetIsVirtualAnchorHandler")] get {
 				const string __id = "isVirtualAnchor.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -313,9 +308,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isYogaLeafNode' and count(parameter)=0]"
-		[Register ("isYogaLeafNode", "()Z", "GetIsYogaLeafNodeHandler")]
 		public virtual unsafe bool IsYogaLeafNode {
-			get {
+			[Register ("isYogaLeafNode", "()Z", "GetIsYogaLeafNodeHandler")] get {
 				const string __id = "isYogaLeafNode.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -457,9 +451,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getNativeKind' and count(parameter)=0]"
-		[Register ("getNativeKind", "()Lcom/facebook/react/uimanager/NativeKind;", "GetGetNativeKindHandler")]
 		public virtual unsafe global::Com.Facebook.React.Uimanager.NativeKind NativeKind {
-			get {
+			[Register ("getNativeKind", "()Lcom/facebook/react/uimanager/NativeKind;", "GetGetNativeKindHandler")] get {
 				const string __id = "getNativeKind.()Lcom/facebook/react/uimanager/NativeKind;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -600,9 +593,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenHeight' and count(parameter)=0]"
-		[Register ("getScreenHeight", "()I", "GetGetScreenHeightHandler")]
 		public virtual unsafe int ScreenHeight {
-			get {
+			[Register ("getScreenHeight", "()I", "GetGetScreenHeightHandler")] get {
 				const string __id = "getScreenHeight.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -611,9 +603,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenWidth' and count(parameter)=0]"
-		[Register ("getScreenWidth", "()I", "GetGetScreenWidthHandler")]
 		public virtual unsafe int ScreenWidth {
-			get {
+			[Register ("getScreenWidth", "()I", "GetGetScreenWidthHandler")] get {
 				const string __id = "getScreenWidth.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -622,9 +613,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenX' and count(parameter)=0]"
-		[Register ("getScreenX", "()I", "GetGetScreenXHandler")]
 		public virtual unsafe int ScreenX {
-			get {
+			[Register ("getScreenX", "()I", "GetGetScreenXHandler")] get {
 				const string __id = "getScreenX.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -633,9 +623,8 @@ namespace Com.Facebook.React.Uimanager {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenY' and count(parameter)=0]"
-		[Register ("getScreenY", "()I", "GetGetScreenYHandler")]
 		public virtual unsafe int ScreenY {
-			get {
+			[Register ("getScreenY", "()I", "GetGetScreenYHandler")] get {
 				const string __id = "getScreenY.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -733,9 +722,8 @@ namespace Com.Facebook.React.Uimanager {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getWidthMeasureSpec' and count(parameter)=0]"
-		[Register ("getWidthMeasureSpec", "()Ljava/lang/Integer;", "GetGetWidthMeasureSpecHandler")]
 		public virtual unsafe global::Java.Lang.Integer WidthMeasureSpec {
-			get {
+			[Register ("getWidthMeasureSpec", "()Ljava/lang/Integer;", "GetGetWidthMeasureSpecHandler")] get {
 				const string __id = "getWidthMeasureSpec.()Ljava/lang/Integer;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);

@@ -14,7 +14,7 @@ namespace Com.Facebook.Common.References
 	{
 		// The Java type parameter T is erased here, so implementations receive Java.Lang.Object
 		// and must cast it themselves.
-		[Register ("release", "(Ljava/lang/Object;)V", "GetRelease_Ljava_lang_Object_Handler:Com.Facebook.Common.References.IResourceReleaserInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("release", "(Ljava/lang/Object;)V", "GetRelease_Ljava_lang_Object_Handler:Com.Facebook.Common.References.IResourceReleaserInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void Release (global::Java.Lang.Object p0);
 	}
 }

@@ -13,7 +13,7 @@ namespace Com.Facebook.Common.Time
 		/// <summary>
 		/// The "()J" signature is a Java long, mapped to C# long.
 		/// </summary>
-		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Fresco.Fbcore.Droid")]
 		long Now ();
 	}
 }

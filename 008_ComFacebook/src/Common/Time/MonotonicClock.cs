@@ -11,7 +11,7 @@ namespace Com.Facebook.Common.Time
 	[Register ("com/facebook/common/time/MonotonicClock", "", "Com.Facebook.Common.Time.IMonotonicClockInvoker")]
 	public interface IMonotonicClock : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
-		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IMonotonicClockInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IMonotonicClockInvoker, Facebook.Fresco.Fbcore.Droid")]
 		long Now ();
 	}
 }

@@ -15,7 +15,7 @@ namespace Com.Facebook.Common.Webp
 		/// Takes two ints and a Bitmap.Config, matching the "(II...Bitmap$Config;)" part of the
 		/// signature, and must return a Bitmap to the Java caller.
 		/// </summary>
-		[Register ("createNakedBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", "GetCreateNakedBitmap_IILandroid_graphics_Bitmap_Config_Handler:Com.Facebook.Common.Webp.IBitmapCreatorInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("createNakedBitmap", "(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", "GetCreateNakedBitmap_IILandroid_graphics_Bitmap_Config_Handler:Com.Facebook.Common.Webp.IBitmapCreatorInvoker, Facebook.Fresco.Fbcore.Droid")]
 		global::Android.Graphics.Bitmap CreateNakedBitmap (int p0, int p1, global::Android.Graphics.Bitmap.Config p2);
 	}
 }

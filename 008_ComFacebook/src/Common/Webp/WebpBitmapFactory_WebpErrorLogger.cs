@@ -15,7 +15,7 @@ namespace Com.Facebook.Common.Webp
 		/// Both arguments arrive as Java strings converted to C# strings, and the Java caller
 		/// decides what each one holds.
 		/// </summary>
-		[Register ("onWebpErrorLog", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnWebpErrorLog_Ljava_lang_String_Ljava_lang_String_Handler:Com.Facebook.Common.Webp.IWebpBitmapFactoryWebpErrorLoggerInvoker, Facebook.Fresco.Seldedex.Droid")]
+		[Register ("onWebpErrorLog", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnWebpErrorLog_Ljava_lang_String_Ljava_lang_String_Handler:Com.Facebook.Common.Webp.IWebpBitmapFactoryWebpErrorLoggerInvoker, Facebook.Fresco.Fbcore.Droid")]
 		void OnWebpErrorLog (string p0, string p1);
 	}
 }

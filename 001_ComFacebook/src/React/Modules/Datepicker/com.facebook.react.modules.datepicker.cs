@@ -72,9 +72,8 @@ namespace Com.Facebook.React.Modules.Datepicker {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.modules.datepicker']/class[@name='DatePickerDialogModule']/method[@name='getName' and count(parameter)=0]"
-		[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 		public override unsafe string Name {
-			get {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")] get {
 				const string __id = "getName.()Ljava/lang/String;";
 				// Dispatches virtually for a plain wrapper and nonvirtually when called from a
 				// managed subclass, so base.Name does not recurse into the override.

@@ -49,7 +49,7 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 	/// &lt;init&gt;
 	/// </java-name>
 	[Register (".ctor", "(Lcom/facebook/react/bridge/ReactApplicationContext;Ljava/util/List;)V", "")]
-	protected unsafe ReactPackageTurboModuleManagerDelegate (global::Com.Facebook.React.Bridge.ReactApplicationContext reactApplicationContext, global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage> packages)
+	protected unsafe ReactPackageTurboModuleManagerDelegate (global::Com.Facebook.React.Bridge.ReactApplicationContext reactApplicationContext, global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage> packages)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero Handle means the Java object already exists, for example when a subclass
@@ -59,7 +59,7 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 
 		// The managed list is converted to a Java List local reference. It is deleted in the
 		// finally block whether or not construction succeeds.
-		IntPtr native_packages = Android.Runtime.JavaList<global::Com.Facebook.React.IReactPackage>.ToLocalJniHandle (packages);
+		IntPtr native_packages = Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.IReactPackage>.ToLocalJniHandle (packages);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// A null context is passed to Java as a null reference rather than throwing here.
@@ -170,7 +170,7 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 		/// Java through the registered handler.
 		/// </summary>
 		[Register ("build", "(Lcom/facebook/react/bridge/ReactApplicationContext;Ljava/util/List;)Lcom/facebook/react/turbomodule/core/ReactPackageTurboModuleManagerDelegate;", "GetBuild_Lcom_facebook_react_bridge_ReactApplicationContext_Ljava_util_List_Handler")]
-		protected abstract global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate Build (global::Com.Facebook.React.Bridge.ReactApplicationContext? p0, global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage>? p1);
+		protected abstract global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate Build (global::Com.Facebook.React.Bridge.ReactApplicationContext? p0, global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage>? p1);
 
 		internal new static IntPtr class_ref {
 			get {
@@ -256,7 +256,7 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 			global::Com.Facebook.React.Bridge.ReactApplicationContext? p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ReactApplicationContext> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The null-forgiving mark only silences the compiler. A null Java list can still reach
 			// Build.
-			global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage>? p1 = global::Android.Runtime.JavaList<global::Com.Facebook.React.IReactPackage>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage>? p1 = global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.IReactPackage>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Build (p0, p1));
 		}
 
@@ -271,16 +271,16 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 		{
 			global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the Java list without copying or taking ownership, and it may be null.
-			global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage>? packages = global::Android.Runtime.JavaList<global::Com.Facebook.React.IReactPackage>.FromJniHandle (native_packages, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage>? packages = global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.IReactPackage>.FromJniHandle (native_packages, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SetPackages (packages));
 		}
 
 		[Register ("setPackages", "(Ljava/util/List;)Lcom/facebook/react/turbomodule/core/ReactPackageTurboModuleManagerDelegate$Builder;", "GetSetPackages_Ljava_util_List_Handler")]
-		public virtual unsafe global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate.Builder? SetPackages (global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage>? packages)
+		public virtual unsafe global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate.Builder? SetPackages (global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage>? packages)
 		{
 			// Setters return the Builder from Java so that calls can be chained. The returned
 			// reference is taken over by the wrapper.
-			IntPtr native_packages = global::Android.Runtime.JavaList<global::Com.Facebook.React.IReactPackage>.ToLocalJniHandle (packages);
+			IntPtr native_packages = global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.IReactPackage>.ToLocalJniHandle (packages);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_packages);
@@ -338,9 +338,9 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 		}
 
 		[Register ("build", "(Lcom/facebook/react/bridge/ReactApplicationContext;Ljava/util/List;)Lcom/facebook/react/turbomodule/core/ReactPackageTurboModuleManagerDelegate;", "GetBuild_Lcom_facebook_react_bridge_ReactApplicationContext_Ljava_util_List_Handler")]
-		protected override unsafe global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate Build (global::Com.Facebook.React.Bridge.ReactApplicationContext? p0, global::System.Collections.Generic.IList<global::Com.Facebook.React.IReactPackage>? p1)
+		protected override unsafe global::Com.Facebook.React.Turbomodule.Core.ReactPackageTurboModuleManagerDelegate Build (global::Com.Facebook.React.Bridge.ReactApplicationContext? p0, global::System.Collections.Generic.IList<global::Com.Facebook.React.Bridge.IReactPackage>? p1)
 		{
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Facebook.React.IReactPackage>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Facebook.React.Bridge.IReactPackage>.ToLocalJniHandle (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);

@@ -76,15 +76,16 @@ public abstract class Event : global::Java.Lang.Object {
 	// concurrent first call at worst repeats the lookup.
 	static IntPtr id_getCoalescingKey;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getCoalescingKey' and count(parameter)=0]"
-	[Register ("getCoalescingKey", "()S", "GetGetCoalescingKeyHandler")]
 	public virtual unsafe short CoalescingKey {
-		get {
+		[Register ("getCoalescingKey", "()S", "GetGetCoalescingKeyHandler")] get {
 			if (id_getCoalescingKey == IntPtr.Zero)
 				id_getCoalescingKey = JNIEnv.GetMethodID (class_ref, "getCoalescingKey", "()S");
 			try {
-				// Nonvirtual lookup by name, but CallShortMethod dispatches virtually in Java, so
-				// a Java subclass override is honoured.
-				return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_getCoalescingKey);
+				// A managed subclass's base call goes to Java's own body, not back to its override.
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_getCoalescingKey);
+				else
+					return JNIEnv.CallNonvirtualShortMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_getCoalescingKey);
 			} finally {
 			}
 		}
@@ -109,13 +110,15 @@ public abstract class Event : global::Java.Lang.Object {
 
 	static IntPtr id_getEventCategory;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getEventCategory' and count(parameter)=0]"
-	[Register ("getEventCategory", "()I", "GetGetEventCategoryHandler")]
 	protected virtual unsafe int EventCategory {
-		get {
+		[Register ("getEventCategory", "()I", "GetGetEventCategoryHandler")] get {
 			if (id_getEventCategory == IntPtr.Zero)
 				id_getEventCategory = JNIEnv.GetMethodID (class_ref, "getEventCategory", "()I");
 			try {
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getEventCategory);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getEventCategory);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_getEventCategory);
 			} finally {
 			}
 		}
@@ -143,15 +146,17 @@ public abstract class Event : global::Java.Lang.Object {
 
 	static IntPtr id_getEventData;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getEventData' and count(parameter)=0]"
-	[Register ("getEventData", "()Lcom/facebook/react/bridge/WritableMap;", "GetGetEventDataHandler")]
 	protected virtual unsafe global::Com.Facebook.React.Bridge.IWritableMap EventData {
-		get {
+		[Register ("getEventData", "()Lcom/facebook/react/bridge/WritableMap;", "GetGetEventDataHandler")] get {
 			if (id_getEventData == IntPtr.Zero)
 				id_getEventData = JNIEnv.GetMethodID (class_ref, "getEventData", "()Lcom/facebook/react/bridge/WritableMap;");
 			try {
 				// TransferLocalRef gives the returned local reference to the wrapper, which
 				// releases it. Without this each call would leak a local reference slot.
-				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEventData), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEventData), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_getEventData), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -176,9 +181,8 @@ public abstract class Event : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getEventName' and count(parameter)=0]"
-	[Register ("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler")]
 	public abstract string? EventName {
-		get;
+		[Register ("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler")] get;
 	}
 
 	// The empty connector in Register means Java never calls back into managed code here. The
@@ -245,13 +249,15 @@ public abstract class Event : global::Java.Lang.Object {
 
 	static IntPtr id_getUniqueID;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getUniqueID' and count(parameter)=0]"
-	[Register ("getUniqueID", "()I", "GetGetUniqueIDHandler")]
 	public virtual unsafe int UniqueID {
-		get {
+		[Register ("getUniqueID", "()I", "GetGetUniqueIDHandler")] get {
 			if (id_getUniqueID == IntPtr.Zero)
 				id_getUniqueID = JNIEnv.GetMethodID (class_ref, "getUniqueID", "()I");
 			try {
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getUniqueID);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getUniqueID);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_getUniqueID);
 			} finally {
 			}
 		}
@@ -298,7 +304,10 @@ public abstract class Event : global::Java.Lang.Object {
 		if (id_canCoalesce == IntPtr.Zero)
 			id_canCoalesce = JNIEnv.GetMethodID (class_ref, "canCoalesce", "()Z");
 		try {
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_canCoalesce);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_canCoalesce);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_canCoalesce);
 		} finally {
 		}
 	}
@@ -340,7 +349,11 @@ public abstract class Event : global::Java.Lang.Object {
 			__args [0] = new JValue (native_otherEvent);
 			// The Java return type is Event, but it is exposed as Java.Lang.Object. Callers must
 			// cast, and may get null.
-			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coalesce_Lcom_facebook_react_uimanager_events_Event_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Java.Lang.Object? __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coalesce_Lcom_facebook_react_uimanager_events_Event_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_coalesce_Lcom_facebook_react_uimanager_events_Event_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		} finally {
 			// Deleted only after the call has returned. Freeing it earlier would pass Java a
@@ -386,7 +399,10 @@ public abstract class Event : global::Java.Lang.Object {
 			// JValue wraps the emitter's existing handle without making a new reference, which is
 			// why only KeepAlive and no DeleteLocalRef is needed below.
 			__args [0] = new JValue (rctEventEmitter);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatch_Lcom_facebook_react_uimanager_events_RCTEventEmitter_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatch_Lcom_facebook_react_uimanager_events_RCTEventEmitter_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_dispatch_Lcom_facebook_react_uimanager_events_RCTEventEmitter_, __args);
 		} finally {
 			GC.KeepAlive (rctEventEmitter);
 		}
@@ -425,7 +441,10 @@ public abstract class Event : global::Java.Lang.Object {
 			// The emitter's own handle is passed directly, so it must stay alive until
 			// CallVoidMethod returns.
 			__args [0] = new JValue (rctEventEmitter);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatchModern_Lcom_facebook_react_uimanager_events_RCTModernEventEmitter_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dispatchModern_Lcom_facebook_react_uimanager_events_RCTModernEventEmitter_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_dispatchModern_Lcom_facebook_react_uimanager_events_RCTModernEventEmitter_, __args);
 		} finally {
 			GC.KeepAlive (rctEventEmitter);
 		}
@@ -463,7 +482,10 @@ public abstract class Event : global::Java.Lang.Object {
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (viewTag);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_init_I, __args);
 		} finally {
 		}
 	}
@@ -496,7 +518,10 @@ public abstract class Event : global::Java.Lang.Object {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (surfaceId);
 			__args [1] = new JValue (viewTag);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_II, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_II, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_init_II, __args);
 		} finally {
 		}
 	}
@@ -530,7 +555,10 @@ public abstract class Event : global::Java.Lang.Object {
 			__args [0] = new JValue (surfaceId);
 			__args [1] = new JValue (viewTag);
 			__args [2] = new JValue (timestampMs);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_IIJ, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_init_IIJ, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_init_IIJ, __args);
 		} finally {
 		}
 	}
@@ -562,7 +590,10 @@ public abstract class Event : global::Java.Lang.Object {
 		if (id_onDispose == IntPtr.Zero)
 			id_onDispose = JNIEnv.GetMethodID (class_ref, "onDispose", "()V");
 		try {
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDispose);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDispose);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_onDispose);
 		} finally {
 		}
 	}
