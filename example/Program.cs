@@ -43,7 +43,7 @@ static class Program {
 				Org.Galleno.Meet.Sdk.GallenoMeetOngoingConferenceService.Action.FromName ("MUTE"));
 
 		// 002: set a screen header's title.
-		var context = Java.Lang.Object.GetObject<Android.Content.Context> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("android/content/Context"))), JniHandleOwnership.TransferLocalRef);
+		var context = Java.Lang.Object.GetObject<Android.Content.Context> (JavaVM.NewObject ("android/content/Context"), JniHandleOwnership.TransferLocalRef);
 		var header = new Com.Zalrolix.Rnscreens.ScreenStackHeaderConfig (context);
 		header.SetTitle ("Inbox");
 		Show ("002 ScreenStackHeaderConfig.SetTitle (\"Inbox\")", null);
@@ -61,7 +61,7 @@ static class Program {
 
 		// 003: read the width of a Java image through its ImageInfo.
 		JavaVM.SetBody ("com/facebook/imagepipeline/image/ImageInfo", "getWidth", "()I", call => 640);
-		var info = Java.Lang.Object.GetObject<Com.Facebook.Imagepipeline.Image.IImageInfo> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/imagepipeline/image/ImageInfo"))), JniHandleOwnership.TransferLocalRef);
+		var info = Java.Lang.Object.GetObject<Com.Facebook.Imagepipeline.Image.IImageInfo> (JavaVM.NewObject ("com/facebook/imagepipeline/image/ImageInfo"), JniHandleOwnership.TransferLocalRef);
 		Show ("003 IImageInfo.Width", info.Width);
 
 		// 006: make an image request for a resource.
@@ -72,8 +72,7 @@ static class Program {
 
 		// 001: a ReactApplicationContext whose HostResume event fires when Java resumes the host
 		// through the listener that the context handed to Java.
-		var app = Java.Lang.Object.GetObject<Android.Content.Context> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("android/content/Context"))), JniHandleOwnership.TransferLocalRef);
-		var reactContext = new Com.Facebook.React.Bridge.ReactApplicationContext (app);
+		var reactContext = new Com.Facebook.React.Bridge.ReactApplicationContext (context);
 		string resumed = null;
 		reactContext.HostResume += (sender, e) => resumed = $"HostResume from {sender.GetType ().Name}";
 		var listener = (IJavaObject) JavaVM.CallsSince (mark).FindLast (c => c.Name == "addLifecycleEventListener").Arguments [0];

@@ -32,7 +32,7 @@ namespace Bindings.Tests {
 
 		/// <summary>A plain Java object of a class, as Java would hand it over, wrapped as C# sees it.</summary>
 		protected static T JavaObject<T> (string jniClass) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClass))), JniHandleOwnership.TransferLocalRef);
+			Java.Lang.Object.GetObject<T> (JavaVM.NewObject (jniClass), JniHandleOwnership.TransferLocalRef);
 
 		/// <summary>Plays Java calling a method on an object, as a JNI caller would.</summary>
 		protected static IntPtr Method (IJavaObject target, string name, string signature) =>

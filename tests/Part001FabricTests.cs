@@ -31,8 +31,6 @@ namespace Bindings.Tests {
 			public void Stop () { }
 		}
 
-		static IntPtr New (string className) => JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (className)));
-
 		[Fact (DisplayName = "001-fabric")]
 		public void ConfigProviderMountingAndSurfaces ()
 		{
@@ -42,7 +40,7 @@ namespace Bindings.Tests {
 			var provider = new FabricJSIModuleProvider (null, factory, config, null);
 			Assert.Equal (new object[] { null, factory, config, null }, Calls.FindLast (c => c.Name == "<init>").Arguments);
 
-			JavaVM.SetBody ("com/facebook/react/fabric/FabricJSIModuleProvider", "get", "()Lcom/facebook/react/bridge/UIManager;", call => New ("com/facebook/react/fabric/FabricUIManager"));
+			JavaVM.SetBody ("com/facebook/react/fabric/FabricJSIModuleProvider", "get", "()Lcom/facebook/react/bridge/UIManager;", call => JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/react/fabric/FabricUIManager")));
 			var manager = Assert.IsType<FabricUIManager> (provider.Get ());
 			manager.UpdateRootLayoutSpecs (1, 300, 400, 5, 6);
 			var specs = Call ("updateRootLayoutSpecs", "(IIIII)V");
@@ -52,10 +50,10 @@ namespace Bindings.Tests {
 			var item = new Item ();
 			var mounting = new MountingManager (null, item);
 			Assert.Same (item, Call ("<init>", "(Lcom/facebook/react/uimanager/ViewManagerRegistry;Lcom/facebook/react/fabric/mounting/MountingManager$MountItemExecutor;)V").Arguments [1]);
-			var queue = New ("java/util/Queue");
+			var queue = JavaObject<Java.Lang.Object> ("java/util/Queue");
 			JNIEnv.CallVoidMethod (item.Handle, Method (item, "executeItems", "(Ljava/util/Queue;)V"), new JValue (queue));
 			JNIEnv.CallVoidMethod (item.Handle, Method (item, "execute", "(Lcom/facebook/react/fabric/mounting/MountingManager;)V"), new JValue (mounting));
-			Assert.Same (JavaVM.Instance (queue), JavaVM.Instance (item.Queue.Handle));
+			Assert.Same (JavaVM.Instance (queue.Handle), JavaVM.Instance (item.Queue.Handle));
 			Assert.Same (mounting, item.Executed);
 			Assert.Equal (11, JNIEnv.CallIntMethod (item.Handle, Method (item, "getSurfaceId", "()I")));
 
@@ -65,7 +63,7 @@ namespace Bindings.Tests {
 			JNIEnv.CallVoidMethod (surface.Handle, Method (surface, "setSurfaceId", "(I)V"), new JValue (7));
 			Assert.Equal (new object[] { 0, 320, 0, 480, true, false, 2f }, surface.Constraints);
 			Assert.Equal (7, surface.SurfaceId);
-			var javaSurface = Java.Lang.Object.GetObject<ISurfaceHandler> (New ("com/facebook/react/fabric/SurfaceHandler"), JniHandleOwnership.TransferLocalRef);
+			var javaSurface = JavaObject<ISurfaceHandler> ("com/facebook/react/fabric/SurfaceHandler");
 			javaSurface.SetMountable (true);
 			var mountable = Call ("setMountable", "(Z)V");
 			Assert.Equal (new object[] { true }, mountable.Arguments);

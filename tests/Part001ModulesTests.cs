@@ -26,7 +26,7 @@ namespace Bindings.Tests {
 		public void JavaCallsAModuleWrittenInCSharp ()
 		{
 			var module = new Clipboard (NewContext ());
-			var promise = JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/react/bridge/PromiseImpl")));
+			var promise = JavaVM.NewObject ("com/facebook/react/bridge/PromiseImpl");
 
 			JNIEnv.CallVoidMethod (module.Handle, Method (module, "getString", "(Lcom/facebook/react/bridge/Promise;)V"), new JValue (promise));
 

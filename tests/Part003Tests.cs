@@ -23,7 +23,6 @@ using Com.Facebook.Imagepipeline.Transcoder;
 using Com.Facebook.Imagepipeline.Transformation;
 using Java.Util.Concurrent;
 using Xunit;
-using static Bindings.Tests.Part008Tests;
 
 namespace Bindings.Tests {
 	public class Part003Tests : HostTest {

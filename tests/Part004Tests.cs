@@ -11,7 +11,7 @@ namespace Bindings.Tests {
 			var view = JavaVM.NewInstance (JavaVM.FindClass ("org/galleno/meet/sdk/GallenoMeetView"));
 			JavaVM.SetBody ("org/galleno/meet/sdk/GallenoMeetFragment", "getGallenoView", "()Lorg/galleno/meet/sdk/GallenoMeetView;", call => view);
 			JavaVM.SetBody (action, "fromName", "(Ljava/lang/String;)L" + action + ";", call => GallenoMeetOngoingConferenceService.Action.Mute);
-			JavaVM.SetBody ("org/galleno/meet/sdk/GallenoMeetUserInfo", "getDisplayName", "()Ljava/lang/String;", call => "Ada");
+			JavaVM.SetBody ("org/galleno/meet/sdk/GallenoMeetUserInfo", "getDisplayName", "()Ljava/lang/String;", call => "Grace");
 
 			var fragment = new GallenoMeetFragment ();
 			Assert.Same (view, JavaVM.Instance (fragment.GallenoView.Handle));
@@ -30,7 +30,8 @@ namespace Bindings.Tests {
 			var bundle = JavaObject<Android.OS.Bundle> ("android/os/Bundle");
 			var avatar = JavaObject<Java.Net.URL> ("java/net/URL");
 			var info = new GallenoMeetUserInfo (bundle) { DisplayName = "Ada", Email = "ada@example.org", Avatar = avatar };
-			Assert.Equal ("Ada", info.DisplayName);
+			Assert.Equal ("Grace", info.DisplayName);
+			Assert.Equal ("Ada", Call ("setDisplayName").Arguments [0]);
 			Assert.Equal (new object [] { bundle }, Call ("<init>", "(Landroid/os/Bundle;)V").Arguments);
 			Assert.Equal ("ada@example.org", Call ("setEmail").Arguments [0]);
 			Assert.Same (avatar, Call ("setAvatar").Arguments [0]);

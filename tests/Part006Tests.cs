@@ -12,7 +12,6 @@ using Com.Facebook.Imagepipeline.Decoder;
 using Com.Facebook.Imagepipeline.Image;
 using Com.Facebook.Imagepipeline.Request;
 using Xunit;
-using static Bindings.Tests.Part008Tests;
 
 namespace Bindings.Tests {
 	public class Part006Tests : HostTest {
@@ -129,7 +128,7 @@ namespace Bindings.Tests {
 			Assert.Equal (6, JavaObject<IProgressiveJpegConfig> ("com/facebook/imagepipeline/decoder/ProgressiveJpegConfig").GetNextScanNumberToDecode (5));
 
 			// The bitmap factories: Java's Honeycomb factory seen as a platform factory, and a new provider.
-			var handle = JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("com/facebook/imagepipeline/bitmaps/HoneycombBitmapFactory")));
+			var handle = JavaVM.NewObject ("com/facebook/imagepipeline/bitmaps/HoneycombBitmapFactory");
 			Assert.IsType<HoneycombBitmapFactory> (Java.Lang.Object.GetObject<PlatformBitmapFactory> (handle, JniHandleOwnership.TransferLocalRef));
 			var provider = new PlatformBitmapFactoryProvider ();
 			var created = Calls.FindLast (c => c.Name == "<init>");

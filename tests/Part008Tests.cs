@@ -68,7 +68,7 @@ namespace Bindings.Tests {
 			public readonly PooledBuffer Buffer = new PooledBuffer ();
 		}
 
-		internal sealed class PooledBuffer : Java.Lang.Object, IPooledByteBuffer {
+		sealed class PooledBuffer : Java.Lang.Object, IPooledByteBuffer {
 			public Java.Nio.ByteBuffer ByteBuffer => null;
 			public bool IsClosed => false;
 			public long NativePtr => 0;
@@ -102,7 +102,7 @@ namespace Bindings.Tests {
 		{
 			var c = new Callbacks ();
 			var view = JavaObject<View> ("android/view/View");
-			var trim = JavaObject<MemoryTrimType> ("com/facebook/common/memory/MemoryTrimType");
+			var trim = MemoryTrimType.OnCloseToDalvikHeapLimit;
 			IntPtr Id (string name, string sig) => Method (c, name, sig);
 
 			// Java calls the C# implementations.

@@ -630,7 +630,7 @@ namespace Com.Facebook.React
 			const string __id = "handleException.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) t).Handle);
+				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (t);

@@ -91,7 +91,8 @@ namespace Com.Facebook.React {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/class[@name='DebugCorePackage']/method[@name='getReactModuleInfoProvider' and count(parameter)=0]"
 		public override unsafe global::Com.Facebook.React.Module.Model.IReactModuleInfoProvider? ReactModuleInfoProvider {
-			[global::Android.Runtime.Register ("getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;", "GetGetReactModuleInfoProviderHandler")] get {
+			[global::Android.Runtime.Register ("getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;", "GetGetReactModuleInfoProviderHandler")]
+			get {
 				const string __id = "getReactModuleInfoProvider.()Lcom/facebook/react/module/model/ReactModuleInfoProvider;";
 				// Virtual dispatch is used so a Java subclass's override is honoured. When the
 				// managed peer overrides this property, the managed override runs and this body
@@ -221,7 +222,8 @@ namespace Com.Facebook.React {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react']/class[@name='HeadlessJsTaskService']/method[@name='getReactNativeHost' and count(parameter)=0]"
 		protected virtual unsafe global::Com.Facebook.React.ReactNativeHost ReactNativeHost {
-			[global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler")] get {
+			[global::Android.Runtime.Register ("getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;", "GetGetReactNativeHostHandler")]
+			get {
 				const string __id = "getReactNativeHost.()Lcom/facebook/react/ReactNativeHost;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.ReactNativeHost> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;

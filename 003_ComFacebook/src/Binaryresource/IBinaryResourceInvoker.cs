@@ -1,6 +1,5 @@
 /*
- * Wraps a Java BinaryResource so that C# code calls it through JNI, and holds the handlers through
- * which Java reaches a C# implementation of IBinaryResource.
+ * Wraps a Java BinaryResource that Java hands to C#; the interface binds no members.
  */
 using System;
 

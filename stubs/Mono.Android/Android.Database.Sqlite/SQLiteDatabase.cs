@@ -7,6 +7,6 @@ using Android.Runtime;
 namespace Android.Database.Sqlite {
 	[Register ("android/database/sqlite/SQLiteDatabase", DoNotGenerateAcw=true)]
 	public sealed class SQLiteDatabase : Java.Lang.Object {
-		SQLiteDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal SQLiteDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -11,7 +11,7 @@ using Java.Interop;
 
 namespace Android.Runtime {
 
-	public static partial class JNIEnv {
+	public static class JNIEnv {
 
 		// ---- references ----
 
@@ -23,7 +23,6 @@ namespace Android.Runtime {
 
 		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.DeleteReference (jobject);
 
-
 		internal static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
@@ -33,13 +32,9 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IJavaObject value) =>
 			value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : NewLocalRef (value.Handle);
 
-
 		// ---- strings ----
 
-		public static IntPtr NewString (string text) =>
-			text == null ? IntPtr.Zero : JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("java/lang/String"), text));
-
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => NewString (text?.ToString ());
+		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaVM.NewObject ("java/lang/String", text);
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -54,14 +49,12 @@ namespace Android.Runtime {
 
 		public static IntPtr FindClass (string classname) => JavaVM.ClassHandle (JavaVM.FindClass (classname));
 
-		public static IntPtr FindClass (Type type) => JavaVM.ClassHandle (JavaVM.ClassOf (type));
-
-		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassHandle (JavaVM.Instance (jobject).Class);
+		public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassHandle (JavaVM.ClassOfInstance (JavaVM.Instance (jobject)));
 
 		public static bool IsInstanceOf (IntPtr jobject, IntPtr jclass) =>
-			JavaVM.Instance (jobject).Class.IsAssignableTo (JavaVM.ClassFromHandle (jclass));
+			JavaVM.ClassOfInstance (JavaVM.Instance (jobject)).IsAssignableTo (JavaVM.ClassFromHandle (jclass));
 
-		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVM.Instance (jobject).Class.Name.Replace ('/', '.');
+		public static string GetClassNameFromInstance (IntPtr jobject) => JavaVM.ClassOfInstance (JavaVM.Instance (jobject)).Name.Replace ('/', '.');
 
 		public static string GetJniName (Type type) => JavaVM.ClassOf (type).Name;
 
@@ -74,22 +67,13 @@ namespace Android.Runtime {
 			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.ClassOf (type)));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) =>
-			JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniClassName)));
-
-		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
-		{
-			var target = JavaVM.Instance (instance);
-			var (parameters, _) = JavaVM.ParseSignature (jniCtorSignature);
-			var arguments = new object [parameters.Count];
-			for (int i = 0; i < arguments.Length; i++)
-				arguments [i] = JavaVM.ReadArgument (parameters [i], constructorParameters [i].j, constructorParameters [i].l);
-			JavaVM.CallJava (target.Class, "<init>", jniCtorSignature, target, arguments);
-		}
+			JavaVM.NewObject (jniClassName);
 
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
 		{
+			var target = JavaVM.Instance (instance);
 			fixed (JValue* p = constructorParameters)
-				FinishCreateInstance (instance, jniCtorSignature, p);
+				JavaVM.CallJava (target.Class, "<init>", jniCtorSignature, target, JavaVM.Arguments (jniCtorSignature, p));
 		}
 
 		// ---- calls ----
@@ -101,7 +85,6 @@ namespace Android.Runtime {
 				declaring = JavaVM.ClassFromHandle (jclass);
 			return JavaVM.CallFromJava (jobject, declaring, name, signature, parms, nonvirtual);
 		}
-
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, IntPtr.Zero, jmethod, parms, false);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, IntPtr.Zero, jmethod, null, false);
@@ -134,7 +117,6 @@ namespace Android.Runtime {
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<short> (Call (jobject, jclass, jmethod, null, true));
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => JavaVM.Result<int> (Call (jobject, jclass, jmethod, null, true));
 
-
 		// ---- arrays ----
 
 		static string Descriptor (Type elementType)
@@ -163,19 +145,10 @@ namespace Android.Runtime {
 			} else {
 				var elements = new JavaInstance [array.Length];
 				for (int i = 0; i < elements.Length; i++)
-					elements [i] = ToInstance (array.GetValue (i));
+					elements [i] = JavaElements.ToInstance (array.GetValue (i));
 				value = elements;
 			}
-			return JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("[" + Descriptor (elementType)), value));
-		}
-
-		static JavaInstance ToInstance (object element)
-		{
-			var handle = JavaVM.ToLocalReference (element);
-			var instance = JavaVM.Instance (handle);
-			if (handle != IntPtr.Zero && !(element is IntPtr))
-				JavaVM.DeleteReference (handle);
-			return instance;
+			return JavaVM.NewObject ("[" + Descriptor (elementType), value);
 		}
 
 		public static IntPtr NewArray<T> (T[] array) => NewArray (array, typeof (T));
@@ -190,7 +163,7 @@ namespace Android.Runtime {
 			if (instance.Value is JavaInstance[] elements) {
 				var result = Array.CreateInstance (element_type, elements.Length);
 				for (int i = 0; i < elements.Length; i++)
-					result.SetValue (FromInstance (elements [i], element_type), i);
+					result.SetValue (JavaElements.FromInstance (elements [i], element_type), i);
 				return result;
 			}
 			var source = (Array) instance.Value;
@@ -202,18 +175,7 @@ namespace Android.Runtime {
 			return converted;
 		}
 
-		static object FromInstance (JavaInstance element, Type elementType)
-		{
-			if (element == null)
-				return null;
-			if (elementType == typeof (string))
-				return element.Value as string;
-			var handle = JavaVM.NewReference (element);
-			return JavaVM.GetObject (handle, JniHandleOwnership.TransferLocalRef, elementType);
-		}
-
 		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-
 
 		/// <summary>Copies a Java array's elements into a managed array.</summary>
 		public static void CopyArray<T> (IntPtr src, T[] dest)
@@ -232,14 +194,12 @@ namespace Android.Runtime {
 			var instance = JavaVM.Instance (dest);
 			if (instance.Value is JavaInstance[] elements) {
 				for (int i = 0; i < Math.Min (src.Length, elements.Length); i++)
-					elements [i] = ToInstance (src [i]);
+					elements [i] = JavaElements.ToInstance (src [i]);
 			} else {
 				var target = (Array) instance.Value;
 				for (int i = 0; i < Math.Min (src.Length, target.Length); i++)
 					target.SetValue (Convert.ChangeType (src [i], target.GetType ().GetElementType ()), i);
 			}
 		}
-
-
 	}
 }

@@ -10,8 +10,9 @@ using System.Linq;
 
 namespace Android.Runtime {
 
+	/// <summary>Managed elements as the Java objects that a Java list, map or array holds, and back.</summary>
 	static class JavaElements {
-		/// <summary>The Java object for a managed element: a peer's object, a string, a boxed number.</summary>
+		/// <summary>The Java object for a managed element: a peer's object, a string, an array, a boxed number, or what a handle refers to.</summary>
 		internal static JavaInstance ToInstance (object value)
 		{
 			switch (value) {
@@ -30,23 +31,38 @@ namespace Android.Runtime {
 			}
 			var handle = JavaVM.ToLocalReference (value);
 			var instance = JavaVM.Instance (handle);
-			JavaVM.DeleteReference (handle);
+			if (!(value is IntPtr))
+				JavaVM.DeleteReference (handle);
 			return instance;
 		}
 
 		/// <summary>The managed element for a Java object, as the caller's element type wants it.</summary>
-		internal static T FromInstance<T> (JavaInstance instance)
+		internal static object FromInstance (JavaInstance instance, Type type)
 		{
 			if (instance == null)
-				return default;
-			if (typeof (T) == typeof (string))
-				return (T) (object) (instance.Value as string ?? instance.Peer?.ToString ());
-			if (typeof (T).IsValueType)
-				return (T) Convert.ChangeType (instance.Value, typeof (T));
-			if (typeof (T) == typeof (object) && instance.Value is string s)
-				return (T) (object) s;
-			var wanted = typeof (T) == typeof (object) ? typeof (Java.Lang.Object) : typeof (T);
-			return (T) JavaVM.GetObject (JavaVM.NewReference (instance), JniHandleOwnership.TransferLocalRef, wanted);
+				return null;
+			if (type == typeof (string))
+				return instance.Value as string ?? instance.Peer?.ToString ();
+			if (type.IsValueType)
+				return Convert.ChangeType (instance.Value, type);
+			if (type == typeof (object) && instance.Value is string s)
+				return s;
+			var wanted = type == typeof (object) ? typeof (Java.Lang.Object) : type;
+			return JavaVM.GetObject (JavaVM.NewReference (instance), JniHandleOwnership.TransferLocalRef, wanted);
+		}
+
+		internal static T FromInstance<T> (JavaInstance instance) => instance == null ? default : (T) FromInstance (instance, typeof (T));
+
+		/// <summary>A handle's peer if it is already a <typeparamref name="T"/> (the handle released as asked), else a new wrapper.</summary>
+		internal static T FromJniHandle<T> (IntPtr handle, JniHandleOwnership transfer, Func<IntPtr, JniHandleOwnership, T> wrap) where T : class
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			if (JavaVM.Instance (handle).Peer is T peer) {
+				JNIEnv.DeleteRef (handle, transfer);
+				return peer;
+			}
+			return wrap (handle, transfer);
 		}
 
 		internal static bool JavaEquals (JavaInstance a, JavaInstance b) =>
@@ -59,22 +75,14 @@ namespace Android.Runtime {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public JavaList (IEnumerable<T> items)
-			: base (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("java/util/ArrayList"), items.Select (i => JavaElements.ToInstance (i)).ToList ())), JniHandleOwnership.TransferLocalRef)
+			: base (JavaVM.NewObject ("java/util/ArrayList", items.Select (i => JavaElements.ToInstance (i)).ToList ()), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 
 		List<JavaInstance> Items => (List<JavaInstance>) JavaVM.Instance (Handle).Value;
 
-		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			if (JavaVM.Instance (handle).Peer is IList<T> peer) {
-				JNIEnv.DeleteRef (handle, transfer);
-				return peer;
-			}
-			return new JavaList<T> (handle, transfer);
-		}
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JavaElements.FromJniHandle<IList<T>> (handle, transfer, (h, t) => new JavaList<T> (h, t));
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 		{
@@ -143,7 +151,7 @@ namespace Android.Runtime {
 		}
 
 		public static new JavaList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaList ?? new JavaList (handle, transfer);
+			JavaElements.FromJniHandle (handle, transfer, (h, t) => new JavaList (h, t));
 
 		public static IntPtr ToLocalJniHandle (IList items)
 		{
@@ -173,23 +181,15 @@ namespace Android.Runtime {
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public JavaDictionary (IEnumerable<KeyValuePair<K, V>> items)
-			: base (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass ("java/util/HashMap"),
-				items.Select (p => new KeyValuePair<JavaInstance, JavaInstance> (JavaElements.ToInstance (p.Key), JavaElements.ToInstance (p.Value))).ToList ())), JniHandleOwnership.TransferLocalRef)
+			: base (JavaVM.NewObject ("java/util/HashMap",
+				items.Select (p => new KeyValuePair<JavaInstance, JavaInstance> (JavaElements.ToInstance (p.Key), JavaElements.ToInstance (p.Value))).ToList ()), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 
 		List<KeyValuePair<JavaInstance, JavaInstance>> Entries => (List<KeyValuePair<JavaInstance, JavaInstance>>) JavaVM.Instance (Handle).Value;
 
-		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			if (JavaVM.Instance (handle).Peer is IDictionary<K, V> peer) {
-				JNIEnv.DeleteRef (handle, transfer);
-				return peer;
-			}
-			return new JavaDictionary<K, V> (handle, transfer);
-		}
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JavaElements.FromJniHandle<IDictionary<K, V>> (handle, transfer, (h, t) => new JavaDictionary<K, V> (h, t));
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> items)
 		{
@@ -282,7 +282,7 @@ namespace Android.Runtime {
 		}
 
 		public static new JavaDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			handle == IntPtr.Zero ? null : JavaVM.Instance (handle).Peer as JavaDictionary ?? new JavaDictionary (handle, transfer);
+			JavaElements.FromJniHandle (handle, transfer, (h, t) => new JavaDictionary (h, t));
 
 		public static IntPtr ToLocalJniHandle (IDictionary items)
 		{

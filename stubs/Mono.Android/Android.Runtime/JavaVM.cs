@@ -11,6 +11,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 
+using Java.Interop;
+
 namespace Android.Runtime {
 
 	/// <summary>One Java object: its class, its fields, its managed peer and its payload.</summary>
@@ -35,18 +37,19 @@ namespace Android.Runtime {
 		internal JavaClass (string name)
 		{
 			Name = name;
+			Instance = new JavaInstance (null, this);
 		}
 
-		public string Name { get; }
-		public JavaClass Super { get; internal set; }
-		public List<JavaClass> Interfaces { get; } = new List<JavaClass> ();
-		public bool IsInterface { get; internal set; }
+		internal string Name { get; }
+		internal JavaClass Super { get; set; }
+		internal List<JavaClass> Interfaces { get; } = new List<JavaClass> ();
 		/// <summary>The managed type bound to this class, if any.</summary>
-		public Type ManagedType { get; internal set; }
-		internal JavaInstance Instance;
+		internal Type ManagedType { get; set; }
+		/// <summary>The class as a Java object, which its class handles refer to.</summary>
+		internal readonly JavaInstance Instance;
 		internal readonly Dictionary<string, object> StaticFields = new Dictionary<string, object> ();
 
-		public bool IsAssignableTo (JavaClass other)
+		internal bool IsAssignableTo (JavaClass other)
 		{
 			if (other == this || other.Name == "java/lang/Object")
 				return true;
@@ -56,7 +59,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>This class, then its superclasses and interfaces, nearest first.</summary>
-		public IEnumerable<JavaClass> Ancestry ()
+		internal IEnumerable<JavaClass> Ancestry ()
 		{
 			var seen = new HashSet<JavaClass> ();
 			var queue = new Queue<JavaClass> ();
@@ -211,13 +214,16 @@ namespace Android.Runtime {
 			throw new ArgumentException ($"JNI ERROR: use of deleted or invalid reference 0x{handle.ToInt64 ():x}.", nameof (handle));
 		}
 
-		public static void DeleteReference (IntPtr handle)
+		internal static void DeleteReference (IntPtr handle)
 		{
 			lock (sync)
 				references.Remove (handle);
 		}
 
 		public static JavaInstance NewInstance (JavaClass @class, object value = null) => new JavaInstance (@class, value);
+
+		/// <summary>A local reference to a new object of the class with this JNI name, with its payload.</summary>
+		public static IntPtr NewObject (string jniClass, object value = null) => NewReference (NewInstance (FindClass (jniClass), value));
 
 		// ---- classes ----
 
@@ -230,27 +236,14 @@ namespace Android.Runtime {
 					return found;
 				var c = new JavaClass (name);
 				classes [name] = c;
-				c.Instance = new JavaInstance (null, c);
-				if (name == "java/lang/Object")
-					return c;
-				var type = BoundType (name);
-				c.ManagedType = type;
-				if (type == null) {
-					c.Super = FindClass ("java/lang/Object");
-					return c;
-				}
-				c.IsInterface = type.IsInterface;
-				if (!type.IsInterface)
-					c.Super = NearestRegisteredBase (type.BaseType) ?? FindClass ("java/lang/Object");
-				foreach (var i in type.GetInterfaces ())
-					if (JniName (i) is string iname && iname != name)
-						c.Interfaces.Add (FindClass (iname));
+				if (name != "java/lang/Object")
+					Link (c, BoundType (name));
 				return c;
 			}
 		}
 
 		/// <summary>The class of objects of a managed type: its own registered class, else one of its own.</summary>
-		public static JavaClass ClassOf (Type type)
+		internal static JavaClass ClassOf (Type type)
 		{
 			var name = JniName (type);
 			if (name != null)
@@ -259,16 +252,28 @@ namespace Android.Runtime {
 				if (managedClasses.TryGetValue (type, out var found))
 					return found;
 				var c = new JavaClass ("mono/" + type.FullName.Replace ('.', '/').Replace ('+', '_'));
-				c.Instance = new JavaInstance (null, c);
-				c.ManagedType = type;
-				c.Super = NearestRegisteredBase (type.BaseType) ?? FindClass ("java/lang/Object");
-				foreach (var i in type.GetInterfaces ())
-					if (JniName (i) is string iname)
-						c.Interfaces.Add (FindClass (iname));
+				Link (c, type);
 				managedClasses [type] = c;
 				classes [c.Name] = c;
 				return c;
 			}
+		}
+
+		/// <summary>
+		/// Binds a class to its managed type and takes its superclass and interfaces from the
+		/// [Register] attributes of that type's base types and interfaces: a class extends its
+		/// nearest registered base, else java/lang/Object; an interface extends no class.
+		/// </summary>
+		static void Link (JavaClass c, Type type)
+		{
+			c.ManagedType = type;
+			if (type == null || !type.IsInterface)
+				c.Super = NearestRegisteredBase (type?.BaseType) ?? FindClass ("java/lang/Object");
+			if (type == null)
+				return;
+			foreach (var i in type.GetInterfaces ())
+				if (JniName (i) is string iname && iname != c.Name)
+					c.Interfaces.Add (FindClass (iname));
 		}
 
 		static JavaClass NearestRegisteredBase (Type type)
@@ -280,14 +285,14 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>The JNI name that a type's own [Register] gives, or null.</summary>
-		public static string JniName (Type type)
+		internal static string JniName (Type type)
 		{
 			return type.GetCustomAttribute<RegisterAttribute> (false)?.Name;
 		}
 
-		public static IntPtr ClassHandle (JavaClass c) => NewReference (c.Instance);
+		internal static IntPtr ClassHandle (JavaClass c) => NewReference (c.Instance);
 
-		public static JavaClass ClassFromHandle (IntPtr handle)
+		internal static JavaClass ClassFromHandle (IntPtr handle)
 		{
 			var instance = Instance (handle);
 			return instance?.Value as JavaClass ?? throw new ArgumentException ("Not a class reference.", nameof (handle));
@@ -329,7 +334,7 @@ namespace Android.Runtime {
 		/// The managed type bound to a JNI name: the parts' package tables first, then the types
 		/// whose [Register] names it, the interface or the bound class before its Invoker.
 		/// </summary>
-		public static Type BoundType (string jniName)
+		internal static Type BoundType (string jniName)
 		{
 			var t = TypeManager.Lookup (jniName);
 			if (t != null)
@@ -342,7 +347,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>A type by its full name among the loaded assemblies.</summary>
-		public static Type FindType (string fullName)
+		internal static Type FindType (string fullName)
 		{
 			fullName = fullName.Replace ('/', '+');
 			foreach (var a in Assemblies ()) {
@@ -354,7 +359,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>The Invoker that wraps Java objects for an interface or an abstract class.</summary>
-		public static Type InvokerOf (Type type)
+		internal static Type InvokerOf (Type type)
 		{
 			if (type.IsInterface) {
 				var r = type.GetCustomAttribute<RegisterAttribute> (false);
@@ -368,7 +373,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>The type that wraps a Java object of a class for a caller that asks for <paramref name="wanted"/>.</summary>
-		public static Type WrapperType (JavaClass @class, Type wanted)
+		internal static Type WrapperType (JavaClass @class, Type wanted)
 		{
 			foreach (var c in @class.Ancestry ()) {
 				var bound = c.ManagedType;
@@ -387,7 +392,7 @@ namespace Android.Runtime {
 		// ---- peers ----
 
 		/// <summary>Takes a handle for a peer: a global reference of its own, its local reference dropped as asked.</summary>
-		public static IntPtr Bind (IJavaObject peer, IntPtr handle, JniHandleOwnership transfer)
+		internal static IntPtr Bind (IJavaObject peer, IntPtr handle, JniHandleOwnership transfer)
 		{
 			var instance = Instance (handle);
 			IntPtr own;
@@ -405,7 +410,7 @@ namespace Android.Runtime {
 			return own;
 		}
 
-		public static void Unbind (IJavaObject peer, IntPtr handle)
+		internal static void Unbind (IJavaObject peer, IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return;
@@ -417,25 +422,22 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>The peer of a handle: its own, else a new wrapper of the type that fits.</summary>
-		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type wanted)
+		internal static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type wanted)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
 			var instance = Instance (handle);
 			wanted ??= typeof (Java.Lang.Object);
 			if (instance.Peer != null && wanted.IsInstanceOfType (instance.Peer)) {
-				if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
-					DeleteReference (handle);
+				JNIEnv.DeleteRef (handle, transfer);
 				return instance.Peer;
 			}
-			if (wanted == typeof (string))
-				return JNIEnv.GetString (handle, transfer);
 			var type = WrapperType (ClassOfInstance (instance), wanted);
 			return Activator.CreateInstance (type, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new object [] { handle, transfer }, null);
 		}
 
 		/// <summary>A new local reference to what a body or a caller gives: a peer, a string, an array, a handle.</summary>
-		public static IntPtr ToLocalReference (object value)
+		internal static IntPtr ToLocalReference (object value)
 		{
 			switch (value) {
 			case null:
@@ -443,7 +445,7 @@ namespace Android.Runtime {
 			case IntPtr p:
 				return p;
 			case IJavaObject o:
-				return o.Handle == IntPtr.Zero ? IntPtr.Zero : NewReference (Instance (o.Handle));
+				return JNIEnv.ToLocalJniHandle (o);
 			case JavaInstance i:
 				return NewReference (i);
 			case string s:
@@ -456,13 +458,13 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>What the call log shows for a reference: its peer, its text or elements, else the object.</summary>
-		public static object Describe (IntPtr handle)
+		internal static object Describe (IntPtr handle)
 		{
 			var instance = Instance (handle);
 			return Describe (instance);
 		}
 
-		public static object Describe (JavaInstance instance)
+		internal static object Describe (JavaInstance instance)
 		{
 			if (instance == null)
 				return null;
@@ -483,7 +485,7 @@ namespace Android.Runtime {
 
 		// ---- members ----
 
-		public static IntPtr MemberId (JavaClass @class, string name, string signature)
+		internal static IntPtr MemberId (JavaClass @class, string name, string signature)
 		{
 			lock (sync) {
 				if (memberIds.TryGetValue ((@class, name, signature), out var id))
@@ -495,21 +497,21 @@ namespace Android.Runtime {
 			}
 		}
 
-		public static (JavaClass Class, string Name, string Signature) Member (IntPtr id)
+		internal static (JavaClass Class, string Name, string Signature) Member (IntPtr id)
 		{
 			lock (sync)
 				return members.TryGetValue (id, out var m) ? m : throw new ArgumentException ("Unknown method or field id.", nameof (id));
 		}
 
 		/// <summary>Splits "name.(sig)R" into its name and signature.</summary>
-		public static (string Name, string Signature) Split (string encodedMember)
+		internal static (string Name, string Signature) Split (string encodedMember)
 		{
 			int dot = encodedMember.IndexOf ('.');
 			return (encodedMember.Substring (0, dot), encodedMember.Substring (dot + 1));
 		}
 
 		/// <summary>The descriptors of a method's parameters and its return: "(ILjava/lang/String;)V" gives I, Ljava/lang/String; and V.</summary>
-		public static (List<string> Parameters, string Return) ParseSignature (string signature)
+		internal static (List<string> Parameters, string Return) ParseSignature (string signature)
 		{
 			var parameters = new List<string> ();
 			int i = signature.IndexOf ('(') + 1;
@@ -528,7 +530,17 @@ namespace Android.Runtime {
 			return s [i] == 'L' ? s.IndexOf (';', i) + 1 : i + 1;
 		}
 
-		internal static object ReadArgument (string descriptor, long bits, IntPtr reference)
+		/// <summary>A call's arguments as the call log shows them, read by the descriptors of its signature.</summary>
+		internal static unsafe object[] Arguments (string signature, JValue* args)
+		{
+			var (parameters, _) = ParseSignature (signature);
+			var arguments = new object [parameters.Count];
+			for (int i = 0; i < arguments.Length; i++)
+				arguments [i] = ReadArgument (parameters [i], args [i].j, args [i].l);
+			return arguments;
+		}
+
+		static object ReadArgument (string descriptor, long bits, IntPtr reference)
 		{
 			switch (descriptor [0]) {
 			case 'Z': return (bits & 0xff) != 0;
@@ -546,7 +558,7 @@ namespace Android.Runtime {
 		// ---- calls whose body is Java's ----
 
 		/// <summary>Logs a call and runs the body given for it, if any; returns what the body returns.</summary>
-		public static object CallJava (JavaClass declaring, string name, string signature, JavaInstance receiver, object[] arguments)
+		internal static object CallJava (JavaClass declaring, string name, string signature, JavaInstance receiver, object[] arguments)
 		{
 			var call = new JavaCall (declaring.Name, name, signature, Describe (receiver), arguments);
 			Func<JavaCall, object> body = null;
@@ -568,7 +580,7 @@ namespace Android.Runtime {
 		/// True when an object's peer is managed code: its own type carries no
 		/// [Register (..., DoNotGenerateAcw=true)], so Java's calls go to its handlers.
 		/// </summary>
-		public static bool IsManagedPeer (IJavaObject peer) => peer != null && IsManagedType (peer.GetType ());
+		static bool IsManagedPeer (IJavaObject peer) => peer != null && IsManagedType (peer.GetType ());
 
 		static bool IsManagedType (Type type)
 		{
@@ -581,7 +593,7 @@ namespace Android.Runtime {
 		/// declares its native methods: a bound class's method that managed code overrides, or a
 		/// method of an interface that managed code implements. Null where Java's own body runs.
 		/// </summary>
-		public static Delegate FindHandler (Type type, string name, string signature)
+		static Delegate FindHandler (Type type, string name, string signature)
 		{
 			lock (sync)
 				if (handlers.TryGetValue ((type, name, signature), out var cached))
@@ -675,10 +687,9 @@ namespace Android.Runtime {
 		/// Java calls a method on an object: the managed handler where the peer's managed code
 		/// overrides or implements it, else Java's body.
 		/// </summary>
-		public static unsafe object CallFromJava (IntPtr handle, JavaClass declaring, string name, string signature, JValue* args, bool nonvirtual)
+		internal static unsafe object CallFromJava (IntPtr handle, JavaClass declaring, string name, string signature, JValue* args, bool nonvirtual)
 		{
 			var receiver = Instance (handle);
-			var (parameters, _) = ParseSignature (signature);
 			if (!nonvirtual && IsManagedPeer (receiver.Peer)) {
 				var type = receiver.Peer.GetType ();
 				var handler = FindHandler (type, name, signature);
@@ -699,10 +710,7 @@ namespace Android.Runtime {
 					}
 				}
 			}
-			var arguments = new object [parameters.Count];
-			for (int i = 0; i < arguments.Length; i++)
-				arguments [i] = ReadArgument (parameters [i], args [i].j, args [i].l);
-			return CallJava (declaring ?? ClassOfInstance (receiver), name, signature, receiver, arguments);
+			return CallJava (declaring ?? ClassOfInstance (receiver), name, signature, receiver, Arguments (signature, args));
 		}
 
 		static object ToParameter (JValue v, Type type)
@@ -721,7 +729,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>Converts what a body or a handler returned to the type that the call returns.</summary>
-		public static T Result<T> (object value)
+		internal static T Result<T> (object value)
 		{
 			if (typeof (T) == typeof (IntPtr))
 				return (T) (object) ToLocalReference (value);
@@ -735,7 +743,7 @@ namespace Android.Runtime {
 		// ---- fields ----
 
 		/// <summary>A field's value: what was set, else the default of its descriptor; an unset static object field gives one stable object of its type.</summary>
-		public static object GetField (JavaClass @class, JavaInstance instance, string name, string descriptor)
+		internal static object GetField (JavaClass @class, JavaInstance instance, string name, string descriptor)
 		{
 			lock (sync) {
 				var fields = instance?.Fields ?? StaticFieldsOf (@class, name);
@@ -768,7 +776,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>Keeps a field's value: a primitive boxed, a reference as its JavaInstance.</summary>
-		public static void SetField (JavaClass @class, JavaInstance instance, string name, object value)
+		internal static void SetField (JavaClass @class, JavaInstance instance, string name, object value)
 		{
 			lock (sync)
 				(instance?.Fields ?? StaticFieldsOf (@class, name)) [name] = value;

@@ -1,10 +1,9 @@
 /*
  * Stand-in: the small types of Android.Runtime that the bindings name: the Register attribute,
- * handle ownership, the IJavaObject contract, the JValue argument union, the native wrapper, the
- * peer members and the type manager's package tables.
+ * handle ownership, the IJavaObject contract, the JValue argument union, the native wrapper and
+ * the peer members.
  */
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Java.Interop;
@@ -44,7 +43,7 @@ namespace Android.Runtime {
 		IntPtr Handle { get; }
 	}
 
-	/// <summary>One argument of a JNI call: a union of every primitive and a reference.</summary>
+	/// <summary>One argument of a JNI call: a union of every primitive and a reference, laid out as JniArgumentValue.</summary>
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue {
 		[FieldOffset (0)] internal bool z;
@@ -77,52 +76,6 @@ namespace Android.Runtime {
 	public class XAPeerMembers : JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType)
 			: base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-			: base (jniPeerTypeName, managedPeerType, isInterface)
-		{
-		}
-	}
-
-	public static class TypeManager {
-		static readonly List<(string[] Packages, Converter<string, Type>[] Lookups)> packages = new List<(string[], Converter<string, Type>[])> ();
-
-		/// <summary>Keeps a part's table: for each Java package, the lookup that names its managed types.</summary>
-		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
-		{
-			lock (TypeManager.packages)
-				TypeManager.packages.Add ((packages, lookups));
-		}
-
-		/// <summary>The managed type name that a table of "java/Name:Managed.Name" lines gives a Java type, or null.</summary>
-		public static string LookupTypeMapping (string[] mappings, string javaType)
-		{
-			foreach (var m in mappings) {
-				int colon = m.IndexOf (':');
-				if (colon > 0 && string.CompareOrdinal (m, 0, javaType, 0, colon) == 0 && javaType.Length == colon)
-					return m.Substring (colon + 1);
-			}
-			return null;
-		}
-
-		/// <summary>The managed type that the registered tables give a Java type, or null.</summary>
-		public static Type Lookup (string javaType)
-		{
-			int slash = javaType.LastIndexOf ('/');
-			string package = slash < 0 ? "" : javaType.Substring (0, slash);
-			lock (packages) {
-				foreach (var (names, lookups) in packages)
-					for (int i = 0; i < names.Length; i++)
-						if (names [i] == package && lookups [i] (javaType) is Type t)
-							return t;
-			}
-			return null;
-		}
-
-		/// <summary>On Android this registers a class's native methods with the JVM; here Java reaches them through the connectors.</summary>
-		public static void RegisterNativeMembers (JniType nativeClass, Type type, string methods)
 		{
 		}
 	}

@@ -19,8 +19,22 @@ namespace AndroidX.Core.Util.Pools {
 	internal sealed class IPoolInvoker : Java.Lang.Object, IPool {
 		static Delegate cb_acquire;
 		static Delegate cb_release;
+		IntPtr class_ref;
 
-		public IPoolInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IPoolInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 
 		static Delegate GetAcquireHandler () => cb_acquire ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_Acquire));
 
@@ -32,16 +46,20 @@ namespace AndroidX.Core.Util.Pools {
 		static bool n_Release (IntPtr jnienv, IntPtr native__this, IntPtr native_p0) =>
 			GetObject<IPool> (native__this, JniHandleOwnership.DoNotTransfer).Release (GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer));
 
+		IntPtr id_acquire;
 		public Java.Lang.Object Acquire ()
 		{
-			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "acquire", "()Ljava/lang/Object;");
-			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id), JniHandleOwnership.TransferLocalRef);
+			if (id_acquire == IntPtr.Zero)
+				id_acquire = JNIEnv.GetMethodID (class_ref, "acquire", "()Ljava/lang/Object;");
+			return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_acquire), JniHandleOwnership.TransferLocalRef);
 		}
 
+		IntPtr id_release;
 		public bool Release (Java.Lang.Object p0)
 		{
-			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "release", "(Ljava/lang/Object;)Z");
-			return JNIEnv.CallBooleanMethod (Handle, id, new JValue (p0));
+			if (id_release == IntPtr.Zero)
+				id_release = JNIEnv.GetMethodID (class_ref, "release", "(Ljava/lang/Object;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_release, new JValue (p0));
 		}
 	}
 }

@@ -7,6 +7,6 @@ using Android.Runtime;
 namespace Java.IO {
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw=true)]
 	public sealed class FileDescriptor : Java.Lang.Object {
-		public FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

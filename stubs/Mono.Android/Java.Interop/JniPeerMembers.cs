@@ -10,26 +10,16 @@ using Android.Runtime;
 
 namespace Java.Interop {
 
-	public enum JniObjectReferenceType {
-		Invalid = 0,
-		Local = 1,
-		Global = 2,
-		WeakGlobal = 3,
-	}
-
 	public struct JniObjectReference {
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
-	/// <summary>One argument of a peer-member call: a union of every primitive and a reference.</summary>
+	/// <summary>One argument of a peer-member call: a union of every primitive and a reference, laid out as JValue.</summary>
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JniArgumentValue {
 		[FieldOffset (0)] internal bool z;
@@ -43,13 +33,11 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value?.PeerReference.Handle ?? IntPtr.Zero; }
 	}
 
@@ -73,12 +61,11 @@ namespace Java.Interop {
 		internal JniType (JavaClass @class)
 		{
 			Class = @class;
-			PeerReference = new JniObjectReference (JavaVM.ClassHandle (@class), JniObjectReferenceType.Global);
+			PeerReference = new JniObjectReference (JavaVM.ClassHandle (@class));
 		}
 
 		internal JavaClass Class { get; }
 		public JniObjectReference PeerReference { get; }
-		public string Name => Class.Name;
 	}
 
 	public class JniPeerMembers {
@@ -86,11 +73,6 @@ namespace Java.Interop {
 		JniType type;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
-			: this (jniPeerTypeName, managedPeerType, managedPeerType.IsInterface)
-		{
-		}
-
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 		{
 			this.jniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
@@ -109,23 +91,14 @@ namespace Java.Interop {
 
 		internal JavaClass Class => JniPeerType.Class;
 
-		internal static unsafe object [] Arguments (string signature, JniArgumentValue* parameters)
-		{
-			var (types, _) = JavaVM.ParseSignature (signature);
-			var arguments = new object [types.Count];
-			for (int i = 0; i < arguments.Length; i++)
-				arguments [i] = JavaVM.ReadArgument (types [i], parameters [i].j, parameters [i].l);
-			return arguments;
-		}
-
 		internal unsafe object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			var (name, signature) = JavaVM.Split (encodedMember);
 			var receiver = self == null ? null : JavaVM.Instance (self.PeerReference.Handle);
-			return JavaVM.CallJava (Class, name, signature, receiver, Arguments (signature, parameters));
+			return JavaVM.CallJava (Class, name, signature, receiver, JavaVM.Arguments (signature, (JValue*) parameters));
 		}
 
-		internal static JniObjectReference Reference (object value) => new JniObjectReference (JavaVM.ToLocalReference (value), JniObjectReferenceType.Local);
+		internal static JniObjectReference Reference (object value) => new JniObjectReference (JavaVM.ToLocalReference (value));
 
 		public sealed class JniInstanceMethods {
 			readonly JniPeerMembers members;
@@ -139,14 +112,14 @@ namespace Java.Interop {
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
 				var @class = declaringType == members.ManagedPeerType ? members.Class : JavaVM.ClassOf (declaringType);
-				return new JniObjectReference (JavaVM.NewReference (JavaVM.NewInstance (@class)), JniObjectReferenceType.Local);
+				return new JniObjectReference (JavaVM.NewReference (JavaVM.NewInstance (@class)));
 			}
 
 			/// <summary>Runs the constructor, which is Java's: it goes to the call log.</summary>
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 			{
 				var receiver = JavaVM.Instance (self.PeerReference.Handle);
-				JavaVM.CallJava (members.Class, "<init>", constructorSignature, receiver, Arguments (constructorSignature, parameters));
+				JavaVM.CallJava (members.Class, "<init>", constructorSignature, receiver, JavaVM.Arguments (constructorSignature, (JValue*) parameters));
 			}
 
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Call (encodedMember, self, parameters);
@@ -248,16 +221,10 @@ namespace Java.Interop {
 			public JniObjectReference GetObjectValue (string encodedMember) => Reference (Get (encodedMember));
 			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
 			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-			public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
-			public float GetSingleValue (string encodedMember) => (float) Get (encodedMember);
-			public double GetDoubleValue (string encodedMember) => (double) Get (encodedMember);
 
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JavaVM.Instance (value.Handle));
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, float value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, double value) => Set (encodedMember, value);
 		}
 	}
 

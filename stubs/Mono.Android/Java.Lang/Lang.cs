@@ -26,13 +26,12 @@ namespace Java.Lang {
 		{
 		}
 
-		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
 	public static class CharSequence {
-		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
 		public static IntPtr ToLocalJniHandle (ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
 	}
 
@@ -43,16 +42,13 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Class", DoNotGenerateAcw=true)]
 	public sealed class Class : Object {
-		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public string Name => JavaVM.ClassFromHandle (Handle).Name.Replace ('/', '.');
-
+		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	/// <summary>A boxed Java number or boolean: its value is the Java object's payload.</summary>
 	public abstract class Boxed<T> : Object where T : struct {
 		protected Boxed (string jniName, T value)
-			: base (JavaVM.NewReference (JavaVM.NewInstance (JavaVM.FindClass (jniName), value)), JniHandleOwnership.TransferLocalRef)
+			: base (JavaVM.NewObject (jniName, value), JniHandleOwnership.TransferLocalRef)
 		{
 		}
 
@@ -66,26 +62,23 @@ namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Boxed<int> {
 		public Integer (int value) : base ("java/lang/Integer", value) { }
-		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int IntValue () => Value;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
 	public sealed class Long : Boxed<long> {
-		public Long (long value) : base ("java/lang/Long", value) { }
-		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed class Float : Boxed<float> {
-		public Float (float value) : base ("java/lang/Float", value) { }
-		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed class Boolean : Boxed<bool> {
-		public Boolean (bool value) : base ("java/lang/Boolean", value) { }
-		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -97,17 +90,33 @@ namespace Java.Lang {
 	[Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
 	internal sealed class IRunnableInvoker : Object, IRunnable {
 		static Delegate cb_run;
+		IntPtr class_ref;
 
-		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 
 		static Delegate GetRunHandler () => cb_run ??= JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr> (n_Run));
 
 		static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (native__this, JniHandleOwnership.DoNotTransfer).Run ();
 
+		IntPtr id_run;
 		public void Run ()
 		{
-			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "run", "()V");
-			JNIEnv.CallVoidMethod (Handle, id);
+			if (id_run == IntPtr.Zero)
+				id_run = JNIEnv.GetMethodID (class_ref, "run", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_run);
 		}
 	}
 
@@ -120,18 +129,34 @@ namespace Java.Lang {
 	[Register ("java/lang/Iterable", DoNotGenerateAcw=true)]
 	internal sealed class IIterableInvoker : Object, IIterable {
 		static Delegate cb_iterator;
+		IntPtr class_ref;
 
-		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 
 		static Delegate GetIteratorHandler () => cb_iterator ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_Iterator));
 
 		static IntPtr n_Iterator (IntPtr jnienv, IntPtr native__this) =>
 			JNIEnv.ToLocalJniHandle (GetObject<IIterable> (native__this, JniHandleOwnership.DoNotTransfer).Iterator ());
 
+		IntPtr id_iterator;
 		public Java.Util.IIterator Iterator ()
 		{
-			IntPtr id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "iterator", "()Ljava/util/Iterator;");
-			return GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, id), JniHandleOwnership.TransferLocalRef);
+			if (id_iterator == IntPtr.Zero)
+				id_iterator = JNIEnv.GetMethodID (class_ref, "iterator", "()Ljava/util/Iterator;");
+			return GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, id_iterator), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

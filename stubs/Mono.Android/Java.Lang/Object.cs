@@ -13,7 +13,7 @@ using Java.Interop;
 namespace Java.Lang {
 
 	[Register ("java/lang/Object", DoNotGenerateAcw=true)]
-	public partial class Object : IJavaObject, IJavaPeerable, IDisposable {
+	public class Object : IJavaObject, IJavaPeerable, IDisposable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
 		IntPtr handle;
@@ -35,7 +35,7 @@ namespace Java.Lang {
 
 		public IntPtr Handle => handle;
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
@@ -72,16 +72,5 @@ namespace Java.Lang {
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T) JavaVM.GetObject (handle, transfer, typeof (T));
-
-		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type type) =>
-			(IJavaObject) JavaVM.GetObject (handle, transfer, type);
-
-		public static IJavaObject GetObject (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer, Type type) =>
-			(IJavaObject) JavaVM.GetObject (handle, transfer, type);
-
-		public Java.Lang.Class Class => GetObject<Java.Lang.Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef);
-
-		public override string ToString () => JavaVM.Instance (handle)?.Value as string ?? base.ToString ();
-
 	}
 }

@@ -12,16 +12,11 @@ using Java.Interop;
 namespace Java.Lang {
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
-	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable {
+	public class Throwable : global::System.Exception, IJavaObject, IJavaPeerable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 
 		IntPtr handle;
 		readonly string message;
-
-		public Throwable ()
-			: this ((string) null)
-		{
-		}
 
 		public Throwable (string message)
 			: this (message, (Throwable) null)
@@ -41,11 +36,6 @@ namespace Java.Lang {
 			JNIEnv.DeleteLocalRef (native_message);
 		}
 
-		public Throwable (Throwable cause)
-			: this (cause?.Message, cause)
-		{
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 			: base (null)
 		{
@@ -55,7 +45,7 @@ namespace Java.Lang {
 
 		public IntPtr Handle => handle;
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 
 		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
@@ -87,24 +77,16 @@ namespace Java.Lang {
 			JavaVM.Unbind (this, handle);
 			handle = IntPtr.Zero;
 		}
-
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
 	public class Exception : Throwable {
-		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
-		public Exception (Throwable cause) : base (cause) { }
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw=true)]
 	public class RuntimeException : Exception {
-		public RuntimeException () { }
-		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
-		public RuntimeException (Throwable cause) : base (cause) { }
 		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

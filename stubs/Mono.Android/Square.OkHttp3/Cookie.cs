@@ -7,6 +7,6 @@ using Android.Runtime;
 namespace Square.OkHttp3 {
 	[Register ("okhttp3/Cookie", DoNotGenerateAcw=true)]
 	public sealed class Cookie : Java.Lang.Object {
-		Cookie (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal Cookie (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

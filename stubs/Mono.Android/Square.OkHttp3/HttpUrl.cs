@@ -7,6 +7,6 @@ using Android.Runtime;
 namespace Square.OkHttp3 {
 	[Register ("okhttp3/HttpUrl", DoNotGenerateAcw=true)]
 	public sealed class HttpUrl : Java.Lang.Object {
-		HttpUrl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal HttpUrl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -7,6 +7,6 @@ using Android.Runtime;
 namespace Square.OkHttp3 {
 	[Register ("okhttp3/MediaType", DoNotGenerateAcw=true)]
 	public sealed class MediaType : Java.Lang.Object {
-		MediaType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal MediaType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -11,7 +11,7 @@ namespace Square.OkHttp3 {
 
 		[Register ("okhttp3/OkHttpClient$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : Java.Lang.Object {
-			Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}
 }

@@ -367,7 +367,8 @@ namespace Com.Facebook.Fbreact.Specs {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.fbreact.specs']/class[@name='NativeAsyncSQLiteDBStorageSpec']/method[@name='getName' and count(parameter)=0]"
 		public override unsafe string Name {
-			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")] get {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
 				// The identifier combines the method name and the JNI signature, separated by a
 				// dot, and it is the key used to look up the method ID.
 				const string __id = "getName.()Ljava/lang/String;";

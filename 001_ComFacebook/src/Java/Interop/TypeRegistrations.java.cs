@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Versioning;
-using Android.Runtime;
 
 namespace Java.Interop {
 	/// <summary>

@@ -10,7 +10,7 @@ using Java.Interop;
 namespace Com.Facebook.React.Devsupport {
 	public partial class DevSupportManagerImpl {
 
-		public virtual unsafe global::Android.App.Activity? CurrentActivity {
+		public unsafe global::Android.App.Activity? CurrentActivity {
 			[Register ("getCurrentActivity", "()Landroid/app/Activity;", "")]
 			get {
 				const string __id = "getCurrentActivity.()Landroid/app/Activity;";
@@ -19,7 +19,7 @@ namespace Com.Facebook.React.Devsupport {
 			}
 		}
 
-		public virtual unsafe int LastErrorCookie {
+		public unsafe int LastErrorCookie {
 			[Register ("getLastErrorCookie", "()I", "")]
 			get {
 				const string __id = "getLastErrorCookie.()I";
@@ -27,7 +27,7 @@ namespace Com.Facebook.React.Devsupport {
 			}
 		}
 
-		public virtual unsafe global::Com.Facebook.React.Devsupport.Interfaces.ErrorType? LastErrorType {
+		public unsafe global::Com.Facebook.React.Devsupport.Interfaces.ErrorType? LastErrorType {
 			[Register ("getLastErrorType", "()Lcom/facebook/react/devsupport/interfaces/ErrorType;", "")]
 			get {
 				const string __id = "getLastErrorType.()Lcom/facebook/react/devsupport/interfaces/ErrorType;";
@@ -36,7 +36,7 @@ namespace Com.Facebook.React.Devsupport {
 			}
 		}
 
-		public virtual unsafe global::Com.Facebook.React.Devsupport.Interfaces.IRedBoxHandler? RedBoxHandler {
+		public unsafe global::Com.Facebook.React.Devsupport.Interfaces.IRedBoxHandler? RedBoxHandler {
 			[Register ("getRedBoxHandler", "()Lcom/facebook/react/devsupport/interfaces/RedBoxHandler;", "")]
 			get {
 				const string __id = "getRedBoxHandler.()Lcom/facebook/react/devsupport/interfaces/RedBoxHandler;";
@@ -46,7 +46,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("createRootView", "(Ljava/lang/String;)Landroid/view/View;", "")]
-		public virtual unsafe global::Android.Views.View? CreateRootView (string? appKey)
+		public unsafe global::Android.Views.View? CreateRootView (string? appKey)
 		{
 			const string __id = "createRootView.(Ljava/lang/String;)Landroid/view/View;";
 			IntPtr native_appKey = JNIEnv.NewString (appKey);
@@ -61,7 +61,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("createSurfaceDelegate", "(Ljava/lang/String;)Lcom/facebook/react/common/SurfaceDelegate;", "")]
-		public virtual unsafe global::Com.Facebook.React.Common.ISurfaceDelegate? CreateSurfaceDelegate (string? moduleName)
+		public unsafe global::Com.Facebook.React.Common.ISurfaceDelegate? CreateSurfaceDelegate (string? moduleName)
 		{
 			const string __id = "createSurfaceDelegate.(Ljava/lang/String;)Lcom/facebook/react/common/SurfaceDelegate;";
 			IntPtr native_moduleName = JNIEnv.NewString (moduleName);
@@ -76,7 +76,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("destroyRootView", "(Landroid/view/View;)V", "")]
-		public virtual unsafe void DestroyRootView (global::Android.Views.View? rootView)
+		public unsafe void DestroyRootView (global::Android.Views.View? rootView)
 		{
 			const string __id = "destroyRootView.(Landroid/view/View;)V";
 			try {
@@ -89,7 +89,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("loadSplitBundleFromServer", "(Ljava/lang/String;Lcom/facebook/react/devsupport/interfaces/DevSplitBundleCallback;)V", "")]
-		public virtual unsafe void LoadSplitBundleFromServer (string? bundlePath, global::Com.Facebook.React.Devsupport.Interfaces.IDevSplitBundleCallback? callback)
+		public unsafe void LoadSplitBundleFromServer (string? bundlePath, global::Com.Facebook.React.Devsupport.Interfaces.IDevSplitBundleCallback? callback)
 		{
 			const string __id = "loadSplitBundleFromServer.(Ljava/lang/String;Lcom/facebook/react/devsupport/interfaces/DevSplitBundleCallback;)V";
 			IntPtr native_bundlePath = JNIEnv.NewString (bundlePath);
@@ -105,7 +105,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("processErrorCustomizers", "(Landroid/util/Pair;)Landroid/util/Pair;", "")]
-		public virtual unsafe global::Android.Util.Pair? ProcessErrorCustomizers (global::Android.Util.Pair? errorInfo)
+		public unsafe global::Android.Util.Pair? ProcessErrorCustomizers (global::Android.Util.Pair? errorInfo)
 		{
 			const string __id = "processErrorCustomizers.(Landroid/util/Pair;)Landroid/util/Pair;";
 			try {
@@ -119,7 +119,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("reloadJSFromServer", "(Ljava/lang/String;Lcom/facebook/react/devsupport/interfaces/BundleLoadCallback;)V", "")]
-		public virtual unsafe void ReloadJSFromServer (string? bundleURL, global::Com.Facebook.React.Devsupport.Interfaces.IBundleLoadCallback? callback)
+		public unsafe void ReloadJSFromServer (string? bundleURL, global::Com.Facebook.React.Devsupport.Interfaces.IBundleLoadCallback? callback)
 		{
 			const string __id = "reloadJSFromServer.(Ljava/lang/String;Lcom/facebook/react/devsupport/interfaces/BundleLoadCallback;)V";
 			IntPtr native_bundleURL = JNIEnv.NewString (bundleURL);
@@ -135,7 +135,7 @@ namespace Com.Facebook.React.Devsupport {
 		}
 
 		[Register ("setPackagerLocationCustomizer", "(Lcom/facebook/react/devsupport/interfaces/DevSupportManager$PackagerLocationCustomizer;)V", "")]
-		public virtual unsafe void SetPackagerLocationCustomizer (global::Com.Facebook.React.Devsupport.Interfaces.IDevSupportManagerPackagerLocationCustomizer? packagerLocationCustomizer)
+		public unsafe void SetPackagerLocationCustomizer (global::Com.Facebook.React.Devsupport.Interfaces.IDevSupportManagerPackagerLocationCustomizer? packagerLocationCustomizer)
 		{
 			const string __id = "setPackagerLocationCustomizer.(Lcom/facebook/react/devsupport/interfaces/DevSupportManager$PackagerLocationCustomizer;)V";
 			try {

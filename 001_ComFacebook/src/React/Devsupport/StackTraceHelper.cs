@@ -338,7 +338,7 @@ namespace Com.Facebook.React.Devsupport {
                 var __args = stackalloc JniArgumentValue [1];
                 // A null managed argument is passed as a null JNI reference; the Java method
                 // decides how it handles that.
-                __args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Android.Runtime.IJavaObject) exception).Handle);
+                __args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 // The Java array is copied into a new managed array and its local reference freed;
                 // a null Java result gives null despite the non-nullable return type.

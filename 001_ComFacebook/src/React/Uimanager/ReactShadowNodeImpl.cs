@@ -157,7 +157,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getHeightMeasureSpec' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer HeightMeasureSpec {
-			[Register ("getHeightMeasureSpec", "()Ljava/lang/Integer;", "GetGetHeightMeasureSpecHandler")] get {
+			[Register ("getHeightMeasureSpec", "()Ljava/lang/Integer;", "GetGetHeightMeasureSpecHandler")]
+			get {
 				const string __id = "getHeightMeasureSpec.()Ljava/lang/Integer;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -171,7 +172,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getHierarchyInfo' and count(parameter)=0]"
 		public virtual unsafe string? HierarchyInfo {
-			[Register ("getHierarchyInfo", "()Ljava/lang/String;", "GetGetHierarchyInfoHandler")] get {
+			[Register ("getHierarchyInfo", "()Ljava/lang/String;", "GetGetHierarchyInfoHandler")]
+			get {
 				const string __id = "getHierarchyInfo.()Ljava/lang/String;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -279,7 +281,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isMeasureDefined' and count(parameter)=0]"
 		public virtual unsafe bool IsMeasureDefined {
-			[Register ("isMeasureDefined", "()Z", "GetIsMeasureDefinedHandler")] get {
+			[Register ("isMeasureDefined", "()Z", "GetIsMeasureDefinedHandler")]
+			get {
 				const string __id = "isMeasureDefined.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -289,7 +292,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isVirtual' and count(parameter)=0]"
 		public virtual unsafe bool IsVirtual {
-			[Register ("isVirtual", "()Z", "GetIsVirtualHandler")] get {
+			[Register ("isVirtual", "()Z", "GetIsVirtualHandler")]
+			get {
 				const string __id = "isVirtual.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -299,7 +303,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isVirtualAnchor' and count(parameter)=0]"
 		public virtual unsafe bool IsVirtualAnchor {
-			[Register ("isVirtualAnchor", "()Z", "GetIsVirtualAnchorHandler")] get {
+			[Register ("isVirtualAnchor", "()Z", "GetIsVirtualAnchorHandler")]
+			get {
 				const string __id = "isVirtualAnchor.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -309,7 +314,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='isYogaLeafNode' and count(parameter)=0]"
 		public virtual unsafe bool IsYogaLeafNode {
-			[Register ("isYogaLeafNode", "()Z", "GetIsYogaLeafNodeHandler")] get {
+			[Register ("isYogaLeafNode", "()Z", "GetIsYogaLeafNodeHandler")]
+			get {
 				const string __id = "isYogaLeafNode.()Z";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
@@ -452,7 +458,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getNativeKind' and count(parameter)=0]"
 		public virtual unsafe global::Com.Facebook.React.Uimanager.NativeKind NativeKind {
-			[Register ("getNativeKind", "()Lcom/facebook/react/uimanager/NativeKind;", "GetGetNativeKindHandler")] get {
+			[Register ("getNativeKind", "()Lcom/facebook/react/uimanager/NativeKind;", "GetGetNativeKindHandler")]
+			get {
 				const string __id = "getNativeKind.()Lcom/facebook/react/uimanager/NativeKind;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -594,7 +601,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenHeight' and count(parameter)=0]"
 		public virtual unsafe int ScreenHeight {
-			[Register ("getScreenHeight", "()I", "GetGetScreenHeightHandler")] get {
+			[Register ("getScreenHeight", "()I", "GetGetScreenHeightHandler")]
+			get {
 				const string __id = "getScreenHeight.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -604,7 +612,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenWidth' and count(parameter)=0]"
 		public virtual unsafe int ScreenWidth {
-			[Register ("getScreenWidth", "()I", "GetGetScreenWidthHandler")] get {
+			[Register ("getScreenWidth", "()I", "GetGetScreenWidthHandler")]
+			get {
 				const string __id = "getScreenWidth.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -614,7 +623,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenX' and count(parameter)=0]"
 		public virtual unsafe int ScreenX {
-			[Register ("getScreenX", "()I", "GetGetScreenXHandler")] get {
+			[Register ("getScreenX", "()I", "GetGetScreenXHandler")]
+			get {
 				const string __id = "getScreenX.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -624,7 +634,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getScreenY' and count(parameter)=0]"
 		public virtual unsafe int ScreenY {
-			[Register ("getScreenY", "()I", "GetGetScreenYHandler")] get {
+			[Register ("getScreenY", "()I", "GetGetScreenYHandler")]
+			get {
 				const string __id = "getScreenY.()I";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -723,7 +734,8 @@ namespace Com.Facebook.React.Uimanager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='getWidthMeasureSpec' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer WidthMeasureSpec {
-			[Register ("getWidthMeasureSpec", "()Ljava/lang/Integer;", "GetGetWidthMeasureSpecHandler")] get {
+			[Register ("getWidthMeasureSpec", "()Ljava/lang/Integer;", "GetGetWidthMeasureSpecHandler")]
+			get {
 				const string __id = "getWidthMeasureSpec.()Ljava/lang/Integer;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);

@@ -1,6 +1,5 @@
 /*
- * Wraps a Java CacheKey so that C# code calls it through JNI, and holds the handlers through which
- * Java reaches a C# implementation of ICacheKey.
+ * Wraps a Java CacheKey that Java hands to C#; the interface binds no members.
  */
 using System;
 

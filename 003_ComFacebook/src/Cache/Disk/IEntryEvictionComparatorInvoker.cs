@@ -1,6 +1,5 @@
 /*
- * Wraps a Java EntryEvictionComparator so that C# code calls it through JNI, and holds the
- * handlers through which Java reaches a C# implementation of IEntryEvictionComparator.
+ * Wraps a Java EntryEvictionComparator that Java hands to C#; the interface binds no members.
  */
 using System;
 

@@ -36,7 +36,7 @@ namespace Com.Zalrolix.Gesturehandler {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zalrolix/gesturehandler/PointerEventsConfig", typeof (PointerEventsConfig));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

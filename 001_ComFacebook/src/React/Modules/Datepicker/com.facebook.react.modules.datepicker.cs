@@ -73,7 +73,8 @@ namespace Com.Facebook.React.Modules.Datepicker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.modules.datepicker']/class[@name='DatePickerDialogModule']/method[@name='getName' and count(parameter)=0]"
 		public override unsafe string Name {
-			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")] get {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
 				const string __id = "getName.()Ljava/lang/String;";
 				// Dispatches virtually for a plain wrapper and nonvirtually when called from a
 				// managed subclass, so base.Name does not recurse into the override.

@@ -121,7 +121,8 @@ namespace Com.Facebook.React.Modules.Deviceinfo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.modules.deviceinfo']/class[@name='DeviceInfoModule']/method[@name='getName' and count(parameter)=0]"
 		public override unsafe string Name {
-			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")] get {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
 				const string __id = "getName.()Ljava/lang/String;";
 				// Sends a virtual call for a plain wrapper and a nonvirtual one from a managed
 				// subclass, so base.Name reaches the Java code; GetString converts the result and

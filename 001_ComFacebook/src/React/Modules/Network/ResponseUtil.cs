@@ -234,7 +234,7 @@ namespace Com.Facebook.React.Modules.Network
                 __args[2] = new JniArgumentValue (native_error);
                 // A null Throwable becomes a zero handle, as with the emitter, so callers may
                 // report an error message without an exception object.
-                __args[3] = new JniArgumentValue((e == null) ? IntPtr.Zero : e.Handle);
+                __args[3] = new JniArgumentValue((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable)e).Handle);
                 _members.StaticMethods.InvokeVoidMethod (__id, __args);
             }
             finally

@@ -77,7 +77,8 @@ public abstract class Event : global::Java.Lang.Object {
 	static IntPtr id_getCoalescingKey;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getCoalescingKey' and count(parameter)=0]"
 	public virtual unsafe short CoalescingKey {
-		[Register ("getCoalescingKey", "()S", "GetGetCoalescingKeyHandler")] get {
+		[Register ("getCoalescingKey", "()S", "GetGetCoalescingKeyHandler")]
+		get {
 			if (id_getCoalescingKey == IntPtr.Zero)
 				id_getCoalescingKey = JNIEnv.GetMethodID (class_ref, "getCoalescingKey", "()S");
 			try {
@@ -111,7 +112,8 @@ public abstract class Event : global::Java.Lang.Object {
 	static IntPtr id_getEventCategory;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getEventCategory' and count(parameter)=0]"
 	protected virtual unsafe int EventCategory {
-		[Register ("getEventCategory", "()I", "GetGetEventCategoryHandler")] get {
+		[Register ("getEventCategory", "()I", "GetGetEventCategoryHandler")]
+		get {
 			if (id_getEventCategory == IntPtr.Zero)
 				id_getEventCategory = JNIEnv.GetMethodID (class_ref, "getEventCategory", "()I");
 			try {
@@ -147,7 +149,8 @@ public abstract class Event : global::Java.Lang.Object {
 	static IntPtr id_getEventData;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getEventData' and count(parameter)=0]"
 	protected virtual unsafe global::Com.Facebook.React.Bridge.IWritableMap EventData {
-		[Register ("getEventData", "()Lcom/facebook/react/bridge/WritableMap;", "GetGetEventDataHandler")] get {
+		[Register ("getEventData", "()Lcom/facebook/react/bridge/WritableMap;", "GetGetEventDataHandler")]
+		get {
 			if (id_getEventData == IntPtr.Zero)
 				id_getEventData = JNIEnv.GetMethodID (class_ref, "getEventData", "()Lcom/facebook/react/bridge/WritableMap;");
 			try {
@@ -250,7 +253,8 @@ public abstract class Event : global::Java.Lang.Object {
 	static IntPtr id_getUniqueID;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager.events']/class[@name='Event']/method[@name='getUniqueID' and count(parameter)=0]"
 	public virtual unsafe int UniqueID {
-		[Register ("getUniqueID", "()I", "GetGetUniqueIDHandler")] get {
+		[Register ("getUniqueID", "()I", "GetGetUniqueIDHandler")]
+		get {
 			if (id_getUniqueID == IntPtr.Zero)
 				id_getUniqueID = JNIEnv.GetMethodID (class_ref, "getUniqueID", "()I");
 			try {

@@ -12,10 +12,7 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
 		}
-		/// <summary>
-		/// This type exposes no public constructor, so instances only come from Java through the
-		/// protected handle constructor.
-		/// </summary>
+
 		static Delegate cb_getSurfaceId;
 #pragma warning disable 0169
 		static Delegate GetGetSurfaceIdHandler ()
@@ -38,6 +35,10 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 			}
 		}
 
+		/// <summary>
+		/// This type exposes no public constructor, so instances only come from Java through the
+		/// protected handle constructor.
+		/// </summary>
 		static Delegate cb_execute_Lcom_facebook_react_fabric_mounting_MountingManager_;
 #pragma warning disable 0169
 		static Delegate GetExecute_Lcom_facebook_react_fabric_mounting_MountingManager_Handler ()
