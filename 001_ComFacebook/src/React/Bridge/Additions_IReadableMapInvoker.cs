@@ -202,17 +202,23 @@ namespace Com.Facebook.React.Bridge
             // after the call whether the result is an object or a primitive, so repeated lookups
             // do not fill the local reference table.
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            // A single JValue fits on the stack because every keyed getter takes exactly one
-            // argument, the key.
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // TransferLocalRef hands the returned local reference to the wrapper, which then
-            // releases it. A null result from Java gives a null wrapper.
-            var result = Java.Lang.Object.GetObject<IReadableArray>(JNIEnv.CallObjectMethod(Handle, id_getArray_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-            // The key is released only after the call returns, because Java reads it during the
-            // call.
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                // A single JValue fits on the stack because every keyed getter takes exactly one
+                // argument, the key.
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // TransferLocalRef hands the returned local reference to the wrapper, which then
+                // releases it. A null result from Java gives a null wrapper.
+                var result = Java.Lang.Object.GetObject<IReadableArray>(JNIEnv.CallObjectMethod(Handle, id_getArray_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                return result;
+            }
+            finally
+            {
+                // The key is released only after the call returns, because Java reads it during the
+                // call.
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetBoolean_Ljava_lang_String_Handler()
@@ -238,13 +244,19 @@ namespace Com.Facebook.React.Bridge
                 id_getBoolean_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getBoolean", "(Ljava/lang/String;)Z");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // Primitive results such as bool need no wrapping and no reference release. Only the
-            // key reference is cleaned up.
-            bool result = JNIEnv.CallBooleanMethod(Handle, id_getBoolean_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // Primitive results such as bool need no wrapping and no reference release. Only the
+                // key reference is cleaned up.
+                bool result = JNIEnv.CallBooleanMethod(Handle, id_getBoolean_Ljava_lang_String_, args);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetDouble_Ljava_lang_String_Handler()
@@ -270,13 +282,19 @@ namespace Com.Facebook.React.Bridge
                 id_getDouble_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getDouble", "(Ljava/lang/String;)D");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // The double comes back by value from the Java call, so nothing beyond the key needs
-            // releasing.
-            double result = JNIEnv.CallDoubleMethod(Handle, id_getDouble_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // The double comes back by value from the Java call, so nothing beyond the key needs
+                // releasing.
+                double result = JNIEnv.CallDoubleMethod(Handle, id_getDouble_Ljava_lang_String_, args);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetDynamic_Ljava_lang_String_Handler()
@@ -302,11 +320,17 @@ namespace Com.Facebook.React.Bridge
                 id_getDynamic_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getDynamic", "(Ljava/lang/String;)Lcom/facebook/react/bridge/Dynamic;");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            var result = Java.Lang.Object.GetObject<IDynamic>(JNIEnv.CallObjectMethod(Handle, id_getDynamic_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                var result = Java.Lang.Object.GetObject<IDynamic>(JNIEnv.CallObjectMethod(Handle, id_getDynamic_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetInt_Ljava_lang_String_Handler()
@@ -332,12 +356,18 @@ namespace Com.Facebook.React.Bridge
                 id_getInt_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getInt", "(Ljava/lang/String;)I");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // The int is returned as Java produced it, with no range check or conversion here.
-            int result = JNIEnv.CallIntMethod(Handle, id_getInt_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // The int is returned as Java produced it, with no range check or conversion here.
+                int result = JNIEnv.CallIntMethod(Handle, id_getInt_Ljava_lang_String_, args);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetMap_Ljava_lang_String_Handler()
@@ -363,11 +393,17 @@ namespace Com.Facebook.React.Bridge
                 id_getMap_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getMap", "(Ljava/lang/String;)Lcom/facebook/react/bridge/ReadableMap;");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            var result = Java.Lang.Object.GetObject<IReadableMap>(JNIEnv.CallObjectMethod(Handle, id_getMap_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                var result = Java.Lang.Object.GetObject<IReadableMap>(JNIEnv.CallObjectMethod(Handle, id_getMap_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetString_Ljava_lang_String_Handler()
@@ -395,13 +431,19 @@ namespace Com.Facebook.React.Bridge
                 id_getString_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getString", "(Ljava/lang/String;)Ljava/lang/String;");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // GetString with TransferLocalRef converts the returned Java string and releases its
-            // local reference in one step. A Java null becomes a C# null.
-            string result = JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getString_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // GetString with TransferLocalRef converts the returned Java string and releases its
+                // local reference in one step. A Java null becomes a C# null.
+                string result = JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getString_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetGetType_Ljava_lang_String_Handler()
@@ -431,13 +473,19 @@ namespace Com.Facebook.React.Bridge
                 id_getType_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "getType", "(Ljava/lang/String;)Lcom/facebook/react/bridge/ReadableType;");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // ReadableType is a Java object, so the result is wrapped and owned like any other
-            // object result and not read as a number.
-            var result = Java.Lang.Object.GetObject<ReadableType>(JNIEnv.CallObjectMethod(Handle, id_getType_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // ReadableType is a Java object, so the result is wrapped and owned like any other
+                // object result and not read as a number.
+                var result = Java.Lang.Object.GetObject<ReadableType>(JNIEnv.CallObjectMethod(Handle, id_getType_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetHasKey_Ljava_lang_String_Handler()
@@ -463,13 +511,19 @@ namespace Com.Facebook.React.Bridge
                 id_hasKey_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "hasKey", "(Ljava/lang/String;)Z");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // The presence check goes through the same single-argument call as the getters, so the
-            // key handling is identical.
-            bool result = JNIEnv.CallBooleanMethod(Handle, id_hasKey_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // The presence check goes through the same single-argument call as the getters, so the
+                // key handling is identical.
+                bool result = JNIEnv.CallBooleanMethod(Handle, id_hasKey_Ljava_lang_String_, args);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetIsNull_Ljava_lang_String_Handler()
@@ -495,12 +549,18 @@ namespace Com.Facebook.React.Bridge
                 id_isNull_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "isNull", "(Ljava/lang/String;)Z");
             }
             IntPtr nativeKey = JNIEnv.NewString(p0);
-            JValue* args = stackalloc JValue[1];
-            args[0] = new JValue(nativeKey);
-            // The null check also sends the key to Java and releases it once the call is done.
-            bool result = JNIEnv.CallBooleanMethod(Handle, id_isNull_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef(nativeKey);
-            return result;
+            try
+            {
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(nativeKey);
+                // The null check also sends the key to Java and releases it once the call is done.
+                bool result = JNIEnv.CallBooleanMethod(Handle, id_isNull_Ljava_lang_String_, args);
+                return result;
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(nativeKey);
+            }
         }
 
         private static Delegate GetKeySetIteratorHandler()
