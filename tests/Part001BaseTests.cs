@@ -37,6 +37,27 @@ namespace Bindings.Tests {
 			Assert.Equal ("Ada", ((IReadableMap) resolve.Args [0]).GetString ("name"));
 		}
 
+		[Fact]
+		public void AMapReleasesTheKeyOfAGetterThatJavaFails ()
+		{
+			var missing = new Java.Lang.Exception ("No such key: age");
+			JavaVM.SetBody (null, "getInt", "(Ljava/lang/String;)I", call => throw missing);
+			var maps = new IReadableMap [] {
+				JavaObject<IReadableMap> ("com/facebook/react/bridge/ReadableMap"),
+				JavaObject<IWritableMap> ("com/facebook/react/bridge/WritableMap"),
+			};
+
+			foreach (var map in maps) {
+				var before = JavaVM.NewObject ("java/lang/Object");
+				Assert.Same (missing, Assert.Throws<Java.Lang.Exception> (() => map.GetInt ("age")));
+				var after = JavaVM.NewObject ("java/lang/Object");
+
+				Assert.Equal ("age", Calls [^1].Arguments [0]);
+				for (var handle = before + 1; handle < after; handle++)
+					Assert.Throws<ArgumentException> (() => JavaVM.Instance (handle));
+			}
+		}
+
 		[Fact (DisplayName = "001-bridge-context")]
 		public void ContextRaisesHostResumeWhenJavaResumesIt ()
 		{
