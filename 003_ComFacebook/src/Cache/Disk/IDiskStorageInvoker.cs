@@ -235,7 +235,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			if (id_contains_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 				id_contains_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/String;Ljava/lang/Object;)Z");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
@@ -269,7 +269,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			if (id_getResource_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 				id_getResource_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getResource", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/binaryresource/BinaryResource;");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
@@ -303,7 +303,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			if (id_insert_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 				id_insert_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "insert", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/cache/disk/DiskStorage$Inserter;");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
@@ -390,7 +390,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			if (id_remove_Ljava_lang_String_ == IntPtr.Zero)
 				id_remove_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/String;)J");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			long __ret = JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_remove_Ljava_lang_String_, __args);
@@ -421,7 +421,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			if (id_touch_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 				id_touch_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "touch", "(Ljava/lang/String;Ljava/lang/Object;)Z");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);

@@ -135,8 +135,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_d_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_d_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "d", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -169,8 +169,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "d", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -205,8 +205,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_e_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_e_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "e", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -239,8 +239,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "e", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -275,8 +275,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_i_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_i_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "i", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -309,8 +309,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "i", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -371,8 +371,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_log_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_log_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(ILjava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
-			IntPtr native_p2 = JNIEnv.NewString ((string) p2);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
@@ -405,8 +405,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_v_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_v_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "v", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -439,8 +439,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "v", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -475,8 +475,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_w_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_w_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "w", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -509,8 +509,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "w", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -545,8 +545,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_wtf_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_wtf_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "wtf", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
@@ -579,8 +579,8 @@ namespace Com.Facebook.Common.Logging {
 		{
 			if (id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "wtf", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);

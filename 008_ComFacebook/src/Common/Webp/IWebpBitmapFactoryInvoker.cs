@@ -128,7 +128,7 @@ namespace Com.Facebook.Common.Webp {
 		{
 			if (id_decodeFile_Ljava_lang_String_Landroid_graphics_BitmapFactory_Options_ == IntPtr.Zero)
 				id_decodeFile_Ljava_lang_String_Landroid_graphics_BitmapFactory_Options_ = JNIEnv.GetMethodID (class_ref, "decodeFile", "(Ljava/lang/String;Landroid/graphics/BitmapFactory$Options;)Landroid/graphics/Bitmap;");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);

@@ -87,8 +87,8 @@ namespace Com.Facebook.Common.Webp {
 		{
 			if (id_onWebpErrorLog_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_onWebpErrorLog_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onWebpErrorLog", "(Ljava/lang/String;Ljava/lang/String;)V");
-			IntPtr native_p0 = JNIEnv.NewString ((string) p0);
-			IntPtr native_p1 = JNIEnv.NewString ((string) p1);
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
