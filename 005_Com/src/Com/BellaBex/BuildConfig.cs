@@ -86,10 +86,10 @@ namespace Com.BellaBex {
 
 			// Asks JNI for a new Java object through the no-argument constructor signature "()V";
 			// the result comes back as a local reference.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// Takes that local reference as this wrapper's handle. This must happen before
 			// FinishCreateInstance, which is handed this and works from its handle.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

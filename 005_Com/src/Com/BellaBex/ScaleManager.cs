@@ -132,7 +132,7 @@ namespace Com.BellaBex
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[1];
-                args[0] = new JniArgumentValue(scalableType == null ? IntPtr.Zero : ((Java.Lang.Object)scalableType).Handle);
+                args[0] = new JniArgumentValue(scalableType == null ? IntPtr.Zero : scalableType.Handle);
                 var reference = _members.InstanceMethods.InvokeVirtualObjectMethod(id, this, args);
                 // TransferLocalRef gives the returned local reference to the Matrix wrapper
                 // instead of leaving it to leak.
