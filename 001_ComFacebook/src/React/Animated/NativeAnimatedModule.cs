@@ -91,8 +91,8 @@ namespace Com.Facebook.React.Animated {
 		[Register (".ctor", "(Lcom/facebook/react/bridge/ReactApplicationContext;)V", "")]
 		public unsafe NativeAnimatedModule (Com.Facebook.React.Bridge.ReactApplicationContext reactContext) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Key for the Java constructor taking a ReadableApplicationContext-style context
-			// argument; it must match the JNI signature exactly.
+			// Key for the Java constructor taking a ReactApplicationContext argument; it must
+			// match the JNI signature exactly.
 			const string __id = "(Lcom/facebook/react/bridge/ReactApplicationContext;)V";
 
 			// A non-zero handle here means the Java side already created this object and bound its

@@ -221,8 +221,7 @@ namespace Com.Facebook.React.Fabric
 			var initialProps = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (native_initialProps, JniHandleOwnership.DoNotTransfer);
 			// A zero handle converts to a null string, so overrides must accept a null template.
 			string? initialUITemplate = JNIEnv.GetString (native_initialUITemplate, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.AddRootView (rootView, initialProps, initialUITemplate);
-			return __result;
+			return __this.AddRootView (rootView, initialProps, initialUITemplate);
 		}
 #pragma warning restore 0169
 
@@ -720,8 +719,7 @@ namespace Com.Facebook.React.Fabric
 			// A zero module-name handle becomes a null string for the override.
 			string? moduleName = JNIEnv.GetString (native_moduleName, JniHandleOwnership.DoNotTransfer);
 			var initialProps = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (native_initialProps, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.StartSurface (rootView, moduleName, initialProps, widthMeasureSpec, heightMeasureSpec);
-			return __result;
+			return __this.StartSurface (rootView, moduleName, initialProps, widthMeasureSpec, heightMeasureSpec);
 		}
 #pragma warning restore 0169
 

@@ -113,9 +113,7 @@ namespace Com.Facebook.React.Fabric {
 			const string __id = "updateStateImpl.(Lcom/facebook/react/bridge/NativeMap;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The object cast makes the null test a reference comparison, bypassing any ==
-				// operator on NativeMap.
-				__args [0] = new JniArgumentValue ((object?) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);

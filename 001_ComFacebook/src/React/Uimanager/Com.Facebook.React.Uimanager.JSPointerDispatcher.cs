@@ -92,7 +92,7 @@ namespace Com.Facebook.React.Uimanager {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null viewGroup is sent as a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue ((global::System.Object?) (object) viewGroup == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewGroup).Handle);
+				__args [0] = new JniArgumentValue (viewGroup == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewGroup).Handle);
 				// The steps must run in this order. The Java object is allocated first, then the
 				// handle is attached to this wrapper, and only then is the constructor completed.
 				// That way Java code run during construction can find the managed peer.

@@ -335,8 +335,7 @@ namespace Com.Facebook.React.Uimanager
     {
       var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.NativeViewHierarchyManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
       // The int result is passed straight back to Java as the tag of the view found for the touch.
-      int __result = __this.FindTargetTagForTouch (reactTag, touchX, touchY);
-      return __result;
+      return __this.FindTargetTagForTouch (reactTag, touchX, touchY);
     }
 
     [global::Android.Runtime.Register ("findTargetTagForTouch", "(IFF)I", "GetFindTargetTagForTouch_IFFHandler")]
@@ -363,8 +362,7 @@ namespace Com.Facebook.React.Uimanager
       var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.NativeViewHierarchyManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
       // The long maps to a Java long, so the full 64-bit handle value survives the round trip
       // unchanged.
-      long __result = __this.GetInstanceHandle (reactTag);
-      return __result;
+      return __this.GetInstanceHandle (reactTag);
     }
 
     [global::Android.Runtime.Register ("getInstanceHandle", "(I)J", "GetGetInstanceHandle_IHandler")]

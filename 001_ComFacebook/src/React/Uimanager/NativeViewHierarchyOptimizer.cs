@@ -64,7 +64,7 @@ public partial class NativeViewHierarchyOptimizer : global::Java.Lang.Object
 			__args [1] = new JniArgumentValue ((shadowNodeRegistry == null) ? IntPtr.Zero : ((global::Java.Lang.Object) shadowNodeRegistry).Handle);
 			// Starting and finishing creation in two steps lets a managed subclass type get its
 			// own Java peer, since the runtime type is passed instead of this class.
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/uimanager/UIViewOperationQueue;Lcom/facebook/react/uimanager/ShadowNodeRegistry;)V", ((global::Java.Lang.Object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/uimanager/UIViewOperationQueue;Lcom/facebook/react/uimanager/ShadowNodeRegistry;)V", GetType (), __args);
 			// The local reference returned by the constructor call is handed over to this wrapper,
 			// which then owns it.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

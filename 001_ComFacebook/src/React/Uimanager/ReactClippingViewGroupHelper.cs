@@ -52,7 +52,7 @@ public partial class ReactClippingViewGroupHelper : global::Java.Lang.Object {
 		if (Handle != IntPtr.Zero)
 			return;
 
-		var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}

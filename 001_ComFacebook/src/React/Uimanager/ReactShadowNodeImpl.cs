@@ -2217,25 +2217,21 @@ namespace Com.Facebook.React.Uimanager {
 			return cb_setStyleMaxHeight_F;
 		}
 
-		/// <summary>
-		/// The parameter is named widthPx although it sets max height. Only the value is passed on,
-		/// so the name has no effect on behavior.
-		/// </summary>
-		static void n_SetStyleMaxHeight_F (IntPtr jnienv, IntPtr native__this, float widthPx)
+		static void n_SetStyleMaxHeight_F (IntPtr jnienv, IntPtr native__this, float heightPx)
 		{
 			global::Com.Facebook.React.Uimanager.ReactShadowNodeImpl __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.ReactShadowNodeImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetStyleMaxHeight (widthPx);
+			__this.SetStyleMaxHeight (heightPx);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='setStyleMaxHeight' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setStyleMaxHeight", "(F)V", "GetSetStyleMaxHeight_FHandler")]
-		public virtual unsafe void SetStyleMaxHeight (float widthPx)
+		public virtual unsafe void SetStyleMaxHeight (float heightPx)
 		{
 			const string __id = "setStyleMaxHeight.(F)V";
 		
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (widthPx);
+			__args [0] = new JniArgumentValue (heightPx);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -2329,21 +2325,21 @@ namespace Com.Facebook.React.Uimanager {
 			return cb_setStyleMinHeight_F;
 		}
 
-		static void n_SetStyleMinHeight_F (IntPtr jnienv, IntPtr native__this, float widthPx)
+		static void n_SetStyleMinHeight_F (IntPtr jnienv, IntPtr native__this, float heightPx)
 		{
 			global::Com.Facebook.React.Uimanager.ReactShadowNodeImpl __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.ReactShadowNodeImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetStyleMinHeight (widthPx);
+			__this.SetStyleMinHeight (heightPx);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='ReactShadowNodeImpl']/method[@name='setStyleMinHeight' and count(parameter)=1 and parameter[1][@type='float']]"
 		[Register ("setStyleMinHeight", "(F)V", "GetSetStyleMinHeight_FHandler")]
-		public virtual unsafe void SetStyleMinHeight (float widthPx)
+		public virtual unsafe void SetStyleMinHeight (float heightPx)
 		{
 			const string __id = "setStyleMinHeight.(F)V";
 		
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (widthPx);
+			__args [0] = new JniArgumentValue (heightPx);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 

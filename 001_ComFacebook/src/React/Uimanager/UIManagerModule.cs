@@ -112,7 +112,7 @@ namespace Com.Facebook.React.Uimanager
                 const string __id = "getUIImplementation.()Lcom/facebook/react/uimanager/UIImplementation;";
                 try {
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-                    return Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIImplementation> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Facebook.React.Uimanager.UIImplementation;
+                    return Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIImplementation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                 }
             }
@@ -514,8 +514,8 @@ namespace Com.Facebook.React.Uimanager
         static int n_AddRootView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rootView)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object __p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_rootView, JniHandleOwnership.DoNotTransfer)!;
-            int __ret = __this.AddRootView (__p0);
+            global::Java.Lang.Object rootView = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_rootView, JniHandleOwnership.DoNotTransfer)!;
+            int __ret = __this.AddRootView (rootView);
             return __ret;
         }
 
@@ -555,11 +555,11 @@ namespace Com.Facebook.React.Uimanager
         static int n_AddRootView_Landroid_view_View_Lcom_facebook_react_bridge_WritableMap_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rootView, IntPtr native_initialProps, IntPtr native_initialUITemplate)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object __p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_rootView, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IWritableMap __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (native_initialProps, JniHandleOwnership.DoNotTransfer)!;
+            global::Java.Lang.Object rootView = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_rootView, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IWritableMap initialProps = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IWritableMap> (native_initialProps, JniHandleOwnership.DoNotTransfer)!;
             // A Java null string becomes a C# null. Nothing here rejects it.
-            string? __p2 = JNIEnv.GetString (native_initialUITemplate, JniHandleOwnership.DoNotTransfer);
-            int __ret = __this.AddRootView (__p0, __p1, __p2);
+            string? initialUITemplate = JNIEnv.GetString (native_initialUITemplate, JniHandleOwnership.DoNotTransfer);
+            int __ret = __this.AddRootView (rootView, initialProps, initialUITemplate);
             return __ret;
         }
 
@@ -603,8 +603,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_AddUIBlock_Lcom_facebook_react_uimanager_UIBlock_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Uimanager.IUIBlock __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIBlock> (native_block, JniHandleOwnership.DoNotTransfer)!;
-            __this.AddUIBlock (__p0);
+            global::Com.Facebook.React.Uimanager.IUIBlock block = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIBlock> (native_block, JniHandleOwnership.DoNotTransfer)!;
+            __this.AddUIBlock (block);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='addUIBlock' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.UIBlock']]"
@@ -635,8 +635,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_AddUIManagerListener_Lcom_facebook_react_uimanager_UIManagerModuleListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Uimanager.IUIManagerModuleListener __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIManagerModuleListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
-            __this.AddUIManagerListener (__p0);
+            global::Com.Facebook.React.Uimanager.IUIManagerModuleListener listener = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIManagerModuleListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+            __this.AddUIManagerListener (listener);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='addUIManagerListener' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.UIManagerModuleListener']]"
@@ -698,10 +698,10 @@ namespace Com.Facebook.React.Uimanager
         static void n_ConfigureNextLayoutAnimation_Lcom_facebook_react_bridge_ReadableMap_Lcom_facebook_react_bridge_Callback_Lcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_config, IntPtr native_success, IntPtr native_error)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableMap __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_config, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_success, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_error, JniHandleOwnership.DoNotTransfer)!;
-            __this.ConfigureNextLayoutAnimation (__p0, __p1, __p2);
+            global::Com.Facebook.React.Bridge.IReadableMap config = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_config, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback success = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_success, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback error = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_error, JniHandleOwnership.DoNotTransfer)!;
+            __this.ConfigureNextLayoutAnimation (config, success, error);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='configureNextLayoutAnimation' and count(parameter)=3 and parameter[1][@type='com.facebook.react.bridge.ReadableMap'] and parameter[2][@type='com.facebook.react.bridge.Callback'] and parameter[3][@type='com.facebook.react.bridge.Callback']]"
@@ -738,9 +738,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_CreateView_ILjava_lang_String_ILcom_facebook_react_bridge_ReadableMap_ (IntPtr jnienv, IntPtr native__this, int tag, IntPtr native_className, int rootViewTag, IntPtr native_props)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? __p1 = JNIEnv.GetString (native_className, JniHandleOwnership.DoNotTransfer);
-            global::Com.Facebook.React.Bridge.IReadableMap __p3 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
-            __this.CreateView (tag, __p1, rootViewTag, __p3);
+            string? className = JNIEnv.GetString (native_className, JniHandleOwnership.DoNotTransfer);
+            global::Com.Facebook.React.Bridge.IReadableMap props = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
+            __this.CreateView (tag, className, rootViewTag, props);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='createView' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='com.facebook.react.bridge.ReadableMap']]"
@@ -808,8 +808,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_DispatchCommand_IILcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, int reactTag, int commandId, IntPtr native_commandArgs)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
-            __this.DispatchCommand (reactTag, commandId, __p2);
+            global::Com.Facebook.React.Bridge.IReadableArray commandArgs = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
+            __this.DispatchCommand (reactTag, commandId, commandArgs);
         }
         #pragma warning restore 0169
 
@@ -841,9 +841,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_DispatchCommand_ILjava_lang_String_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native_commandId, IntPtr native_commandArgs)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? __p1 = JNIEnv.GetString (native_commandId, JniHandleOwnership.DoNotTransfer);
-            global::Com.Facebook.React.Bridge.IReadableArray __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
-            __this.DispatchCommand (reactTag, __p1, __p2);
+            string? commandId = JNIEnv.GetString (native_commandId, JniHandleOwnership.DoNotTransfer);
+            global::Com.Facebook.React.Bridge.IReadableArray commandArgs = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
+            __this.DispatchCommand (reactTag, commandId, commandArgs);
         }
         #pragma warning restore 0169
 
@@ -876,9 +876,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_DispatchViewManagerCommand_ILcom_facebook_react_bridge_Dynamic_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native_commandId, IntPtr native_commandArgs)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IDynamic __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IDynamic> (native_commandId, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
-            __this.DispatchViewManagerCommand (reactTag, __p1, __p2);
+            global::Com.Facebook.React.Bridge.IDynamic commandId = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IDynamic> (native_commandId, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IReadableArray commandArgs = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_commandArgs, JniHandleOwnership.DoNotTransfer)!;
+            __this.DispatchViewManagerCommand (reactTag, commandId, commandArgs);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='dispatchViewManagerCommand' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='com.facebook.react.bridge.Dynamic'] and parameter[3][@type='com.facebook.react.bridge.ReadableArray']]"
@@ -909,9 +909,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_FindSubviewIn_ILcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native_point, IntPtr native__callback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_point, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
-            __this.FindSubviewIn (reactTag, __p1, __p2);
+            global::Com.Facebook.React.Bridge.IReadableArray point = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_point, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback callback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+            __this.FindSubviewIn (reactTag, point, callback);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='findSubviewIn' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='com.facebook.react.bridge.ReadableArray'] and parameter[3][@type='com.facebook.react.bridge.Callback']]"
@@ -942,9 +942,9 @@ namespace Com.Facebook.React.Uimanager
         static IntPtr n_GetConstantsForViewManager_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewManagerName)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? __p0 = JNIEnv.GetString (native_viewManagerName, JniHandleOwnership.DoNotTransfer);
+            string? viewManagerName = JNIEnv.GetString (native_viewManagerName, JniHandleOwnership.DoNotTransfer);
             // The returned map becomes a new local reference for the Java caller.
-            return JNIEnv.ToLocalJniHandle (__this.GetConstantsForViewManager (__p0));
+            return JNIEnv.ToLocalJniHandle (__this.GetConstantsForViewManager (viewManagerName));
         }
         #pragma warning restore 0169
 
@@ -1008,12 +1008,12 @@ namespace Com.Facebook.React.Uimanager
         static void n_ManageChildren_ILcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, int viewTag, IntPtr native_moveFrom, IntPtr native_moveTo, IntPtr native_addChildTags, IntPtr native_addAtIndices, IntPtr native_removeFrom)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_moveFrom, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_moveTo, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p3 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_addChildTags, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p4 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_addAtIndices, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p5 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_removeFrom, JniHandleOwnership.DoNotTransfer)!;
-            __this.ManageChildren (viewTag, __p1, __p2, __p3, __p4, __p5);
+            global::Com.Facebook.React.Bridge.IReadableArray moveFrom = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_moveFrom, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IReadableArray moveTo = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_moveTo, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IReadableArray addChildTags = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_addChildTags, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IReadableArray addAtIndices = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_addAtIndices, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.IReadableArray removeFrom = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_removeFrom, JniHandleOwnership.DoNotTransfer)!;
+            __this.ManageChildren (viewTag, moveFrom, moveTo, addChildTags, addAtIndices, removeFrom);
         }
         #pragma warning restore 0169
 
@@ -1051,8 +1051,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_Measure_ILcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native__callback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
-            __this.Measure (reactTag, __p1);
+            global::Com.Facebook.React.Bridge.ICallback callback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+            __this.Measure (reactTag, callback);
         }
         #pragma warning restore 0169
 
@@ -1082,8 +1082,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_MeasureInWindow_ILcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native__callback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
-            __this.MeasureInWindow (reactTag, __p1);
+            global::Com.Facebook.React.Bridge.ICallback callback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+            __this.MeasureInWindow (reactTag, callback);
         }
         #pragma warning restore 0169
 
@@ -1113,9 +1113,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_MeasureLayout_IILcom_facebook_react_bridge_Callback_Lcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int tag, int ancestorTag, IntPtr native_errorCallback, IntPtr native_successCallback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_errorCallback, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p3 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_successCallback, JniHandleOwnership.DoNotTransfer)!;
-            __this.MeasureLayout (tag, ancestorTag, __p2, __p3);
+            global::Com.Facebook.React.Bridge.ICallback errorCallback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_errorCallback, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback successCallback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_successCallback, JniHandleOwnership.DoNotTransfer)!;
+            __this.MeasureLayout (tag, ancestorTag, errorCallback, successCallback);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='measureLayout' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='com.facebook.react.bridge.Callback'] and parameter[4][@type='com.facebook.react.bridge.Callback']]"
@@ -1152,9 +1152,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_MeasureLayoutRelativeToParent_ILcom_facebook_react_bridge_Callback_Lcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int tag, IntPtr native_errorCallback, IntPtr native_successCallback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_errorCallback, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_successCallback, JniHandleOwnership.DoNotTransfer)!;
-            __this.MeasureLayoutRelativeToParent (tag, __p1, __p2);
+            global::Com.Facebook.React.Bridge.ICallback errorCallback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_errorCallback, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback successCallback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_successCallback, JniHandleOwnership.DoNotTransfer)!;
+            __this.MeasureLayoutRelativeToParent (tag, errorCallback, successCallback);
         }
         #pragma warning restore 0169
 
@@ -1326,8 +1326,8 @@ namespace Com.Facebook.React.Uimanager
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The Java list is wrapped with DoNotTransfer. The reference stays owned by the JNI
             // frame.
-            global::System.Collections.Generic.IList<string>? __p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_viewManagerNames, JniHandleOwnership.DoNotTransfer);
-            __this.PreComputeConstantsForViewManager (__p0);
+            global::System.Collections.Generic.IList<string>? viewManagerNames = global::Android.Runtime.JavaList<string>.FromJniHandle (native_viewManagerNames, JniHandleOwnership.DoNotTransfer);
+            __this.PreComputeConstantsForViewManager (viewManagerNames);
         }
         #pragma warning restore 0169
 
@@ -1360,8 +1360,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_PrependUIBlock_Lcom_facebook_react_uimanager_UIBlock_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Uimanager.IUIBlock __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIBlock> (native_block, JniHandleOwnership.DoNotTransfer)!;
-            __this.PrependUIBlock (__p0);
+            global::Com.Facebook.React.Uimanager.IUIBlock block = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIBlock> (native_block, JniHandleOwnership.DoNotTransfer)!;
+            __this.PrependUIBlock (block);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='prependUIBlock' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.UIBlock']]"
@@ -1475,8 +1475,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_RemoveUIManagerListener_Lcom_facebook_react_uimanager_UIManagerModuleListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Uimanager.IUIManagerModuleListener __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIManagerModuleListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
-            __this.RemoveUIManagerListener (__p0);
+            global::Com.Facebook.React.Uimanager.IUIManagerModuleListener listener = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.IUIManagerModuleListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+            __this.RemoveUIManagerListener (listener);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='removeUIManagerListener' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.UIManagerModuleListener']]"
@@ -1583,7 +1583,7 @@ namespace Com.Facebook.React.Uimanager
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (tag);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Android.Views.View;
+                return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -1628,8 +1628,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_SetChildren_ILcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, int viewTag, IntPtr native_childrenTags)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_childrenTags, JniHandleOwnership.DoNotTransfer)!;
-            __this.SetChildren (viewTag, __p1);
+            global::Com.Facebook.React.Bridge.IReadableArray childrenTags = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_childrenTags, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetChildren (viewTag, childrenTags);
         }
         #pragma warning restore 0169
 
@@ -1716,8 +1716,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_SetViewHierarchyUpdateDebugListener_Lcom_facebook_react_uimanager_debug_NotThreadSafeViewHierarchyUpdateDebugListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Uimanager.Debug.INotThreadSafeViewHierarchyUpdateDebugListener __p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.Debug.INotThreadSafeViewHierarchyUpdateDebugListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
-            __this.SetViewHierarchyUpdateDebugListener (__p0);
+            global::Com.Facebook.React.Uimanager.Debug.INotThreadSafeViewHierarchyUpdateDebugListener listener = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.Debug.INotThreadSafeViewHierarchyUpdateDebugListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetViewHierarchyUpdateDebugListener (listener);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='setViewHierarchyUpdateDebugListener' and count(parameter)=1 and parameter[1][@type='com.facebook.react.uimanager.debug.NotThreadSafeViewHierarchyUpdateDebugListener']]"
@@ -1748,8 +1748,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_SetViewLocalData_ILjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, int tag, IntPtr native_data)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Java.Lang.Object __p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer)!;
-            __this.SetViewLocalData (tag, __p1);
+            global::Java.Lang.Object data = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetViewLocalData (tag, data);
         }
         #pragma warning restore 0169
 
@@ -1779,10 +1779,10 @@ namespace Com.Facebook.React.Uimanager
         static void n_ShowPopupMenu_ILcom_facebook_react_bridge_ReadableArray_Lcom_facebook_react_bridge_Callback_Lcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int reactTag, IntPtr native_items, IntPtr native_error, IntPtr native_success)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableArray __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_items, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_error, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p3 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_success, JniHandleOwnership.DoNotTransfer)!;
-            __this.ShowPopupMenu (reactTag, __p1, __p2, __p3);
+            global::Com.Facebook.React.Bridge.IReadableArray items = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_items, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback error = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_error, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Facebook.React.Bridge.ICallback success = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native_success, JniHandleOwnership.DoNotTransfer)!;
+            __this.ShowPopupMenu (reactTag, items, error, success);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.uimanager']/class[@name='UIManagerModule']/method[@name='showPopupMenu' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='com.facebook.react.bridge.ReadableArray'] and parameter[3][@type='com.facebook.react.bridge.Callback'] and parameter[4][@type='com.facebook.react.bridge.Callback']]"
@@ -1818,8 +1818,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_SynchronouslyUpdateViewOnUIThread_ILcom_facebook_react_bridge_ReadableMap_ (IntPtr jnienv, IntPtr native__this, int tag, IntPtr native_props)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.IReadableMap __p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
-            __this.SynchronouslyUpdateViewOnUIThread (tag, __p1);
+            global::Com.Facebook.React.Bridge.IReadableMap props = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
+            __this.SynchronouslyUpdateViewOnUIThread (tag, props);
         }
         #pragma warning restore 0169
 
@@ -1910,9 +1910,9 @@ namespace Com.Facebook.React.Uimanager
         static void n_UpdateView_ILjava_lang_String_Lcom_facebook_react_bridge_ReadableMap_ (IntPtr jnienv, IntPtr native__this, int tag, IntPtr native_className, IntPtr native_props)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? __p1 = JNIEnv.GetString (native_className, JniHandleOwnership.DoNotTransfer);
-            global::Com.Facebook.React.Bridge.IReadableMap __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
-            __this.UpdateView (tag, __p1, __p2);
+            string? className = JNIEnv.GetString (native_className, JniHandleOwnership.DoNotTransfer);
+            global::Com.Facebook.React.Bridge.IReadableMap props = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_props, JniHandleOwnership.DoNotTransfer)!;
+            __this.UpdateView (tag, className, props);
         }
         #pragma warning restore 0169
 
@@ -1948,8 +1948,8 @@ namespace Com.Facebook.React.Uimanager
         static void n_ViewIsDescendantOf_IILcom_facebook_react_bridge_Callback_ (IntPtr jnienv, IntPtr native__this, int reactTag, int ancestorReactTag, IntPtr native__callback)
         {
             global::Com.Facebook.React.Uimanager.UIManagerModule __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Uimanager.UIManagerModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.Facebook.React.Bridge.ICallback __p2 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
-            __this.ViewIsDescendantOf (reactTag, ancestorReactTag, __p2);
+            global::Com.Facebook.React.Bridge.ICallback callback = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.ICallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+            __this.ViewIsDescendantOf (reactTag, ancestorReactTag, callback);
         }
         #pragma warning restore 0169
 

@@ -106,16 +106,16 @@ namespace Com.Facebook.React.Uimanager
             if (Handle != global::System.IntPtr.Zero)
                 return;
 
-            var __a = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __a [0] = new global::Java.Interop.JniArgumentValue (tag);
-            __a [1] = new global::Java.Interop.JniArgumentValue (index);
+            var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+            __args [0] = new global::Java.Interop.JniArgumentValue (tag);
+            __args [1] = new global::Java.Interop.JniArgumentValue (index);
             // StartCreateInstance builds the Java object of the runtime type, so a managed
             // subclass gets its own Java class and not the base one.
-            var __r = _members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __a);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __args);
             // The handle must be set before FinishCreateInstance, which runs the Java constructor
             // on this already registered peer.
             SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("(II)V", this, __a);
+            _members.InstanceMethods.FinishCreateInstance ("(II)V", this, __args);
         }
 
         /// <summary>

@@ -51,13 +51,13 @@ namespace Com.Facebook.React.Uimanager
                 return;
 
             try {
-                var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 // A null viewGroup is passed to Java as a null reference; the check happens in the
                 // Java constructor, not in this binding.
-                __a [0] = new global::Java.Interop.JniArgumentValue ((viewGroup == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) viewGroup).Handle);
-                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/ViewGroup;)V", GetType (), __a);
+                __args [0] = new global::Java.Interop.JniArgumentValue ((viewGroup == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) viewGroup).Handle);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/ViewGroup;)V", GetType (), __args);
                 SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance ("(Landroid/view/ViewGroup;)V", this, __a);
+                _members.InstanceMethods.FinishCreateInstance ("(Landroid/view/ViewGroup;)V", this, __args);
             } finally {
                 // KeepAlive stops the GC from collecting viewGroup, and thus freeing its handle,
                 // while Java still reads the raw handle taken above.
@@ -96,13 +96,13 @@ namespace Com.Facebook.React.Uimanager
         {
             const string __id = "getChildDrawingOrder.(II)I";
 
-            var __a = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __a [0] = new global::Java.Interop.JniArgumentValue (childCount);
-            __a [1] = new global::Java.Interop.JniArgumentValue (index);
+            var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+            __args [0] = new global::Java.Interop.JniArgumentValue (childCount);
+            __args [1] = new global::Java.Interop.JniArgumentValue (index);
             // InvokeVirtualInt32Method calls the Java method without virtual dispatch when the
             // runtime type is this class itself, which prevents endless recursion with
             // n_GetChildDrawingOrder_II.
-            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __a);
+            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
             return __rm;
         }
 
@@ -132,9 +132,9 @@ namespace Com.Facebook.React.Uimanager
             const string __id = "handleAddView.(Landroid/view/View;)V";
 
             try {
-                var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-                __a [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __a);
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+                __args [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 // Holds view alive until Java has used its handle; otherwise a finalizer could
                 // free it during the call.
@@ -166,9 +166,9 @@ namespace Com.Facebook.React.Uimanager
             const string __id = "handleRemoveView.(Landroid/view/View;)V";
 
             try {
-                var __a = stackalloc global::Java.Interop.JniArgumentValue [1];
-                __a [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __a);
+                var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+                __args [0] = new global::Java.Interop.JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (view);
             }

@@ -88,7 +88,7 @@ namespace Com.Facebook.React.Fabric.Mounting
         {
             // Java expects a local reference as the return value. ToLocalJniHandle makes a new one
             // from the managed result, and a null result becomes a zero handle.
-            return JNIEnv.ToLocalJniHandle((global::Android.Runtime.IJavaObject?) global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Context);
+            return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Context);
         }
 #pragma warning restore 0169
 
@@ -255,13 +255,11 @@ namespace Com.Facebook.React.Fabric.Mounting
             // fails at run time.
             const string __id = "attachRootView.(Landroid/view/View;Lcom/facebook/react/uimanager/ThemedReactContext;)V";
             try {
-                var __a0 = rootView;
-                var __a1 = themedReactContext;
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 // A null view or context is passed to Java as a zero handle, which Java sees as
                 // null.
-                __args [0] = new JniArgumentValue (__a0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) __a0).Handle);
-                __args [1] = new JniArgumentValue (__a1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) __a1).Handle);
+                __args [0] = new JniArgumentValue (rootView == null ? IntPtr.Zero : ((global::Java.Lang.Object) rootView).Handle);
+                __args [1] = new JniArgumentValue (themedReactContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) themedReactContext).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 // Keeps the managed wrappers reachable until the Java call returns, so their
@@ -374,7 +372,7 @@ namespace Com.Facebook.React.Fabric.Mounting
         static IntPtr n_GetEventEmitter_I (IntPtr jnienv, IntPtr native__this, int reactTag)
         {
             // A null emitter from the override is returned to Java as a zero handle.
-            return JNIEnv.ToLocalJniHandle((global::Android.Runtime.IJavaObject?) global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetEventEmitter (reactTag));
+            return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetEventEmitter (reactTag));
         }
 #pragma warning restore 0169
 
@@ -405,7 +403,7 @@ namespace Com.Facebook.React.Fabric.Mounting
 
         static IntPtr n_GetView_I (IntPtr jnienv, IntPtr native__this, int reactTag)
         {
-            return JNIEnv.ToLocalJniHandle((global::Android.Runtime.IJavaObject?) global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetView (reactTag));
+            return JNIEnv.ToLocalJniHandle(global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.GetView (reactTag));
         }
 #pragma warning restore 0169
 

@@ -30,10 +30,10 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 			// directly.
 			const string __id = "execute.(Lcom/facebook/react/fabric/mounting/MountingManager;)V";
 			try {
-				var __a = stackalloc JniArgumentValue [1];
+				var __args = stackalloc JniArgumentValue [1];
 				// A null manager is sent as a zero handle, which Java sees as null.
-				__a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __a);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps p0 reachable until the call returns, so its handle is not collected while
 				// Java is still using it.

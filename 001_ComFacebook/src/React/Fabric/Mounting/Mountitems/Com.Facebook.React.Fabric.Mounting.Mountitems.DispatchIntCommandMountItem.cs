@@ -75,16 +75,16 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems
 			try {
 				// The four slots follow the "(IIILReadableArray;)V" signature order; reordering
 				// them would pass the wrong values.
-				JniArgumentValue* __a = stackalloc JniArgumentValue [4];
-				__a [0] = new JniArgumentValue (surfaceId);
-				__a [1] = new JniArgumentValue (reactTag);
-				__a [2] = new JniArgumentValue (commandId);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (surfaceId);
+				__args [1] = new JniArgumentValue (reactTag);
+				__args [2] = new JniArgumentValue (commandId);
 				// A null argument array is passed as a zero handle, so Java receives null.
-				__a [3] = new JniArgumentValue ((commandArgs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) commandArgs).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(IIILcom/facebook/react/bridge/ReadableArray;)V", ((object) this).GetType (), __a);
+				__args [3] = new JniArgumentValue ((commandArgs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) commandArgs).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(IIILcom/facebook/react/bridge/ReadableArray;)V", ((object) this).GetType (), __args);
 				// Takes ownership of the local reference returned for the new Java object.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(IIILcom/facebook/react/bridge/ReadableArray;)V", this, __a);
+				_members.InstanceMethods.FinishCreateInstance ("(IIILcom/facebook/react/bridge/ReadableArray;)V", this, __args);
 			} finally {
 				// Holds commandArgs alive until the Java constructor has read its handle.
 				global::System.GC.KeepAlive (commandArgs);
@@ -96,10 +96,10 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems
 		{
 			const string __id = "execute.(Lcom/facebook/react/fabric/mounting/MountingManager;)V";
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null manager becomes a zero handle, so Java receives null.
-				__a [0] = new JniArgumentValue (mountingManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) mountingManager).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __a);
+				__args [0] = new JniArgumentValue (mountingManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) mountingManager).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the manager reachable until the Java call has finished with its handle.
 				global::System.GC.KeepAlive (mountingManager);

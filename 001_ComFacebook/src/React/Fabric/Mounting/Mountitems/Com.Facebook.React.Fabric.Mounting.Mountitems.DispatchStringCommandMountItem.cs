@@ -77,16 +77,16 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems
 			IntPtr native_commandId = JNIEnv.NewString (commandId);
 
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [4];
-				__a [0] = new JniArgumentValue (surfaceId);
-				__a [1] = new JniArgumentValue (reactTag);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue (surfaceId);
+				__args [1] = new JniArgumentValue (reactTag);
 				// The string handle sits in slot 2, matching the Ljava/lang/String position in the
 				// signature.
-				__a [2] = new JniArgumentValue (native_commandId);
-				__a [3] = new JniArgumentValue ((commandArgs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) commandArgs).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(IILjava/lang/String;Lcom/facebook/react/bridge/ReadableArray;)V", ((object) this).GetType (), __a);
+				__args [2] = new JniArgumentValue (native_commandId);
+				__args [3] = new JniArgumentValue ((commandArgs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) commandArgs).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(IILjava/lang/String;Lcom/facebook/react/bridge/ReadableArray;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(IILjava/lang/String;Lcom/facebook/react/bridge/ReadableArray;)V", this, __a);
+				_members.InstanceMethods.FinishCreateInstance ("(IILjava/lang/String;Lcom/facebook/react/bridge/ReadableArray;)V", this, __args);
 			} finally {
 				// The string local ref is freed on every path, including when construction throws,
 				// so local references don't pile up.
@@ -108,10 +108,10 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems
 		{
 			const string __id = "execute.(Lcom/facebook/react/fabric/mounting/MountingManager;)V";
 			try {
-				JniArgumentValue* __a = stackalloc JniArgumentValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null manager becomes a zero handle, so Java receives null.
-				__a [0] = new JniArgumentValue (mountingManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) mountingManager).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __a);
+				__args [0] = new JniArgumentValue (mountingManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) mountingManager).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the manager reachable until the Java call has finished with its handle.
 				global::System.GC.KeepAlive (mountingManager);

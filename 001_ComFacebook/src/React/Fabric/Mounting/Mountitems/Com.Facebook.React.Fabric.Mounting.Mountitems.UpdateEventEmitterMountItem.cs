@@ -36,7 +36,7 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.fabric.mounting.mountitems']/class[@name='UpdateEventEmitterMountItem']/constructor[@name='UpdateEventEmitterMountItem' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.facebook.react.fabric.events.EventEmitterWrapper']]"
 		[global::Android.Runtime.Register (".ctor", "(ILcom/facebook/react/fabric/events/EventEmitterWrapper;)V", "")]
-		public unsafe UpdateEventEmitterMountItem (int reactTag, global::Com.Facebook.React.Fabric.Events.EventEmitterWrapper EventHandler)
+		public unsafe UpdateEventEmitterMountItem (int reactTag, global::Com.Facebook.React.Fabric.Events.EventEmitterWrapper eventEmitter)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java construction when a peer is already bound.
@@ -47,7 +47,7 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 			__args [0] = new JniArgumentValue (reactTag);
 			// A null wrapper is passed to Java as a null reference; only the raw handle crosses
 			// over.
-			__args [1] = new JniArgumentValue ((EventHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) EventHandler).Handle);
+			__args [1] = new JniArgumentValue ((eventEmitter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eventEmitter).Handle);
 			// Split creation lets callbacks from the Java constructor find this instance by its
 			// handle.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(ILcom/facebook/react/fabric/events/EventEmitterWrapper;)V", GetType (), __args);
@@ -55,7 +55,7 @@ namespace Com.Facebook.React.Fabric.Mounting.Mountitems {
 			_members.InstanceMethods.FinishCreateInstance ("(ILcom/facebook/react/fabric/events/EventEmitterWrapper;)V", this, __args);
 			// The wrapper must stay alive through both creation steps, since Java holds only its
 			// handle during them.
-			global::System.GC.KeepAlive (EventHandler);
+			global::System.GC.KeepAlive (eventEmitter);
 		}
 
 		static Delegate cb_getSurfaceId;
