@@ -218,7 +218,7 @@ namespace Com.Facebook.React
 				__args [0] = new JniArgumentValue (requestCode);
 				__args [1] = new JniArgumentValue ((int) resultCode);
 				// A null intent is passed as a null JNI reference, which Java receives as null.
-				__args [2] = new JniArgumentValue ((object) data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [2] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 				const string __id = "onActivityResult.(IILandroid/content/Intent;)V";
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -252,7 +252,7 @@ namespace Com.Facebook.React
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) intent == null ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
+				__args [0] = new JniArgumentValue ((intent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) intent).Handle);
 				const string __id = "onNewIntent.(Landroid/content/Intent;)V";
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -296,7 +296,7 @@ namespace Com.Facebook.React
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_permissions);
 				__args [1] = new JniArgumentValue (requestCode);
-				__args [2] = new JniArgumentValue ((object) listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				const string __id = "requestPermissions.([Ljava/lang/String;ILcom/facebook/react/modules/core/PermissionListener;)V";
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

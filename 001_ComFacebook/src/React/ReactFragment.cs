@@ -265,7 +265,7 @@ namespace Com.Facebook.React {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (keyCode);
 				// A null event is passed as a zero handle, which Java sees as null.
-				__args [1] = new JniArgumentValue ((object?) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onKeyUp.(ILandroid/view/KeyEvent;)Z", this, __args);
 				return __rm;
 			} finally {
@@ -311,7 +311,7 @@ namespace Com.Facebook.React {
 				__args [0] = new JniArgumentValue (native_permissions);
 				__args [1] = new JniArgumentValue (requestCode);
 				// A null listener is passed as a zero handle, that is, a Java null.
-				__args [2] = new JniArgumentValue ((object?) listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("requestPermissions.([Ljava/lang/String;ILcom/facebook/react/modules/core/PermissionListener;)V", this, __args);
 			} finally {
 				// After the Java call, any elements the Java side wrote are copied back into the
@@ -480,7 +480,7 @@ namespace Com.Facebook.React {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null Bundle is passed as a zero handle, which Java sees as null.
-					__args [0] = new JniArgumentValue ((object?) launchOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) launchOptions).Handle);
+					__args [0] = new JniArgumentValue ((launchOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) launchOptions).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setLaunchOptions.(Landroid/os/Bundle;)Lcom/facebook/react/ReactFragment$Builder;", this, __args);
 					// Takes ownership of the returned builder reference. The result is nullable in
 					// the same way as SetComponentName.

@@ -96,7 +96,7 @@ namespace Com.Facebook.Yoga {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (value);
 				// A null unit is passed to Java as a null reference.
-				__args [1] = new JniArgumentValue ((object) unit == null ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
+				__args [1] = new JniArgumentValue ((unit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) unit).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(FLcom/facebook/yoga/YogaUnit;)V", GetType (), __args);
 				// The handle is set before FinishCreateInstance so that the Java constructor can
 				// call back into this managed peer.

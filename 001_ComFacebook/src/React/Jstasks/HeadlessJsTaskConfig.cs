@@ -77,7 +77,7 @@ namespace Com.Facebook.React.Jstasks
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null source reaches Java as a null reference (IntPtr.Zero); the cast to object
 				// makes this a plain reference comparison.
-				__args [0] = new JniArgumentValue ((object) source == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args [0] = new JniArgumentValue ((source == null) ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
 				// GetType() lets a managed subclass get its own Java class. For this exact type
 				// the Java constructor runs here; for a subclass the object is only allocated, and
 				// its constructor runs in FinishCreateInstance.

@@ -176,7 +176,7 @@ namespace Com.Facebook.React.Jstasks
 			// signature.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Lcom/facebook/react/bridge/ReactContext;)Lcom/facebook/react/jstasks/HeadlessJsTaskContext;", __args);
 				// TransferLocalRef hands the returned local reference to the wrapper; GetObject
 				// reuses an already registered managed peer for the same Java object when one
@@ -306,7 +306,7 @@ namespace Com.Facebook.React.Jstasks
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The cast to object makes this a reference check; a null config is sent as a Java
 				// null.
-				__args [0] = new JniArgumentValue ((object) taskConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) taskConfig).Handle);
+				__args [0] = new JniArgumentValue ((taskConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) taskConfig).Handle);
 				// The Java int is returned unchanged; FinishTask, IsTaskRunning and RetryTask each
 				// take an int taskId.
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("startTask.(Lcom/facebook/react/jstasks/HeadlessJsTaskConfig;)I", this, __args);

@@ -210,8 +210,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // TransferLocalRef hands the returned local reference to the wrapper, which then
                 // releases it. A null result from Java gives a null wrapper.
-                var result = Java.Lang.Object.GetObject<IReadableArray>(JNIEnv.CallObjectMethod(Handle, id_getArray_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                return result;
+                return Java.Lang.Object.GetObject<IReadableArray>(JNIEnv.CallObjectMethod(Handle, id_getArray_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -250,8 +249,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // Primitive results such as bool need no wrapping and no reference release. Only the
                 // key reference is cleaned up.
-                bool result = JNIEnv.CallBooleanMethod(Handle, id_getBoolean_Ljava_lang_String_, args);
-                return result;
+                return JNIEnv.CallBooleanMethod(Handle, id_getBoolean_Ljava_lang_String_, args);
             }
             finally
             {
@@ -288,8 +286,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // The double comes back by value from the Java call, so nothing beyond the key needs
                 // releasing.
-                double result = JNIEnv.CallDoubleMethod(Handle, id_getDouble_Ljava_lang_String_, args);
-                return result;
+                return JNIEnv.CallDoubleMethod(Handle, id_getDouble_Ljava_lang_String_, args);
             }
             finally
             {
@@ -324,8 +321,7 @@ namespace Com.Facebook.React.Bridge
             {
                 JValue* args = stackalloc JValue[1];
                 args[0] = new JValue(nativeKey);
-                var result = Java.Lang.Object.GetObject<IDynamic>(JNIEnv.CallObjectMethod(Handle, id_getDynamic_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                return result;
+                return Java.Lang.Object.GetObject<IDynamic>(JNIEnv.CallObjectMethod(Handle, id_getDynamic_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -361,8 +357,7 @@ namespace Com.Facebook.React.Bridge
                 JValue* args = stackalloc JValue[1];
                 args[0] = new JValue(nativeKey);
                 // The int is returned as Java produced it, with no range check or conversion here.
-                int result = JNIEnv.CallIntMethod(Handle, id_getInt_Ljava_lang_String_, args);
-                return result;
+                return JNIEnv.CallIntMethod(Handle, id_getInt_Ljava_lang_String_, args);
             }
             finally
             {
@@ -397,8 +392,7 @@ namespace Com.Facebook.React.Bridge
             {
                 JValue* args = stackalloc JValue[1];
                 args[0] = new JValue(nativeKey);
-                var result = Java.Lang.Object.GetObject<IReadableMap>(JNIEnv.CallObjectMethod(Handle, id_getMap_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                return result;
+                return Java.Lang.Object.GetObject<IReadableMap>(JNIEnv.CallObjectMethod(Handle, id_getMap_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -437,8 +431,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // GetString with TransferLocalRef converts the returned Java string and releases its
                 // local reference in one step. A Java null becomes a C# null.
-                string result = JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getString_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getString_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -479,8 +472,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // ReadableType is a Java object, so the result is wrapped and owned like any other
                 // object result and not read as a number.
-                var result = Java.Lang.Object.GetObject<ReadableType>(JNIEnv.CallObjectMethod(Handle, id_getType_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-                return result;
+                return Java.Lang.Object.GetObject<ReadableType>(JNIEnv.CallObjectMethod(Handle, id_getType_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -517,8 +509,7 @@ namespace Com.Facebook.React.Bridge
                 args[0] = new JValue(nativeKey);
                 // The presence check goes through the same single-argument call as the getters, so the
                 // key handling is identical.
-                bool result = JNIEnv.CallBooleanMethod(Handle, id_hasKey_Ljava_lang_String_, args);
-                return result;
+                return JNIEnv.CallBooleanMethod(Handle, id_hasKey_Ljava_lang_String_, args);
             }
             finally
             {
@@ -554,8 +545,7 @@ namespace Com.Facebook.React.Bridge
                 JValue* args = stackalloc JValue[1];
                 args[0] = new JValue(nativeKey);
                 // The null check also sends the key to Java and releases it once the call is done.
-                bool result = JNIEnv.CallBooleanMethod(Handle, id_isNull_Ljava_lang_String_, args);
-                return result;
+                return JNIEnv.CallBooleanMethod(Handle, id_isNull_Ljava_lang_String_, args);
             }
             finally
             {

@@ -78,7 +78,7 @@ namespace Com.Facebook.Yoga {
 		}
 
 		static Delegate cb_log_Lcom_facebook_yoga_YogaLogLevel_Ljava_lang_String_;
-#pragma warning disable MEN001
+#pragma warning disable 0169
 		/// <summary>
 		/// Creates the JNI callback delegate once and caches it in a static field, which also keeps
 		/// it from being collected while Java holds the native pointer.
@@ -101,7 +101,7 @@ namespace Com.Facebook.Yoga {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Log (p0, p1);
 		}
-#pragma warning restore MEN001
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Cached per instance because the method ID belongs to this instance's class_ref, which
