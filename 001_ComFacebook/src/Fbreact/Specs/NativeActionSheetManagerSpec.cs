@@ -72,10 +72,10 @@ namespace Com.Facebook.Fbreact.Specs {
 				__args [0] = new JniArgumentValue ((reactContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reactContext).Handle);
 				// Start and finish are split so the handle is attached between them. Java
 				// callbacks made during the Java constructor can then find this managed instance.
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType (), __args);
 				// Takes over the local reference from the creation call; SetHandle turns it into
 				// the wrapper's own reference.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
 			} finally {
 				// Keeps the context wrapper alive until the Java constructor has consumed its raw

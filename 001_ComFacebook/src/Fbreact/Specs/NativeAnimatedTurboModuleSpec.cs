@@ -115,17 +115,17 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 		{
 			// Exactly one argument slot, matching the single ReactApplicationContext parameter in
 			// the JNI signature; a null context is passed as a null Java reference.
-			JniArgumentValue* value = stackalloc JniArgumentValue[1];
-			*value = new JniArgumentValue((reactContext == null) ? IntPtr.Zero : ((Java.Lang.Object)(object)reactContext).Handle);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue((reactContext == null) ? IntPtr.Zero : ((Java.Lang.Object)reactContext).Handle);
 			// StartCreateInstance uses GetType(), so a managed subclass gets its own Java callable
 			// wrapper created rather than this abstract base, which has no Java class generated
 			// for it.
-			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), value);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), __args);
 			// The handle must be set before FinishCreateInstance runs the Java constructor, so
 			// that callbacks arriving during construction resolve to this managed instance instead
 			// of creating a new one.
-			SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, value);
+			SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
 		}
 		finally
 		{
@@ -157,12 +157,12 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 	/// </summary>
 	private static void n_AddAnimatedEventToView_DLjava_lang_String_Lcom_facebook_react_bridge_ReadableMap_(IntPtr jnienv, IntPtr native__this, double p0, IntPtr native_p1, IntPtr native_p2)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p3 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-		IReadableMap iReadableMap = Java.Lang.Object.GetObject<IReadableMap>(native_p2, JniHandleOwnership.DoNotTransfer);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
+		IReadableMap p2 = Java.Lang.Object.GetObject<IReadableMap>(native_p2, JniHandleOwnership.DoNotTransfer);
 		// The string is converted before the call, so the override receives a managed copy and
 		// does not depend on the Java string staying alive.
-		nativeAnimatedTurboModuleSpec.AddAnimatedEventToView(p0, p3, iReadableMap);
+		__this.AddAnimatedEventToView(p0, p1, p2);
 	}
 
 	private static Delegate GetAddListener_Ljava_lang_String_Handler()
@@ -176,9 +176,9 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_AddListener_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.AddListener(p);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+		__this.AddListener(p0);
 	}
 
 	/// <summary>
@@ -208,8 +208,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_StopListeningToAnimatedNodeValue_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.StopListeningToAnimatedNodeValue(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.StopListeningToAnimatedNodeValue(p0);
 	}
 
 	private static Delegate GetUpdateAnimatedNodeConfig_DLcom_facebook_react_bridge_ReadableMap_Handler()
@@ -227,9 +227,9 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 	/// </summary>
 	private static void n_UpdateAnimatedNodeConfig_DLcom_facebook_react_bridge_ReadableMap_(IntPtr jnienv, IntPtr native__this, double tag, IntPtr native_config)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		IReadableMap iReadableMap = Java.Lang.Object.GetObject<IReadableMap>(native_config, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.UpdateAnimatedNodeConfig(tag, iReadableMap);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		IReadableMap config = Java.Lang.Object.GetObject<IReadableMap>(native_config, JniHandleOwnership.DoNotTransfer);
+		__this.UpdateAnimatedNodeConfig(tag, config);
 	}
 
 	[Register("createAnimatedNode", "(DLcom/facebook/react/bridge/ReadableMap;)V", "GetCreateAnimatedNode_DLcom_facebook_react_bridge_ReadableMap_Handler")]
@@ -305,8 +305,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_ConnectAnimatedNodeToView_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.ConnectAnimatedNodeToView(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.ConnectAnimatedNodeToView(p0, p1);
 	}
 
 	private static Delegate GetConnectAnimatedNodes_DDHandler()
@@ -320,8 +320,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_ConnectAnimatedNodes_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.ConnectAnimatedNodes(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.ConnectAnimatedNodes(p0, p1);
 	}
 
 	private static Delegate GetCreateAnimatedNode_DLcom_facebook_react_bridge_ReadableMap_Handler()
@@ -335,9 +335,9 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_CreateAnimatedNode_DLcom_facebook_react_bridge_ReadableMap_(IntPtr jnienv, IntPtr native__this, double p0, IntPtr native_p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		IReadableMap iReadableMap = Java.Lang.Object.GetObject<IReadableMap>(native_p1, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.CreateAnimatedNode(p0, iReadableMap);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		IReadableMap p1 = Java.Lang.Object.GetObject<IReadableMap>(native_p1, JniHandleOwnership.DoNotTransfer);
+		__this.CreateAnimatedNode(p0, p1);
 	}
 
 	private static Delegate GetDisconnectAnimatedNodeFromView_DDHandler()
@@ -351,8 +351,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_DisconnectAnimatedNodeFromView_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.DisconnectAnimatedNodeFromView(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.DisconnectAnimatedNodeFromView(p0, p1);
 	}
 
 	private static Delegate GetDisconnectAnimatedNodes_DDHandler()
@@ -366,8 +366,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_DisconnectAnimatedNodes_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.DisconnectAnimatedNodes(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.DisconnectAnimatedNodes(p0, p1);
 	}
 
 	private static Delegate GetDropAnimatedNode_DHandler()
@@ -381,8 +381,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_DropAnimatedNode_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.DropAnimatedNode(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.DropAnimatedNode(p0);
 	}
 
 	private static Delegate GetExtractAnimatedNodeOffset_DHandler()
@@ -396,8 +396,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_ExtractAnimatedNodeOffset_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.ExtractAnimatedNodeOffset(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.ExtractAnimatedNodeOffset(p0);
 	}
 
 	private static Delegate GetFinishOperationBatchHandler()
@@ -411,8 +411,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_FinishOperationBatch(IntPtr jnienv, IntPtr native__this)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.FinishOperationBatch();
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.FinishOperationBatch();
 	}
 
 	private static Delegate GetFlattenAnimatedNodeOffset_DHandler()
@@ -426,8 +426,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_FlattenAnimatedNodeOffset_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.FlattenAnimatedNodeOffset(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.FlattenAnimatedNodeOffset(p0);
 	}
 
 	private static Delegate GetGetValue_DLcom_facebook_react_bridge_Callback_Handler()
@@ -445,9 +445,9 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 	/// </summary>
 	private static void n_GetValue_DLcom_facebook_react_bridge_Callback_(IntPtr jnienv, IntPtr native__this, double p0, IntPtr native_p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		ICallback iCallback = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.GetValue(p0, iCallback);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		ICallback p1 = Java.Lang.Object.GetObject<ICallback>(native_p1, JniHandleOwnership.DoNotTransfer);
+		__this.GetValue(p0, p1);
 	}
 
 	private static Delegate GetRemoveAnimatedEventFromView_DLjava_lang_String_DHandler()
@@ -465,9 +465,9 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 	/// </summary>
 	private static void n_RemoveAnimatedEventFromView_DLjava_lang_String_D(IntPtr jnienv, IntPtr native__this, double p0, IntPtr native_p1, double p2)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.RemoveAnimatedEventFromView(p0, p1, p2);
+		__this.RemoveAnimatedEventFromView(p0, p1, p2);
 	}
 
 	private static Delegate GetRemoveListeners_DHandler()
@@ -481,8 +481,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_RemoveListeners_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.RemoveListeners(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.RemoveListeners(p0);
 	}
 
 	private static Delegate GetRestoreDefaultValues_DHandler()
@@ -496,8 +496,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_RestoreDefaultValues_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.RestoreDefaultValues(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.RestoreDefaultValues(p0);
 	}
 
 	private static Delegate GetSetAnimatedNodeOffset_DDHandler()
@@ -511,8 +511,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_SetAnimatedNodeOffset_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.SetAnimatedNodeOffset(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.SetAnimatedNodeOffset(p0, p1);
 	}
 
 	private static Delegate GetSetAnimatedNodeValue_DDHandler()
@@ -526,8 +526,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_SetAnimatedNodeValue_DD(IntPtr jnienv, IntPtr native__this, double p0, double p1)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.SetAnimatedNodeValue(p0, p1);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.SetAnimatedNodeValue(p0, p1);
 	}
 
 	private static Delegate GetStartAnimatingNode_DDLcom_facebook_react_bridge_ReadableMap_Lcom_facebook_react_bridge_Callback_Handler()
@@ -545,10 +545,10 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 	/// </summary>
 	private static void n_StartAnimatingNode_DDLcom_facebook_react_bridge_ReadableMap_Lcom_facebook_react_bridge_Callback_(IntPtr jnienv, IntPtr native__this, double p0, double p1, IntPtr native_p2, IntPtr native_p3)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		IReadableMap iReadableMap = Java.Lang.Object.GetObject<IReadableMap>(native_p2, JniHandleOwnership.DoNotTransfer);
-		ICallback iCallback = Java.Lang.Object.GetObject<ICallback>(native_p3, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.StartAnimatingNode(p0, p1, iReadableMap, iCallback);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		IReadableMap p2 = Java.Lang.Object.GetObject<IReadableMap>(native_p2, JniHandleOwnership.DoNotTransfer);
+		ICallback p3 = Java.Lang.Object.GetObject<ICallback>(native_p3, JniHandleOwnership.DoNotTransfer);
+		__this.StartAnimatingNode(p0, p1, p2, p3);
 	}
 
 	private static Delegate GetStartListeningToAnimatedNodeValue_DHandler()
@@ -562,8 +562,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_StartListeningToAnimatedNodeValue_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.StartListeningToAnimatedNodeValue(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.StartListeningToAnimatedNodeValue(p0);
 	}
 
 	private static Delegate GetStartOperationBatchHandler()
@@ -577,8 +577,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_StartOperationBatch(IntPtr jnienv, IntPtr native__this)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.StartOperationBatch();
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.StartOperationBatch();
 	}
 
 	private static Delegate GetStopAnimation_DHandler()
@@ -592,8 +592,8 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 
 	private static void n_StopAnimation_D(IntPtr jnienv, IntPtr native__this, double p0)
 	{
-		NativeAnimatedTurboModuleSpec nativeAnimatedTurboModuleSpec = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		nativeAnimatedTurboModuleSpec.StopAnimation(p0);
+		NativeAnimatedTurboModuleSpec __this = Java.Lang.Object.GetObject<NativeAnimatedTurboModuleSpec>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.StopAnimation(p0);
 	}
 
 	[Register("updateAnimatedNodeConfig", "(DLcom/facebook/react/bridge/ReadableMap;)V", "GetUpdateAnimatedNodeConfig_DLcom_facebook_react_bridge_ReadableMap_Handler")]
@@ -603,10 +603,10 @@ public abstract class NativeAnimatedTurboModuleSpec : ReactContextBaseJavaModule
 		{
 			// Two slots in signature order: the double tag first, then the map handle, or a null
 			// reference when config is null.
-			JniArgumentValue* value = stackalloc JniArgumentValue[2];
-			*value = new JniArgumentValue(tag);
-			value[1] = new JniArgumentValue((config == null) ? IntPtr.Zero : ((Java.Lang.Object)(object)config).Handle);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("updateAnimatedNodeConfig.(DLcom/facebook/react/bridge/ReadableMap;)V", this, value);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+			__args[0] = new JniArgumentValue(tag);
+			__args[1] = new JniArgumentValue((config == null) ? IntPtr.Zero : ((Java.Lang.Object)config).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("updateAnimatedNodeConfig.(DLcom/facebook/react/bridge/ReadableMap;)V", this, __args);
 		}
 		finally
 		{

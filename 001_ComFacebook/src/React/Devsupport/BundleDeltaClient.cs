@@ -47,10 +47,10 @@ namespace Com.Facebook.React.Devsupport {
 
 			// StartCreateInstance receives GetType() so that a managed subclass gets its own Java
 			// callable wrapper rather than a plain instance of the abstract base.
-			var __info = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The local reference from creation is handed to SetHandle, which takes ownership; it
 			// must not be deleted here.
-			SetHandle (__info.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// FinishCreateInstance runs the Java constructor only after the handle is set, so
 			// callbacks fired during construction find this managed peer.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

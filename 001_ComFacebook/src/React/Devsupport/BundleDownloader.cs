@@ -67,10 +67,10 @@ namespace Com.Facebook.React.Devsupport
                 // A null client is sent as a null Java reference; whether the Java constructor
                 // accepts that is decided on the Java side.
                 __args [0] = new JniArgumentValue ((client == null) ? IntPtr.Zero : ((global::Java.Lang.Object) client).Handle);
-                var __rm = _members.InstanceMethods.StartCreateInstance ("(Lokhttp3/OkHttpClient;)V", GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lokhttp3/OkHttpClient;)V", GetType (), __args);
                 // The handle must be set before FinishCreateInstance so a Java subclass
                 // constructor calling back into overrides finds this peer.
-                SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lokhttp3/OkHttpClient;)V", this, __args);
             } finally {
                 // Keeps the managed client alive until the Java call returns, since only its raw
@@ -244,8 +244,8 @@ namespace Com.Facebook.React.Devsupport
 					return;
 
 				// No-argument constructor, so the argument array is null.
-				var __rm = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 

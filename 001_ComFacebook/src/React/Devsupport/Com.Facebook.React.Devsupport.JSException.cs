@@ -83,7 +83,7 @@ namespace Com.Facebook.React.Devsupport
 				__args [1] = new JniArgumentValue (native_stack);
 				// The cause is passed by handle only, so KeepAlive below holds its peer until the
 				// Java constructor has used it.
-				__args [2] = new JniArgumentValue ((object) cause == null ? IntPtr.Zero : cause.Handle);
+				__args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);

@@ -43,8 +43,8 @@ namespace Com.Facebook.React.Devsupport {
 				return;
 
 			try {
-				var __info = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__info.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

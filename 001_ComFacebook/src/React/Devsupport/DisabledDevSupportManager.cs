@@ -90,11 +90,11 @@ namespace Com.Facebook.React.Devsupport {
 			// DisabledDevSupportManager itself it is that class; for a managed subclass it is the
 			// Java class that stands for the subclass, whose methods route into the managed
 			// overrides. The call returns a local reference.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// SetHandle takes over the local reference, so nothing here may delete it. The handle
 			// is stored before FinishCreateInstance, so the peer already has its Java object while
 			// construction completes.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Ends the two-step creation with the same signature and the same null argument list
 			// as StartCreateInstance; the two steps have to agree or the constructor lookup
 			// differs between them.

@@ -78,8 +78,8 @@ namespace Com.Facebook.React.Devsupport
                 // Passing `GetType()` lets a managed subclass get its own Java peer type.
                 // `SetHandle` takes ownership of the local reference before `FinishCreateInstance`
                 // runs the Java constructor.
-                JniObjectReference o = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-                SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);
 
             }

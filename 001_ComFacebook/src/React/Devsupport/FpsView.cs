@@ -75,8 +75,8 @@ namespace Com.Facebook.React.Devsupport
                 __args[0] = new JniArgumentValue((reactContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object)reactContext).Handle);
                 // The signature string must match the Java constructor exactly and must be the
                 // same in both the Start and Finish calls.
-                JniObjectReference o = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactContext;)V", GetType(), __args);
-                SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactContext;)V", GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactContext;)V", this, __args);
 
             }

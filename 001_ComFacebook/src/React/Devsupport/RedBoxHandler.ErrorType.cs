@@ -1,5 +1,3 @@
-using Japanese = Java.Lang;
-
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -7,7 +5,7 @@ using Java.Interop;
 namespace Com.Facebook.React.Devsupport {
   // Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.react.devsupport']/class[@name='RedBoxHandler.ErrorType']"
   [global::Android.Runtime.Register ("com/facebook/react/devsupport/RedBoxHandler$ErrorType", DoNotGenerateAcw=true)]
-  public sealed class RedBoxHandlerErrorType : Japanese.Enum {
+  public sealed class RedBoxHandlerErrorType : global::Java.Lang.Enum {
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.devsupport']/class[@name='RedBoxHandler.ErrorType']/field[@name='JS']"
     [Register ("JS")]

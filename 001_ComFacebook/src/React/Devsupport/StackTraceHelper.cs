@@ -320,10 +320,10 @@ namespace Com.Facebook.React.Devsupport {
             try {
                 // Passes the runtime type so a managed subclass gets its generated Java
                 // counterpart instead of the plain Java class.
-                var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
                 // The handle is set between Start and Finish so that Java callbacks made during
                 // the Java constructor can already find this managed peer.
-                SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }

@@ -49,8 +49,8 @@ namespace Com.Facebook.React.Devsupport {
                 return;
 
             try {
-                var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-                SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }

@@ -89,14 +89,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			// The class comes from the runtime object rather than the interface name. Every method
 			// ID below is therefore resolved against the concrete Java class that will receive the
 			// call.
-			IntPtr __jlobject = JNIEnv.GetObjectClass (Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// GetObjectClass returns a local reference, which is only valid for the current JNI
 			// frame. A global reference is needed because class_ref outlives this constructor and
 			// is used on every later call.
-			class_ref = JNIEnv.NewGlobalRef (__jlobject);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			// Only the global copy is kept. The local reference is released at once so repeated
 			// construction does not fill the local reference table.
-			JNIEnv.DeleteLocalRef (__jlobject);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>

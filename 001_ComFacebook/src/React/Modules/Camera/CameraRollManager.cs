@@ -59,10 +59,10 @@ namespace Com.Facebook.React.Modules.Camera
             // A null context is passed to Java as a null reference rather than being rejected
             // here.
             __args[0] = new JniArgumentValue((reactContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object)reactContext).Handle);
-            var __rm = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), __args);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), __args);
             // The local reference from the Java constructor is handed to this object, so it must
             // be taken before FinishCreateInstance runs the constructor body.
-            SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
             // Keeps the context wrapper alive until the Java call has finished with its handle.
             GC.KeepAlive(reactContext);

@@ -53,10 +53,10 @@ namespace Com.Facebook.React.Modules.Camera
 
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((reactContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object)reactContext).Handle);
-            var __rm = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), __args);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", GetType(), __args);
             // Takes over the constructor's local reference before FinishCreateInstance runs the
             // Java constructor body.
-            SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
             GC.KeepAlive(reactContext);
         }

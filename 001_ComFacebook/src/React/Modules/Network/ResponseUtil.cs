@@ -28,10 +28,10 @@ namespace Com.Facebook.React.Modules.Network
             // Creation takes two steps with SetHandle between them, so the managed peer owns the
             // new Java object before the no-argument constructor finishes; GetType() is passed so
             // a managed subclass is created as its own Java type.
-            var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // TransferLocalRef hands the local reference from StartCreateInstance to this peer, so
             // it must not be deleted here as well.
-            SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

@@ -192,7 +192,7 @@ namespace Com.Facebook.React.Views.Art
             const string __id = "setFill.(Lcom/facebook/react/bridge/ReadableArray;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(fillColors == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) fillColors).Handle);
+                __args[0] = new JniArgumentValue(fillColors == null ? IntPtr.Zero : ((global::Java.Lang.Object) fillColors).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             } finally {
                 // The finally block keeps the array wrapper alive even when the Java call throws.
@@ -227,7 +227,7 @@ namespace Com.Facebook.React.Views.Art
             const string __id = "setShapePath.(Lcom/facebook/react/bridge/ReadableArray;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(shapePath == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) shapePath).Handle);
+                __args[0] = new JniArgumentValue(shapePath == null ? IntPtr.Zero : ((global::Java.Lang.Object) shapePath).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive(shapePath);
@@ -260,7 +260,7 @@ namespace Com.Facebook.React.Views.Art
             const string __id = "setStroke.(Lcom/facebook/react/bridge/ReadableArray;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(strokeColors == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) strokeColors).Handle);
+                __args[0] = new JniArgumentValue(strokeColors == null ? IntPtr.Zero : ((global::Java.Lang.Object) strokeColors).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive(strokeColors);
@@ -323,7 +323,7 @@ namespace Com.Facebook.React.Views.Art
             const string __id = "setStrokeDash.(Lcom/facebook/react/bridge/ReadableArray;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(strokeDash == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) strokeDash).Handle);
+                __args[0] = new JniArgumentValue(strokeDash == null ? IntPtr.Zero : ((global::Java.Lang.Object) strokeDash).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive(strokeDash);

@@ -65,9 +65,9 @@ namespace Com.Facebook.React.Views.Art {
 			}
 			// Passing the runtime type lets a managed subclass get its own Java counterpart
 			// instead of the base class.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			// Takes over the local reference returned by creation, so nothing else may delete it.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Must follow SetHandle, because the Java constructor runs against the already bound
 			// handle.
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);

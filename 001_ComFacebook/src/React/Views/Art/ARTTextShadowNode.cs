@@ -52,10 +52,10 @@ namespace Com.Facebook.React.Views.Art {
 			if ((((global::Java.Lang.Object) this).Handle != IntPtr.Zero)) {
 				return;
 			}
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			// Takes over the new local reference, and must come before the Java constructor
 			// finishes.
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 

@@ -83,10 +83,10 @@ namespace Com.Facebook.React.Views.Art
 
 			// StartCreateInstance is given GetType() so that a managed subclass gets its own Java
 			// peer class rather than the base one.
-			var _o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The new reference is local, so TransferLocalRef lets the wrapper promote it and
 			// release the local one.
-			SetHandle (_o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Runs the Java constructor only after the handle is set, so any virtual callback it
 			// makes can find this managed object.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

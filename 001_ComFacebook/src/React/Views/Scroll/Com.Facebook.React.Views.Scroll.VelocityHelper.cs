@@ -64,10 +64,10 @@ namespace Com.Facebook.React.Views.Scroll
 			try {
 				// Passing `GetType()` rather than this class means a managed subclass gets a Java
 				// object of its own peer type.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle has to be set before `FinishCreateInstance`, because that call runs
 				// the Java constructor on this instance.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

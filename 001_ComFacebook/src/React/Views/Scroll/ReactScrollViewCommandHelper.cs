@@ -182,7 +182,7 @@ namespace Com.Facebook.React.Views.Scroll
                 global::System.GC.KeepAlive (scrollView);
                 // args is typed as an interface, so it is kept alive only when it is actually a
                 // Java.Lang.Object.
-                if (((object) args) is Java.Lang.Object __jlo_args)
+                if (args is Java.Lang.Object __jlo_args)
                     global::System.GC.KeepAlive (__jlo_args);
                 // Releases the local reference made at the start; skipping this would leak one
                 // local reference per command.
@@ -216,7 +216,7 @@ namespace Com.Facebook.React.Views.Scroll
             } finally {
                 global::System.GC.KeepAlive (viewManager);
                 global::System.GC.KeepAlive (scrollView);
-                if (((object) args) is Java.Lang.Object __jlo_args)
+                if (args is Java.Lang.Object __jlo_args)
                     global::System.GC.KeepAlive (__jlo_args);
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_scrollView);
                 // The command string must be deleted as well, since it was created for this call

@@ -538,10 +538,10 @@ namespace Com.Facebook.React.Views.Text
             // Passing GetType() lets StartCreateInstance pick the Java class for the runtime type.
             // A managed subclass therefore gets an instance of its own Java wrapper rather than of
             // this class.
-            var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // SetHandle has to run between the start and finish steps. That way, constructor
             // callbacks into overridden methods find this managed instance already bound.
-            SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             // Both creation steps must name the same constructor signature, here "()V".
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
@@ -561,8 +561,8 @@ namespace Com.Facebook.React.Views.Text
                 // A non-null callback must be a Java-backed object. The cast to Java.Lang.Object
                 // throws InvalidCastException for any other implementation of the interface.
                 __args [0] = new JniArgumentValue (reactTextViewManagerCallback == null ? IntPtr.Zero : ((global::Java.Lang.Object) reactTextViewManagerCallback).Handle);
-                var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/views/text/ReactTextViewManagerCallback;)V", GetType (), __args);
-                SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+                var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/facebook/react/views/text/ReactTextViewManagerCallback;)V", GetType (), __args);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/facebook/react/views/text/ReactTextViewManagerCallback;)V", this, __args);
             } finally {
                 // KeepAlive holds the callback's managed wrapper until the constructor call

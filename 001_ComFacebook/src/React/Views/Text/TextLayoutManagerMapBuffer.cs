@@ -164,10 +164,10 @@
 
 				// Creation is split into Start, SetHandle and Finish steps so the managed peer is
 				// registered before the Java constructor completes.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The local reference returned by StartCreateInstance is handed to this object,
 				// which then owns it.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 
@@ -284,8 +284,8 @@
 						__args [0] = new JniArgumentValue (start);
 						__args [1] = new JniArgumentValue (end);
 						__args [2] = new JniArgumentValue ((what == null) ? IntPtr.Zero : ((global::Java.Lang.Object) what).Handle);
-						var __id = _members.InstanceMethods.StartCreateInstance ("(IILcom/facebook/react/views/text/ReactSpan;)V", ((object) this).GetType (), __args);
-						SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+						var __r = _members.InstanceMethods.StartCreateInstance ("(IILcom/facebook/react/views/text/ReactSpan;)V", ((object) this).GetType (), __args);
+						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 						_members.InstanceMethods.FinishCreateInstance ("(IILcom/facebook/react/views/text/ReactSpan;)V", this, __args);
 					} finally {
 						// Keeps the managed span alive until the Java constructor has finished

@@ -99,9 +99,9 @@ namespace Com.Facebook.React.Views.Textinput
 		{
 			// GetObjectClass returns a local reference that is valid only for the current call, so
 			// it is promoted to a global reference and the local one is deleted.
-			var __c = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (__c);
-			JNIEnv.DeleteLocalRef (__c);
+			var local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_onLayout;

@@ -100,9 +100,9 @@ namespace Com.Facebook.React.Views.Textinput
 		{
 			// The class reference from GetObjectClass is local, so it is copied into a global
 			// reference that outlives this call, and the local one is deleted.
-			var __c = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (__c);
-			JNIEnv.DeleteLocalRef (__c);
+			var local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_onScrollChanged_IIII;

@@ -67,10 +67,10 @@ namespace Com.Facebook.React.Views.Text
 			try {
 				// Passing `GetType()` instead of the fixed bound type lets a managed subclass be
 				// created as its own Java class, not as plain `TextAttributes`.
-				var __v = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// `TransferLocalRef` makes this wrapper own the new reference and free the local
 				// one, so the JNI local-reference table does not fill up.
-				SetHandle (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after `SetHandle`, so any overridden method it
 				// calls back into can already find this managed peer.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
