@@ -63,7 +63,7 @@ public abstract class ReactPackageTurboModuleManagerDelegate : global::Com.Faceb
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// A null context is passed to Java as a null reference rather than throwing here.
-			__args [0] = new JniArgumentValue ((reactApplicationContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reactApplicationContext).Handle);
+			__args [0] = new JniArgumentValue (((object) reactApplicationContext) == null ? IntPtr.Zero : ((global::Java.Lang.Object) reactApplicationContext).Handle);
 			__args [1] = new JniArgumentValue (native_packages);
 			// Start and finish creation are split around SetHandle so that Java callbacks made
 			// during construction can already resolve this managed peer.
