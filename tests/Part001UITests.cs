@@ -96,6 +96,9 @@ namespace Bindings.Tests {
 		class ChangeEvent : Event {
 			public override string EventName => "topChange";
 			public override bool CanCoalesce () => !base.CanCoalesce ();
+			protected override IWritableMap EventData => base.EventData;
+			protected override void Init (int surfaceId, int viewTag) => base.Init (surfaceId, viewTag);
+			public override void OnDispose () => base.OnDispose ();
 		}
 
 		class VirtualNode : LayoutShadowNode {
@@ -106,18 +109,26 @@ namespace Bindings.Tests {
 		public void JavaReachesOnlyWhatACSharpEventOrShadowNodeOverrides ()
 		{
 			JavaVM.SetBody ("com/facebook/react/uimanager/events/Event", "canCoalesce", "()Z", call => true);
+			var data = JavaObject<IWritableMap> ("com/facebook/react/bridge/WritableMap");
+			JavaVM.SetBody ("com/facebook/react/uimanager/events/Event", "getEventData", "()Lcom/facebook/react/bridge/WritableMap;", call => JNIEnv.ToLocalJniHandle (data));
 			var change = new ChangeEvent ();
 			var node = new VirtualNode ();
 
 			var name = JNIEnv.CallObjectMethod (change.Handle, Method (change, "getEventName", "()Ljava/lang/String;"));
 			var coalesces = JNIEnv.CallBooleanMethod (change.Handle, Method (change, "canCoalesce", "()Z"));
 			JNIEnv.CallIntMethod (change.Handle, Method (change, "getUniqueID", "()I"));
+			var gotData = JNIEnv.CallObjectMethod (change.Handle, Method (change, "getEventData", "()Lcom/facebook/react/bridge/WritableMap;"));
+			JNIEnv.CallVoidMethod (change.Handle, Method (change, "init", "(II)V"), new JValue (1), new JValue (7));
+			JNIEnv.CallVoidMethod (change.Handle, Method (change, "onDispose", "()V"));
 
 			Assert.Equal ("topChange", JNIEnv.GetString (name, JniHandleOwnership.TransferLocalRef));
 			// The override's base call runs Java's own body once; what the event leaves alone is Java's.
 			Assert.False (coalesces);
 			Assert.Same (change, Call ("canCoalesce").Receiver);
 			Assert.Same (change, Call ("getUniqueID").Receiver);
+			Assert.Same (data, Java.Lang.Object.GetObject<IWritableMap> (gotData, JniHandleOwnership.TransferLocalRef));
+			Assert.Equal (new object[] { 1, 7 }, Call ("init", "(II)V").Arguments);
+			Assert.Same (change, Call ("onDispose").Receiver);
 			Assert.True (JNIEnv.CallBooleanMethod (node.Handle, Method (node, "isVirtual", "()Z")));
 		}
 
